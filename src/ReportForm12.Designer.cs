@@ -1,0 +1,277 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Data;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.Editors.DateTimeAdv;
+
+namespace App
+{
+    /// <summary>
+    /// Form that lists records of a chosen category and looks up details for the selected record.
+    /// </summary>
+    public sealed partial class ReportForm12 : OfficeForm
+    {
+        private DataAccess dataAccess;
+        public string CurrentKey;
+        public bool ConfigFlag01;
+        public bool ConfigFlag02;
+        public bool ConfigFlag03;
+        public bool ConfigFlag04;
+        public bool ConfigFlag05;
+        public bool ConfigFlag06;
+        public bool ConfigFlag07;
+        public bool ConfigFlag08;
+        public bool ConfigFlag09;
+        public bool ConfigFlag10;
+        public bool ConfigFlag11;
+        public bool ConfigFlag12;
+        public bool ConfigFlag13;
+        public bool ConfigFlag14;
+        public bool ConfigFlag15;
+        public bool ConfigFlag16;
+        public bool ConfigFlag17;
+        public bool ConfigFlag18;
+        public bool ConfigFlag19;
+        private IContainer components;
+        private GroupPanel filterPanel;
+        private ButtonX saveButton;
+        private ButtonX cancelButton;
+        private GroupPanel inputPanel;
+        private GroupPanel gridPanel;
+        private GroupPanel detailsPanel;
+        private LabelX titleLabel;
+        private ComboBoxEx categoryComboBox;
+        private DataGridViewX resultsGrid;
+        private LabelX startDateLabel;
+        private TextBoxX firstBox;
+        private LabelX detailLabel;
+        private LabelX endDateLabel;
+        private DateTimeInput startDate;
+        private LabelX toLabel;
+        private DateTimeInput endDate;
+        private TextBoxX codeBox;
+        private LabelX statusLabel;
+        private TextBoxX nameTextBox;
+        private LabelX nameLabel;
+        private TextBoxX codeTextBox;
+        private LabelX codeLabel;
+        private LabelX descriptionLabel;
+        private TextBoxX descriptionTextBox;
+        private LabelX amountLabel;
+        private LabelX quantityLabel;
+        private TextBoxX fifthBox;
+        private LabelX unitLabel;
+        private LabelX priceLabel;
+        private LabelX headingLabel;
+        private TextBoxX totalTextBox;
+        private LabelX noteLabel;
+        private LabelX referenceLabel;
+        private GroupBox searchGroupBox;
+        private GroupBox detailGroupBox;
+        private LabelX vendorLabel;
+        private LabelX addressLabel;
+        private TextBoxX fifthInputBox;
+        private TextBoxX addressTextBox;
+        private GroupBox contactGroupBox;
+        private LabelX phoneLabel;
+        private LabelX emailLabel;
+        private TextBoxX detailsBox;
+        private TextBoxX emailTextBox;
+        private LabelX websiteLabel;
+        private TextBoxX secondInput;
+        private LabelX faxLabel;
+        private TextBoxX faxTextBox;
+        private GroupBox linesGroupBox;
+        private DataGridViewX linesGrid;
+        private TextBoxX lineSearchTextBox;
+        private LabelX lineSearchLabel;
+        private GroupBox notesGroupBox;
+        private TextBoxX eighthInputBox;
+        private GroupBox taxGroupBox;
+        private GroupBox totalsGroupBox;
+        private LabelX taxLabel;
+        private TextBoxX ninthInputBox;
+        private TextBoxX countBox;
+        private LabelX discountLabel;
+        private TextBoxX averageBox;
+        private LabelX shippingLabel;
+        private TextBoxX fifthValueBox;
+        private LabelX grandTotalLabel;
+        private TextBoxX paidTextBox;
+        private LabelX paidLabel;
+        private TextBoxX balanceTextBox;
+        private LabelX balanceLabel;
+        private GroupBox paymentGroupBox;
+        private TextBoxX fifteenthInputBox;
+        private GroupBox summaryGroupBox;
+        private TextBoxX sixteenthInputBox;
+        private LabelX summaryLabel;
+        private TextBoxX referenceTextBox;
+        private LabelX dueLabel;
+        private GroupBox dueGroupBox;
+        private LabelX dueDateLabel;
+        private TextBoxX dueDateTextBox;
+        private TextBoxX nineteenthInputBox;
+        private LabelX termsLabel;
+        private TextBoxX currencyTextBox;
+        private LabelX currencyLabel;
+        private TextBoxX amountBox;
+        private LabelX exchangeRateLabel;
+        private LabelX statementLabel;
+        private LabelX accountLabel;
+        private TextBoxX accountTextBox;
+        private LabelX bankLabel;
+        private ButtonX printButton;
+        private ButtonX exportButton;
+        private DataGridViewX detailGrid;
+        private DataGridViewX journalGrid;
+        private TextBoxX inputBox;
+        private LabelX journalLabel;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ReportForm12"/> class.
+        /// </summary>
+        public ReportForm12()
+        {
+            dataAccess = new DataAccess();
+            ConfigFlag01 = Constants.Get(116456) != 0;
+            ConfigFlag02 = Constants.Get(116460) != 0;
+            ConfigFlag03 = Constants.Get(116464) != 0;
+            ConfigFlag04 = Constants.Get(116468) != 0;
+            ConfigFlag05 = Constants.Get(116472) != 0;
+            ConfigFlag06 = Constants.Get(116476) != 0;
+            ConfigFlag07 = Constants.Get(116480) != 0;
+            ConfigFlag08 = Constants.Get(116484) != 0;
+            ConfigFlag09 = Constants.Get(116488) != 0;
+            ConfigFlag10 = Constants.Get(116492) != 0;
+            ConfigFlag11 = Constants.Get(116496) != 0;
+            ConfigFlag12 = Constants.Get(116500) != 0;
+            ConfigFlag13 = Constants.Get(116504) != 0;
+            ConfigFlag14 = Constants.Get(116508) != 0;
+            ConfigFlag15 = Constants.Get(116512) != 0;
+            ConfigFlag16 = Constants.Get(116516) != 0;
+            ConfigFlag17 = Constants.Get(116520) != 0;
+            ConfigFlag18 = Constants.Get(116524) != 0;
+            ConfigFlag19 = Constants.Get(116528) != 0;
+            components = null;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Handles the Load event of the form.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="T:System.EventArgs" /> instance containing the event data.</param>
+        private void OnFormLoad(object sender, EventArgs e)
+        {
+            SingletonHolder140.Invoke(startDate, InstanceHolder065.Invoke());
+            SingletonHolder140.Invoke(endDate, InstanceHolder065.Invoke());
+            LoadCategories();
+            LoadResults();
+        }
+
+        /// <summary>
+        /// Loads the categories into the combo box.
+        /// </summary>
+        private void LoadCategories()
+        {
+            try
+            {
+                DataTable dtb;
+                String sSql = StringTable.Get(6172);
+                dtb = dataAccess.GetTable(sSql);
+
+                categoryComboBox.DataSource = dtb;
+                categoryComboBox.DisplayMember = StringTable.Get(6215);
+                categoryComboBox.ValueMember = StringTable.Get(6230);
+            }
+            catch (Exception ex)
+            {
+                DialogResult Mess = MessageBox.Show(Convert.ToString(ex), StringTable.Get(10760));
+                dataAccess.WriteEvenLog(Convert.ToString(ex));
+            }
+        }
+
+        /// <summary>
+        /// Loads the records of the selected category into the results grid.
+        /// </summary>
+        private void LoadResults()
+        {
+            try
+            {
+                string strSql = StringTable.Get(10805);
+                object prefix = strSql;
+                object[] sParam = new object[Constants.Get(109716)];
+                sParam[Constants.Get(109720)] = prefix;
+                sParam[Constants.Get(109724)] = StringTable.Get(11009);
+                sParam[Constants.Get(109728)] = EscapeSqlValue(categoryComboBox.SelectedValue);
+                sParam[Constants.Get(109732)] = StringTable.Get(648);
+
+                strSql = string.Concat(sParam);
+
+                DataTable dtbResults = dataAccess.GetTable(strSql);
+                resultsGrid.DataSource = dataAccess.GetTable(strSql);
+            }
+            catch (Exception ex)
+            {
+                DialogResult result = MessageBox.Show(Convert.ToString(ex), StringTable.Get(267));
+                dataAccess.WriteEvenLog(Convert.ToString(ex));
+            }
+        }
+
+        /// <summary>
+        /// Looks up the record of the selected row within the chosen date range and shows its code.
+        /// </summary>
+        private void SaveRecord()
+        {
+            try
+            {
+                string key = Convert.ToString(resultsGrid.CurrentRow.Cells[Constants.Get(109736)].Value);
+                string strSql;
+                DataTable dtb;
+                DataRow row;
+                object[] sParam = new object[Constants.Get(109740)];
+                sParam[Constants.Get(109744)] = StringTable.Get(10502);
+                sParam[Constants.Get(109748)] = EscapeSqlValue(startDate.Text);
+                sParam[Constants.Get(109752)] = StringTable.Get(10648);
+                sParam[Constants.Get(109756)] = EscapeSqlValue(endDate.Text);
+                sParam[Constants.Get(109760)] = StringTable.Get(10663);
+                sParam[Constants.Get(109764)] = EscapeSqlValue(key);
+                sParam[Constants.Get(109768)] = StringTable.Get(648);
+                strSql = string.Concat(sParam);
+                dtb = dataAccess.GetTable(strSql);
+
+                bool noMatch = (dtb.Rows.Count > Constants.Get(109772) ? 1 : 0) == Constants.Get(109776);
+                if (!noMatch)
+                {
+                    codeBox.Text = Convert.ToString(dtb.Rows[Constants.Get(109780)][Constants.Get(109784)]);
+                    row = dtb.Rows[Constants.Get(109788)];
+                    noMatch = (Convert.ToString(row[StringTable.Get(10696)]) == "" ? 1 : 0) == Constants.Get(109792);
+                    if (!noMatch)
+                    {
+                        codeBox.Text = StringTable.Get(4914);
+                    }
+                }
+                else
+                {
+                    codeBox.Text = StringTable.Get(4914);
+                }
+            }
+            catch (Exception ex)
+            {
+                DialogResult result = MessageBox.Show(Convert.ToString(ex), StringTable.Get(10721));
+                dataAccess.WriteEvenLog(Convert.ToString(ex));
+            }
+        }
+
+        /// <summary>
+        /// Doubles single quotes so a value can be placed inside an SQL literal.
+        /// </summary>
+        private static string EscapeSqlValue(object value)
+        {
+            return Convert.ToString(value).Replace("'", "''");
+        }
+    }
+}
