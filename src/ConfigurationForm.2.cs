@@ -6,15 +6,6 @@ using System.Windows.Forms;
 	{
 		public sealed partial class ConfigurationForm : DevComponents.DotNetBar.OfficeForm
 		{
-        /// <summary>
-        /// Doubles single quotes so a value can sit inside a quoted SQL literal; null passes
-        /// through unchanged.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         private void LoadReportData()
         {
 

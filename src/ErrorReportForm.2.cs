@@ -22,6 +22,9 @@ namespace App
         private DataAccess dataAccess = new DataAccess();
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Dialog opened and prefilled from the grid's edit action.
+        /// </summary>
         public ErrorReportForm()
         {
             this.InitializeComponent();

@@ -10,12 +10,6 @@ namespace App
 {
     public sealed partial class ReportForm12 : OfficeForm
     {
-        public bool ConfigFlag19;
-
-        private IContainer components;
-
-        private TextBoxX inputBox;
-
         private void ApplyClick(object e, EventArgs g)
         {
             try

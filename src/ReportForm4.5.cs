@@ -8,26 +8,6 @@ namespace App
 {
     public sealed partial class ReportForm4 : OfficeForm
     {
-        private DevComponents.DotNetBar.Controls.TextBoxX InputAlpha;
-        private DevComponents.DotNetBar.Controls.TextBoxX InputBeta;
-        private DevComponents.DotNetBar.Controls.TextBoxX InputGamma;
-        private DevComponents.DotNetBar.Controls.TextBoxX ThirdResultBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX InputDelta;
-        private DevComponents.DotNetBar.Controls.TextBoxX InputEpsilon;
-        private DevComponents.DotNetBar.Controls.TextBoxX InputZeta;
-        private DevComponents.DotNetBar.Controls.TextBoxX FourthResultBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX FlagBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX FifthValueBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX FourthValueBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX ThirdValueBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX FirstValueBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX SecondValueBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX FirstResultBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX InputC;
-        private DevComponents.DotNetBar.Controls.TextBoxX InputB;
-        private DevComponents.DotNetBar.Controls.TextBoxX SixthValueBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX InputEta;
-        private DevComponents.DotNetBar.Controls.TextBoxX ValueE;
 
         /// <summary>
         /// FirstResultBox becomes InputB + InputC, and SecondValueBox becomes FirstValueBox /

@@ -6,7 +6,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 namespace App
 {
-public sealed class EntryForm3 : DevComponents.DotNetBar.OfficeForm
+public sealed class ErrorDialog : DevComponents.DotNetBar.OfficeForm
 {
 	/// <summary>
 	/// Each flag pairs with one field's GotFocus handler. It is set just before that handler
@@ -15,7 +15,7 @@ public sealed class EntryForm3 : DevComponents.DotNetBar.OfficeForm
 	public bool amountEnforced;
 	public bool dateEnforced;
 	public bool totalEnforced;
-	public EntryForm3()
+	public ErrorDialog()
 {components = null;
 {dataAccess = new DataAccess();
 amountEnforced = false;

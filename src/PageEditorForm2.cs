@@ -13,7 +13,7 @@ namespace App
     /// numeric fields are reformatted as they are typed, and the values are written back with one
     /// SQL statement.
     /// </summary>
-    public sealed class PageEditorForm3 : DevComponents.DotNetBar.OfficeForm
+    public sealed class PageEditorForm2 : DevComponents.DotNetBar.OfficeForm
     {
         /// <summary>
         /// The form creates and owns this instance. All reads, writes and error logging in this
@@ -48,7 +48,7 @@ namespace App
         public DevComponents.DotNetBar.Controls.TextBoxX FooterTextBox;
         public DevComponents.DotNetBar.Controls.TextBoxX PathTextBox;
 
-        public PageEditorForm3()
+        public PageEditorForm2()
         {
             dataAccess = new DataAccess();
             // The flags get their start values before InitializeComponent wires the TextChanged
@@ -628,7 +628,7 @@ namespace App
             this.NameTextBox.TabIndex = Constants.Value(72360);
             this.NameTextBox.Visible = Constants.Value(72364) != 0;
             // 
-            // PageEditorForm3
+            // PageEditorForm2
             // 
             this.ClientSize = new System.Drawing.Size(Constants.Value(72368), Constants.Value(72372));
             this.Controls.Add(this.NameTextBox);

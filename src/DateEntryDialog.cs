@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace App
 {
-    public sealed class EntryForm7 : DevComponents.DotNetBar.OfficeForm
+    public sealed class DateEntryDialog : DevComponents.DotNetBar.OfficeForm
     {
         private DataAccess dataAccess;
         public bool IsEnabled;
@@ -30,7 +30,7 @@ namespace App
         private DevComponents.DotNetBar.ButtonX submitButton;
         private DevComponents.DotNetBar.Controls.TextBoxX detailBox;
 
-        public EntryForm7()
+        public DateEntryDialog()
         {
             dataAccess = new DataAccess();
             IsEnabled = Constants.GetInt(29124) != 0;

@@ -9,7 +9,7 @@ using DevComponents.Editors.DateTimeAdv;
 
 namespace App
 {
-	public sealed class ReportFilterForm4 : OfficeForm
+	public sealed class DiagnosticReport : OfficeForm
 	{
 		public string ReportName;
 
@@ -49,7 +49,7 @@ namespace App
 
 		private System.ComponentModel.IContainer components = null;
 
-		public ReportFilterForm4()
+		public DiagnosticReport()
 		{
 			InitializeComponent();
 		}

@@ -1,0 +1,16 @@
+// Stands in for the DevComponents DotNetBar UI library.
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar.Controls
+{
+    public class CheckBoxX : CheckBox
+    {
+        public ElementStyle BackgroundStyle { get; set; } = new ElementStyle();
+
+        public eDotNetBarStyle Style { get; set; }
+
+        public eCheckBoxStyle CheckBoxStyle { get; set; }
+
+        public object CheckValue { get; set; }
+    }
+}

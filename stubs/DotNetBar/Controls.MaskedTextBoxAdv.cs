@@ -1,0 +1,15 @@
+// Stands in for the DevComponents DotNetBar UI library.
+using System.Windows.Forms;
+using DevComponents.Editors;
+
+namespace DevComponents.DotNetBar.Controls
+{
+    public class MaskedTextBoxAdv : MaskedTextBox
+    {
+        public ElementStyle BackgroundStyle { get; set; } = new ElementStyle();
+
+        public eDotNetBarStyle Style { get; set; }
+
+        public InputButtonSettings ButtonClear { get; } = new InputButtonSettings();
+    }
+}
