@@ -6,13 +6,13 @@ namespace App
     using System;
     using System.Collections;
     using System.Data;
-    using System.Data.SqlClient;
+    using Npgsql;
     using System.Windows.Forms;
 
     public sealed partial class CaptureForm : OfficeForm
     {
         public string StatusText;
-        private SqlConnection connection;
+        private NpgsqlConnection connection;
         public IdiResultTypes IdiResult;
         private string firstValue;
         private string lastError;
@@ -114,8 +114,8 @@ namespace App
             // rebuild the enrolled set from the database instead of adding the same people again.
             IdiResultTypes resetResult = IdentHolder.Execute(deviceHandle);
             DataSet dataSet = DataSetFactory.Execute();
-            SqlDataAdapter adapter = SingletonHolder137.Execute();
-            SqlCommandBuilder builder = StaticHolder101.Execute(adapter);
+            NpgsqlDataAdapter adapter = SingletonHolder137.Execute();
+            NpgsqlCommandBuilder builder = StaticHolder101.Execute(adapter);
             SelectCommandSetter.Invoke(adapter, Sentinel071.Execute(StringTable.Get(84053), connection));
             int rowCount = InstanceHolder090.Invoke(adapter, dataSet);
             IEnumerator rows = StaticHolder126.Invoke(InstanceHolder078.Invoke(HazelHolder.Invoke(SingletonHolder001.Invoke(dataSet), Constants.GetInt32(125436))));
@@ -229,8 +229,8 @@ namespace App
             // leaves the full database set loaded once rather than doubled.
             IdiResultTypes resetResult = IdentHolder.Execute(deviceHandle);
             DataSet dataSet = DataSetFactory.Execute();
-            SqlDataAdapter adapter = SingletonHolder137.Execute();
-            SqlCommandBuilder builder = StaticHolder101.Execute(adapter);
+            NpgsqlDataAdapter adapter = SingletonHolder137.Execute();
+            NpgsqlCommandBuilder builder = StaticHolder101.Execute(adapter);
             SelectCommandSetter.Invoke(adapter, Sentinel071.Execute(StringTable.Get(84053), connection));
             int rowCount = InstanceHolder090.Invoke(adapter, dataSet);
             IEnumerator rows = StaticHolder126.Invoke(InstanceHolder078.Invoke(HazelHolder.Invoke(SingletonHolder001.Invoke(dataSet), Constants.GetInt32(125452))));

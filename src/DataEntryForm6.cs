@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.SqlClient;
+using Npgsql;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar;
@@ -98,7 +98,7 @@ namespace App
             try
             {
                 // Any failure is ignored and DateInput keeps its current value.
-                SqlDataReader dtr = dataAccess.ExecuteSqlDataReader("Select TuNgay From ThoiTietMoaVang_BoMuoi Where MaThoiTiet='" + SqlText(CodeTextBox.Text) + "'", DateInput, 0);
+                NpgsqlDataReader dtr = dataAccess.ExecuteSqlDataReader("Select TuNgay From ThoiTietMoaVang_BoMuoi Where MaThoiTiet='" + SqlText(CodeTextBox.Text) + "'", DateInput, 0);
             }
             catch (Exception)
             {

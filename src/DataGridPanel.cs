@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using System.Data.SqlClient;
+using Npgsql;
 namespace App
 {
     /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
-using System.Data.SqlClient;
+using Npgsql;
 using System.Windows.Forms;
 using DevComponents.Editors;
 using DevComponents.DotNetBar;

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using Npgsql;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -99,7 +99,7 @@ namespace App
 		{
 			try
 			{
-				SqlDataReader reader = dataAccess.LoadDateInput(ResourceStrings.GetString(30438) + codeTextBox.Text + ResourceStrings.GetString(648), dateInput, ConstantTable.GetInt32(26376));
+				NpgsqlDataReader reader = dataAccess.LoadDateInput(ResourceStrings.GetString(30438) + codeTextBox.Text + ResourceStrings.GetString(648), dateInput, ConstantTable.GetInt32(26376));
 			}
 			catch (Exception)
 			{

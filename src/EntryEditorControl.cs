@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using System.Data.SqlClient;
+using Npgsql;
 
 namespace App
 {

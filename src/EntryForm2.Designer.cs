@@ -2,7 +2,7 @@ namespace App
 {
     using System;
     using System.ComponentModel;
-    using System.Data.SqlClient;
+    using Npgsql;
     using System.Drawing;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
@@ -46,7 +46,7 @@ namespace App
         {
             try
             {
-                SqlDataReader reader = dataAccess.ce5309b6b2da0ed0aeba214570eef8a4b(string.Concat(ResourceStrings.c7b6ef031052e7d2e7835aa431efe2b69(80747), authorTextBox.Text.Replace("'", "''"), ResourceStrings.c7b6ef031052e7d2e7835aa431efe2b69(648)), dateInput, ConstantTable.ce3f1e92a9bcc381bc9a2f8ad1badd369(119548));
+                NpgsqlDataReader reader = dataAccess.ce5309b6b2da0ed0aeba214570eef8a4b(string.Concat(ResourceStrings.c7b6ef031052e7d2e7835aa431efe2b69(80747), authorTextBox.Text.Replace("'", "''"), ResourceStrings.c7b6ef031052e7d2e7835aa431efe2b69(648)), dateInput, ConstantTable.ce3f1e92a9bcc381bc9a2f8ad1badd369(119548));
             }
             catch (Exception)
             {

@@ -1,13 +1,13 @@
 namespace App {
     using System;
-    using System.Data.SqlClient;
+    using Npgsql;
     using DevComponents.DotNetBar;
 
     public sealed partial class EntryForm4 : OfficeForm {
         private void ProcessInTransaction() {
             connection = dataAccess.GetConnection();
             InstanceHolder088.Invoke(connection);
-            SqlTransaction transaction = ElmHolder.Invoke(connection);
+            NpgsqlTransaction transaction = ElmHolder.Invoke(connection);
             double elapsed, endValue;
             try {
                 elapsed = StaticHolder130.Call(SingletonHolder083.Invoke(Sentinel110.Invoke(ElapsedBox), Separators(20872)));
@@ -32,7 +32,7 @@ namespace App {
             }
         }
 
-        private void RecordEntry(SqlTransaction transaction, double elapsed, double endValue, int firstKey, int secondKey, int thirdKey) {
+        private void RecordEntry(NpgsqlTransaction transaction, double elapsed, double endValue, int firstKey, int secondKey, int thirdKey) {
             Execute(SingletonHolder052.Call(Parts<object>(firstKey,
                 StringTable.Get(26629), elapsed, StringTable.Get(26696), Sentinel110.Invoke(FirstValueTextBox),
                 StringTable.Get(26721), FormatDate(InstanceHolder049.Invoke(DatePicker)), StringTable.Get(26744),
@@ -49,13 +49,13 @@ namespace App {
                 StringTable.Get(27144), Sentinel110.Invoke(FilePathTextBox), StringTable.Get(1791))), transaction);
         }
 
-        private void CommitAndClose(SqlTransaction transaction) {
+        private void CommitAndClose(NpgsqlTransaction transaction) {
             InstanceHolder105.Invoke(transaction);
             dataAccess.WriteLog(SingletonHolder138.Invoke(Keyword), StringTable.Get(27274), StringTable.Get(27307));
             SingletonHolder116.Call(this);
         }
 
-        private void Execute(string sql, SqlTransaction transaction) {
+        private void Execute(string sql, NpgsqlTransaction transaction) {
             command = CommandExecutor.Call(sql, connection, transaction);
             RowCounter.Invoke(command);
         }

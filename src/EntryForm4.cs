@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.SqlClient;
+using Npgsql;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
@@ -15,8 +15,8 @@ namespace App
         public bool IsEditMode = Constants.GetInt32(22432) != 0;
         public bool AllowDelete = Constants.GetInt32(22436) != 0;
         public bool AllowPrint = Constants.GetInt32(22440) != 0;
-        SqlConnection connection;
-        SqlCommand command;
+        NpgsqlConnection connection;
+        NpgsqlCommand command;
         private System.ComponentModel.IContainer components = null;
         private GroupPanel MainPanel;
         public LabelX CodeLabel;

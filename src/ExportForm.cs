@@ -209,7 +209,7 @@ namespace App
 		{
 			try
 			{
-				System.Data.SqlClient.SqlDataReader sqlDataReader = this.dataAccess.ExecuteReader(StringTable.Get(57878) + this.TargetTextBox.Text.Trim().Replace("'", "''") + StringTable.Get(648), this.ReportDateInput, 0);
+				Npgsql.NpgsqlDataReader sqlDataReader = this.dataAccess.ExecuteReader(StringTable.Get(57878) + this.TargetTextBox.Text.Trim().Replace("'", "''") + StringTable.Get(648), this.ReportDateInput, 0);
 			}
 			catch (System.Exception)
 			{

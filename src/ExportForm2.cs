@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.SqlClient;
+using Npgsql;
 
 namespace App
 {
@@ -73,7 +73,7 @@ namespace App
             {
                 string sqltupdate = string.Concat(StringTable.Get(81239), TextBoxFilter.Text.Replace("'", "''"), StringTable.Get(648));
 
-                SqlDataReader reader = dataAccess.ExecuteReader(sqltupdate, DateTimeInputStart, Constants.Value(120348));
+                NpgsqlDataReader reader = dataAccess.ExecuteReader(sqltupdate, DateTimeInputStart, Constants.Value(120348));
             }
             catch (Exception)
             {

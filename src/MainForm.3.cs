@@ -1,5 +1,5 @@
 using System;
-using System.Data.SqlClient;
+using Npgsql;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -129,7 +129,7 @@ namespace App
             {
                 // Opening and closing at once only probes reachability. Any failure shows the
                 // error dialog and loading still goes on.
-                SqlConnection connection = this.connectionManager.GetConnection();
+                NpgsqlConnection connection = this.connectionManager.GetConnection();
                 connection.Open();
                 connection.Close();
             }

@@ -1,5 +1,5 @@
 using System;
-using System.Data.SqlClient;
+using Npgsql;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -339,7 +339,7 @@ namespace App
     {
       try
       {
-        SqlDataReader r = this.dataAccess.ExecuteReader(StaticHolder25.Call(StringTable.Get(96554), Sentinel110.Invoke(this.codeTextBox), StringTable.Get(648)), this.dateInput, Constants.Get(140868));
+        NpgsqlDataReader r = this.dataAccess.ExecuteReader(StaticHolder25.Call(StringTable.Get(96554), Sentinel110.Invoke(this.codeTextBox), StringTable.Get(648)), this.dateInput, Constants.Get(140868));
       }
       catch (Exception)
       {

@@ -1,4 +1,3 @@
-using CauHinhSerVer_version2;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using DevComponents.DotNetBar;

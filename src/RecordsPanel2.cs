@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
-using System.Data.SqlClient;
+using Npgsql;
 using System.Data.OleDb;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;

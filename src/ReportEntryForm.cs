@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using DevComponents.DotNetBar;
-using IDWORK4NET;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 
@@ -339,7 +338,7 @@ private void LoadRecordDate()
 try
 {
 // Any failure here is silently ignored, so DateInput keeps whatever value it already had.
-System.Data.SqlClient.SqlDataReader reader = dataAccess.ReadDate(ResourceStrings.Get(33333) + Escape(TitleTextBox.Text) + ResourceStrings.Get(648), DateInput, ConstantTable.GetInt(32240));
+Npgsql.NpgsqlDataReader reader = dataAccess.ReadDate(ResourceStrings.Get(33333) + Escape(TitleTextBox.Text) + ResourceStrings.Get(648), DateInput, ConstantTable.GetInt(32240));
 }
 catch (System.Exception)
 {

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.SqlClient;
+using Npgsql;
 using System.Data.OleDb;
 using DevComponents.DotNetBar;
 namespace App

@@ -8,7 +8,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.Editors;
 using Microsoft.Win32;
-using System.Data.SqlClient;
+using Npgsql;
 namespace App
 {
     public sealed class ReportFilterForm3 : OfficeForm

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.Data.SqlClient;
+using Npgsql;
 using System.Data.OleDb;
 namespace App{
 	public sealed partial class ReportForm : DevComponents.DotNetBar.OfficeForm	{

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using System.Data.SqlClient;
+using Npgsql;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using System.Data.SqlClient;
+using Npgsql;
 using DevComponents.DotNetBar;
 using System.Drawing.Drawing2D;
 using DevComponents.DotNetBar.Rendering;
@@ -8,7 +8,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using IDWORK4NET;
 
 
 namespace App

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.Data.SqlClient;
+using Npgsql;
 using System.Linq;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
@@ -10,7 +10,6 @@ using CrystalDecisions.Shared;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using CauHinhSerVer_version2;
 using DevComponents.Editors;
 
 

@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using DevComponents.DotNetBar;
-using IDWORK4NET;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
-using CauHinhSerVer_version2;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Linq;

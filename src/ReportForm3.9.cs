@@ -6,7 +6,6 @@ namespace App {
     using CrystalDecisions.CrystalReports.Engine;
     using CrystalDecisions.Shared;
     using CrystalDecisions.Windows.Forms;
-    using CauHinhSerVer_version2;
     using DevComponents.DotNetBar;
 
     public sealed partial class ReportForm3 : OfficeForm {

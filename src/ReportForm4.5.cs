@@ -1,8 +1,7 @@
 using System;
-using System.Data.SqlClient;
+using Npgsql;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using CauHinhSerVer_version2;
 
 namespace App
 {

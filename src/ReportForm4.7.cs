@@ -1,11 +1,9 @@
 using DevComponents.DotNetBar.Controls;
 using System;
 using System.Windows.Forms;
-using TimeClocking.BUS;
 using TimeClocking.Classes;
-using TimeClocking.DTO;
 using DevComponents.DotNetBar;
-using System.Data.SqlClient;
+using Npgsql;
 using System.Security.Cryptography;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;

@@ -118,7 +118,7 @@ namespace App
             try
             {
                 // Any failure is ignored here, so dateReport keeps the value it already had.
-                System.Data.SqlClient.SqlDataReader sqlDataReader = this.dataAccess.ReadDate("select top(1) DateActive from IDSystem.dbo.LG_ActiveHistory where LaundryID='" + this.textFileName.Text.Replace("'", "''") + "' Order By DateActive DESC", this.dateReport, 0);
+                Npgsql.NpgsqlDataReader sqlDataReader = this.dataAccess.ReadDate("select top(1) DateActive from IDSystem.dbo.LG_ActiveHistory where LaundryID='" + this.textFileName.Text.Replace("'", "''") + "' Order By DateActive DESC", this.dateReport, 0);
             }
             catch (Exception)
             {

@@ -344,7 +344,7 @@ namespace App
 		}
 		void LoadExportSymbol() {
 			try {
-				System.Data.SqlClient.SqlDataReader aa=this.dataAccess.ExecuteReader("Select  CajSymbol FROM CornerExportHis where cornersymbol='"+EscapeSql(this.NameInput.Text)+"'",this.DateInput,0);
+				Npgsql.NpgsqlDataReader aa=this.dataAccess.ExecuteReader("Select  CajSymbol FROM CornerExportHis where cornersymbol='"+EscapeSql(this.NameInput.Text)+"'",this.DateInput,0);
 			} catch(System.Exception) {
 			}
 		}

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using System.Data.SqlClient;
+using Npgsql;
 
 namespace App
 {
@@ -49,7 +49,7 @@ namespace App
             try
             {
                 string strSelect = StringTable.Get(2079) + fileTextBox.Text.Replace("'", "''") + StringTable.Get(648);
-                SqlDataReader dr = dataAccess.DataReader(strSelect, dateInput, Constants.Get(1972));
+                NpgsqlDataReader dr = dataAccess.DataReader(strSelect, dateInput, Constants.Get(1972));
             }
             catch (Exception)
             {

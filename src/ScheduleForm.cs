@@ -21,12 +21,12 @@ namespace App {
         public DevComponents.Editors.DateTimeAdv.DateTimeInput startDateInput;
         public DevComponents.DotNetBar.Controls.TextBoxX numberBox;
         public DevComponents.DotNetBar.Controls.TextBoxX pageCountBox;
-        private global::DataAccess dataAccess;
+        private DataAccess dataAccess;
         public bool isInputValid = false;
         #endregion
         public ScheduleForm() {
             components = null;
-            dataAccess = new global::DataAccess();
+            dataAccess = new DataAccess();
             isInputValid = false;
             InitializeComponent();
         }
@@ -299,7 +299,7 @@ namespace App {
         }
         private void LoadStartDate() {
             try {
-                System.Data.SqlClient.SqlDataReader k = dataAccess.ReadIntoDateInput("SELECT * FROM Data1 where Name='" + titleBox.Text.Replace("'", "''") + "' ", startDateInput, 0);
+                Npgsql.NpgsqlDataReader k = dataAccess.ReadIntoDateInput("SELECT * FROM Data1 where Name='" + titleBox.Text.Replace("'", "''") + "' ", startDateInput, 0);
             } catch (System.Exception) {
             }
         }

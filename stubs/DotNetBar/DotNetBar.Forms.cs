@@ -5,6 +5,7 @@ namespace DevComponents.DotNetBar
 {
     public class OfficeForm : Form
     {
+        public bool EnableGlass { get; set; }
     }
 
     public class RibbonForm : Form

@@ -1,13 +1,12 @@
 // Stands in for the DevComponents DotNetBar UI library.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 
 namespace DevComponents.DotNetBar
 {
-    // Items are not controls: a container keeps them in a SubItemsCollection and draws them.
+    // Items are not controls: the control that shows them keeps them in a SubItemsCollection.
     public class BaseItem : Component
     {
         public BaseItem()
@@ -27,8 +26,6 @@ namespace DevComponents.DotNetBar
 
         public bool BeginGroup { get; set; }
 
-        public BaseItem Parent { get; internal set; }
-
         public SubItemsCollection SubItems { get; }
 
         public event EventHandler Click;
@@ -41,6 +38,10 @@ namespace DevComponents.DotNetBar
         protected virtual void OnClick(EventArgs e)
         {
             Click?.Invoke(this, e);
+        }
+
+        internal virtual void OnSubItemRemoved(BaseItem item)
+        {
         }
     }
 
@@ -86,27 +87,9 @@ namespace DevComponents.DotNetBar
             }
         }
 
-        public void Remove(BaseItem item)
+        protected override void OnRemoveComplete(int index, object value)
         {
-            List.Remove(item);
-        }
-
-        public bool Contains(BaseItem item)
-        {
-            return List.Contains(item);
-        }
-
-        public int IndexOf(BaseItem item)
-        {
-            return List.IndexOf(item);
-        }
-
-        protected override void OnInsertComplete(int index, object value)
-        {
-            if (owner != null)
-            {
-                ((BaseItem)value).Parent = owner;
-            }
+            owner.OnSubItemRemoved((BaseItem)value);
         }
     }
 
@@ -129,8 +112,6 @@ namespace DevComponents.DotNetBar
         public ShortcutsCollection Shortcuts { get; } = new ShortcutsCollection();
 
         public int SubItemsExpandWidth { get; set; }
-
-        public bool Checked { get; set; }
     }
 
     public class LabelItem : BaseItem
@@ -169,6 +150,5 @@ namespace DevComponents.DotNetBar
 
     public class ItemContainer : BaseItem
     {
-        public ElementStyle BackgroundStyle { get; set; } = new ElementStyle();
     }
 }

@@ -1,4 +1,5 @@
 // Stands in for the DevComponents DotNetBar UI library.
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -62,15 +63,8 @@ namespace DevComponents.DotNetBar
         public string QatRemoveItemText { get; set; }
     }
 
-    public class RibbonPanel : Panel
+    public class RibbonPanel : PanelControl
     {
-        public eDotNetBarStyle ColorSchemeStyle { get; set; }
-
-        public ElementStyle Style { get; set; } = new ElementStyle();
-
-        public ElementStyle StyleMouseDown { get; set; } = new ElementStyle();
-
-        public ElementStyle StyleMouseOver { get; set; } = new ElementStyle();
     }
 
     public class RibbonTabItem : BaseItem
@@ -106,7 +100,7 @@ namespace DevComponents.DotNetBar
         public ElementStyle TitleStyleMouseOver { get; set; } = new ElementStyle();
     }
 
-    public class Bar : Control
+    public class Bar : Control, ISupportInitialize
     {
         private readonly BaseItem itemsOwner = new BaseItem();
 
@@ -120,5 +114,13 @@ namespace DevComponents.DotNetBar
         public bool Stretch { get; set; }
 
         public eDotNetBarStyle Style { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 }

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace CrystalDecisions.Shared
+{
+    public class ParameterFields : Dictionary<string, object>
+    {
+    }
+}
