@@ -305,7 +305,7 @@ namespace App
             this.titleLabel.Text = StringTable.Get(59926);
             this.btnGhi.AccessibleRole = AccessibleRole.PushButton;
             this.btnGhi.ColorTable = eButtonColor.BlueWithBackground;
-            this.btnGhi.Image = Properties.Resources.edit;
+            this.btnGhi.Image = IconResources.edit;
             this.btnGhi.Location = new Point(Constants.Get(75120), Constants.Get(75124));
             this.btnGhi.Name = StringTable.Get(776);
             this.btnGhi.Size = new Size(Constants.Get(75128), Constants.Get(75132));

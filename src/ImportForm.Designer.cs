@@ -232,7 +232,7 @@ namespace App
             // 
             this.btnSave.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.btnSave.ColorTable = DevComponents.DotNetBar.eButtonColor.Orange;
-            this.btnSave.Image = global::App.Properties.Resources.save;
+            this.btnSave.Image = global::App.IconResources.save;
             this.btnSave.Location = new System.Drawing.Point(186, 275);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(73, 25);

@@ -1,0 +1,71 @@
+using System.Drawing;
+using DevComponents.DotNetBar;
+using DevComponents.Editors.DateTimeAdv;
+using Itworks.Idworks;
+
+namespace App
+{
+    internal static class SingletonHolder061
+    {
+        internal static void Apply(RibbonLocalization localization, string text) => localization.QatRemoveItemText = text;
+    }
+
+    internal static class SingletonHolder063
+    {
+        internal static IslResultTypes Execute() => IslWrapper.EnumerateDevices();
+    }
+
+    internal static class SingletonHolder064
+    {
+        internal static Color Invoke() => Color.Red;
+
+        internal static Color Call() => Invoke();
+
+        internal static Color Execute() => Invoke();
+
+        internal static Color Get() => Invoke();
+
+        internal static Color InvokeDirect() => Invoke();
+
+        internal static Color Run() => Invoke();
+
+        internal static Color Value() => Invoke();
+
+        internal static Color c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
+    }
+
+    internal static class SingletonHolder065
+    {
+        internal static void Apply(RibbonBar bar, eDotNetBarStyle style) => bar.Style = style;
+    }
+
+    internal static class SingletonHolder067
+    {
+        internal static FpeResultTypes Execute() => FpeWrapper.InitializeEngine();
+    }
+
+    internal static class SingletonHolder068
+    {
+        internal static void Apply(Bar bar, bool value) => bar.AntiAlias = value;
+    }
+
+    internal static class SingletonHolder069
+    {
+        internal static void Apply(RibbonBar bar, bool value) => bar.DragDropSupport = value;
+    }
+
+    internal static class SingletonHolder071
+    {
+        internal static void Invoke(MonthCalendarItem calendar, bool visible) => calendar.TodayButtonVisible = visible;
+    }
+
+    internal static class SingletonHolder073
+    {
+        internal static LabelItem Invoke() => new LabelItem();
+    }
+
+    internal static class SingletonHolder074
+    {
+        internal static Bitmap Invoke() => IconResources.Screen_Resolution;
+    }
+}

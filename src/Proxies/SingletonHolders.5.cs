@@ -1,0 +1,73 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using CrystalDecisions.Windows.Forms;
+using DevComponents.DotNetBar;
+using Itworks.Idworks;
+
+namespace App
+{
+    internal static class SingletonHolder078
+    {
+        internal static Bitmap Invoke() => IconResources.Desktop_alt;
+    }
+
+    internal static class SingletonHolder079
+    {
+        internal static Bitmap Invoke() => IconResources.InfoPath_alt_1;
+    }
+
+    internal static class SingletonHolder081
+    {
+        internal static void Apply(RibbonControl ribbon, Font font) => ribbon.Font = font;
+    }
+
+    internal static class SingletonHolder082
+    {
+        internal static IslResultTypes Execute(ref int count) => IslWrapper.GetDeviceCount(ref count);
+    }
+
+    internal static class SingletonHolder083
+    {
+        internal static string Invoke(string text, char[] trimChars) => text.Trim(trimChars);
+
+        internal static string Apply(string text, char[] trimChars) => Invoke(text, trimChars);
+
+        internal static string Call(string text, char[] trimChars) => Invoke(text, trimChars);
+
+        internal static string InvokeInstance(string text, char[] trimChars) => Invoke(text, trimChars);
+
+        internal static string Strip(string text, char[] trimChars) => Invoke(text, trimChars);
+
+        internal static string ce3d5820034b1ab0ebe951baa65cf0478(string text, char[] trimChars) => Invoke(text, trimChars);
+    }
+
+    internal static class SingletonHolder084
+    {
+        internal static DataGridViewColumn Invoke(DataGridViewColumnCollection columns, int index) => columns[index];
+    }
+
+    internal static class SingletonHolder086
+    {
+        internal static void Apply(BaseItem item, EventHandler handler) => item.Click += handler;
+    }
+
+    internal static class SingletonHolder087
+    {
+        internal static void Invoke(CrystalReportViewer viewer, int zoomLevel) => viewer.Zoom(zoomLevel);
+    }
+
+    internal static class SingletonHolder088
+    {
+        internal static void Invoke(Control button, Color color) => button.ForeColor = color;
+    }
+
+    internal static class SingletonHolder090
+    {
+        internal static void Invoke(DataGridViewCellStyle style, Color color) => style.ForeColor = color;
+
+        internal static void Apply(DataGridViewCellStyle style, Color color) => Invoke(style, color);
+
+        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCellStyle style, Color color) => Invoke(style, color);
+    }
+}
