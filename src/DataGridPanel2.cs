@@ -120,7 +120,7 @@ namespace App
         {
             if (disposing && (components != null))
                 Sentinel040.Invoke(components);
-            AspenHolder.Execute(this, disposing);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -37,7 +37,7 @@ namespace App
         if (components != null)
           Sentinel040.ce3d5820034b1ab0ebe951baa65cf0478(components);
       }
-      AspenHolder.c0c84da71e4995c109fbecfa2dd5d61f2(this, disposing);
+      base.Dispose(disposing);
     }
 
     private void InitializeComponent()

@@ -119,7 +119,7 @@ namespace App
                 Sentinel040.Invoke(components);
             }
 
-            AspenHolder.Call(this, disposing);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -12,7 +12,7 @@ namespace App.Tests
     public class DataAccessTests
     {
         private readonly DataAccess dataAccess = new DataAccess();
-        private readonly string key = "test-" + Guid.NewGuid().ToString("N");
+        private readonly string key = "test_" + Guid.NewGuid().ToString("N");
 
         [Fact]
         public void QueryFillsTable()

@@ -8,11 +8,13 @@ namespace App
 {
     internal static class NookHolder
     {
-        internal static ElementStyle Invoke(PanelControl panel) => panel.Style;
+        internal static ElementStyle Invoke(GroupPanel panel) => panel.Style;
 
-        internal static ElementStyle Apply(PanelControl panel) => Invoke(panel);
+        internal static ElementStyle Apply(GroupPanel panel) => Invoke(panel);
 
-        internal static ElementStyle ce3d5820034b1ab0ebe951baa65cf0478(PanelControl panel) => Invoke(panel);
+        internal static ElementStyle Apply(PanelControl panel) => panel.Style;
+
+        internal static ElementStyle ce3d5820034b1ab0ebe951baa65cf0478(GroupPanel panel) => Invoke(panel);
     }
 
     internal static class YewHolder

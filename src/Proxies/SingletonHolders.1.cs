@@ -49,9 +49,9 @@ namespace App
 
     internal static class SingletonHolder009
     {
-        internal static void Execute(Control control) => control.PerformLayout();
+        internal static void Apply(Control control) => control.PerformLayout();
 
-        internal static void Apply(Control control) => Execute(control);
+        internal static void Execute(Control control) => Apply(control);
     }
 
     internal static class SingletonHolder010

@@ -59,17 +59,10 @@ namespace App
 
     internal static class SingletonHolder036
     {
-        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(UserControl control, EventHandler handler) => control.Load += handler;
+        internal static void Call(UserControl control, EventHandler handler) => control.Load += handler;
 
-        internal static void Call(UserControl control, EventHandler handler) => c0c84da71e4995c109fbecfa2dd5d61f2(control, handler);
+        internal static void Execute(UserControl control, EventHandler handler) => Call(control, handler);
 
-        internal static void Execute(UserControl control, EventHandler handler) => c0c84da71e4995c109fbecfa2dd5d61f2(control, handler);
-    }
-
-    internal static class SingletonHolder040
-    {
-        internal static DataGridViewRowCollection Invoke(DataGridView grid) => grid.Rows;
-
-        internal static DataGridViewRowCollection ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid) => Invoke(grid);
+        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(UserControl control, EventHandler handler) => Call(control, handler);
     }
 }

@@ -1,12 +1,17 @@
 using System.Data;
+using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Itworks.Idworks;
-using Itworks.Idworks.IdiWrapper;
 
 namespace App
 {
+    internal static class SingletonHolder040
+    {
+        internal static DataGridViewRowCollection Invoke(DataGridView grid) => grid.Rows;
+
+        internal static DataGridViewRowCollection ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid) => Invoke(grid);
+    }
+
     internal static class SingletonHolder041
     {
         internal static void Invoke(DateTimeInput input, string format) => input.CustomFormat = format;
@@ -55,15 +60,5 @@ namespace App
     internal static class SingletonHolder058
     {
         internal static DataRow[] Invoke(DataRow row, DataRelation relation) => row.GetChildRows(relation);
-    }
-
-    internal static class SingletonHolder059
-    {
-        internal static void Invoke(DateTimeInput input, eDateTimePickerFormat format) => input.Format = format;
-    }
-
-    internal static class SingletonHolder060
-    {
-        internal static IdiResultTypes Invoke(uint handle, string sensorName) => Idi.StartIdentification(handle, sensorName);
     }
 }

@@ -1,10 +1,22 @@
 using System.Drawing;
 using DevComponents.DotNetBar;
+using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Itworks.Idworks;
+using Itworks.Idworks.IdiWrapper;
 
 namespace App
 {
+    internal static class SingletonHolder059
+    {
+        internal static void Invoke(DateTimeInput input, eDateTimePickerFormat format) => input.Format = format;
+    }
+
+    internal static class SingletonHolder060
+    {
+        internal static IdiResultTypes Invoke(uint handle, string sensorName) => Idi.StartIdentification(handle, sensorName);
+    }
+
     internal static class SingletonHolder061
     {
         internal static void Apply(RibbonLocalization localization, string text) => localization.QatRemoveItemText = text;
@@ -52,20 +64,5 @@ namespace App
     internal static class SingletonHolder069
     {
         internal static void Apply(RibbonBar bar, bool value) => bar.DragDropSupport = value;
-    }
-
-    internal static class SingletonHolder071
-    {
-        internal static void Invoke(MonthCalendarItem calendar, bool visible) => calendar.TodayButtonVisible = visible;
-    }
-
-    internal static class SingletonHolder073
-    {
-        internal static LabelItem Invoke() => new LabelItem();
-    }
-
-    internal static class SingletonHolder074
-    {
-        internal static Bitmap Invoke() => IconResources.Screen_Resolution;
     }
 }

@@ -1,12 +1,26 @@
-using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 using DevComponents.DotNetBar;
+using DevComponents.Editors.DateTimeAdv;
 using Itworks.Idworks;
 
 namespace App
 {
+    internal static class SingletonHolder071
+    {
+        internal static void Invoke(MonthCalendarItem calendar, bool visible) => calendar.TodayButtonVisible = visible;
+    }
+
+    internal static class SingletonHolder073
+    {
+        internal static LabelItem Invoke() => new LabelItem();
+    }
+
+    internal static class SingletonHolder074
+    {
+        internal static Bitmap Invoke() => IconResources.Screen_Resolution;
+    }
+
     internal static class SingletonHolder078
     {
         internal static Bitmap Invoke() => IconResources.Desktop_alt;
@@ -45,29 +59,5 @@ namespace App
     internal static class SingletonHolder084
     {
         internal static DataGridViewColumn Invoke(DataGridViewColumnCollection columns, int index) => columns[index];
-    }
-
-    internal static class SingletonHolder086
-    {
-        internal static void Apply(BaseItem item, EventHandler handler) => item.Click += handler;
-    }
-
-    internal static class SingletonHolder087
-    {
-        internal static void Invoke(CrystalReportViewer viewer, int zoomLevel) => viewer.Zoom(zoomLevel);
-    }
-
-    internal static class SingletonHolder088
-    {
-        internal static void Invoke(Control button, Color color) => button.ForeColor = color;
-    }
-
-    internal static class SingletonHolder090
-    {
-        internal static void Invoke(DataGridViewCellStyle style, Color color) => style.ForeColor = color;
-
-        internal static void Apply(DataGridViewCellStyle style, Color color) => Invoke(style, color);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCellStyle style, Color color) => Invoke(style, color);
     }
 }

@@ -1,11 +1,35 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using CrystalDecisions.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.Editors.DateTimeAdv;
 
 namespace App
 {
+    internal static class SingletonHolder086
+    {
+        internal static void Apply(BaseItem item, EventHandler handler) => item.Click += handler;
+    }
+
+    internal static class SingletonHolder087
+    {
+        internal static void Invoke(CrystalReportViewer viewer, int zoomLevel) => viewer.Zoom(zoomLevel);
+    }
+
+    internal static class SingletonHolder088
+    {
+        internal static void Invoke(Control button, Color color) => button.ForeColor = color;
+    }
+
+    internal static class SingletonHolder090
+    {
+        internal static void Invoke(DataGridViewCellStyle style, Color color) => style.ForeColor = color;
+
+        internal static void Apply(DataGridViewCellStyle style, Color color) => Invoke(style, color);
+
+        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCellStyle style, Color color) => Invoke(style, color);
+    }
+
     internal static class SingletonHolder093
     {
         internal static string Invoke(ref DateTime date, string format) => date.ToString(format);
@@ -41,46 +65,5 @@ namespace App
     internal static class SingletonHolder102
     {
         internal static QatCustomizeItem Invoke() => new QatCustomizeItem();
-    }
-
-    internal static class SingletonHolder103
-    {
-        internal static DataGridViewCellStyle Invoke() => new DataGridViewCellStyle();
-
-        internal static DataGridViewCellStyle Call() => Invoke();
-
-        internal static DataGridViewCellStyle Execute() => Invoke();
-
-        internal static DataGridViewCellStyle c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
-    }
-
-    internal static class SingletonHolder108
-    {
-        internal static void Invoke(DataGridViewCellStyle style, DataGridViewTriState wrapMode) => style.WrapMode = wrapMode;
-
-        internal static void Apply(DataGridViewCellStyle style, DataGridViewTriState wrapMode) => Invoke(style, wrapMode);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCellStyle style, DataGridViewTriState wrapMode) => Invoke(style, wrapMode);
-    }
-
-    internal static class SingletonHolder109
-    {
-        internal static void Invoke(MonthCalendarAdv calendar, DateTime month) => calendar.DisplayMonth = month;
-    }
-
-    internal static class SingletonHolder113
-    {
-        internal static ElementStyle Invoke(MonthCalendarItem calendar) => calendar.CommandsBackgroundStyle;
-    }
-
-    internal static class SingletonHolder114
-    {
-        internal static Font Invoke(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet) => new Font(familyName, emSize, style, unit, charSet);
-
-        internal static Font Call(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet) => Invoke(familyName, emSize, style, unit, charSet);
-
-        internal static Font Execute(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet) => Invoke(familyName, emSize, style, unit, charSet);
-
-        internal static Font c0c84da71e4995c109fbecfa2dd5d61f2(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet) => Invoke(familyName, emSize, style, unit, charSet);
     }
 }

@@ -5,10 +5,50 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using Npgsql;
 
 namespace App
 {
+    internal static class SingletonHolder103
+    {
+        internal static DataGridViewCellStyle Invoke() => new DataGridViewCellStyle();
+
+        internal static DataGridViewCellStyle Call() => Invoke();
+
+        internal static DataGridViewCellStyle Execute() => Invoke();
+
+        internal static DataGridViewCellStyle c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
+    }
+
+    internal static class SingletonHolder108
+    {
+        internal static void Invoke(DataGridViewCellStyle style, DataGridViewTriState wrapMode) => style.WrapMode = wrapMode;
+
+        internal static void Apply(DataGridViewCellStyle style, DataGridViewTriState wrapMode) => Invoke(style, wrapMode);
+
+        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCellStyle style, DataGridViewTriState wrapMode) => Invoke(style, wrapMode);
+    }
+
+    internal static class SingletonHolder109
+    {
+        internal static void Invoke(MonthCalendarAdv calendar, DateTime month) => calendar.DisplayMonth = month;
+    }
+
+    internal static class SingletonHolder113
+    {
+        internal static ElementStyle Invoke(MonthCalendarItem calendar) => calendar.CommandsBackgroundStyle;
+    }
+
+    internal static class SingletonHolder114
+    {
+        internal static Font Invoke(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet) => new Font(familyName, emSize, style, unit, charSet);
+
+        internal static Font Call(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet) => Invoke(familyName, emSize, style, unit, charSet);
+
+        internal static Font Execute(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet) => Invoke(familyName, emSize, style, unit, charSet);
+
+        internal static Font c0c84da71e4995c109fbecfa2dd5d61f2(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet) => Invoke(familyName, emSize, style, unit, charSet);
+    }
+
     internal static class SingletonHolder116
     {
         internal static void Invoke(Form form) => form.Close();
@@ -41,55 +81,5 @@ namespace App
     internal static class SingletonHolder129
     {
         internal static void Invoke(DataGridView grid, bool value) => grid.AllowUserToResizeColumns = value;
-    }
-
-    internal static class SingletonHolder130
-    {
-        internal static DateTimeInput Call() => new DateTimeInput();
-
-        internal static DateTimeInput Execute() => Call();
-
-        internal static DateTimeInput InvokeDirect() => Call();
-    }
-
-    internal static class SingletonHolder131
-    {
-        internal static void Apply(RibbonLocalization localization, string text) => localization.QatPlaceAboveRibbonText = text;
-    }
-
-    internal static class SingletonHolder132
-    {
-        internal static void Invoke(Control button, EventHandler handler) => button.Click += handler;
-
-        internal static void Apply(Control button, EventHandler handler) => Invoke(button, handler);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control button, EventHandler handler) => Invoke(button, handler);
-    }
-
-    internal static class SingletonHolder134
-    {
-        internal static Bitmap Invoke() => IconResources.Finder;
-    }
-
-    internal static class SingletonHolder137
-    {
-        internal static NpgsqlDataAdapter Execute() => new NpgsqlDataAdapter();
-    }
-
-    internal static class SingletonHolder138
-    {
-        internal static string Invoke(object value) => value.ToString();
-
-        internal static string Apply(object value) => Invoke(value);
-
-        internal static string Call(object value) => Invoke(value);
-
-        internal static string Clean(object value) => Invoke(value);
-
-        internal static string InvokeInstance(object value) => Invoke(value);
-
-        internal static string Normalize(object value) => Invoke(value);
-
-        internal static string ce3d5820034b1ab0ebe951baa65cf0478(object value) => Invoke(value);
     }
 }
