@@ -151,19 +151,19 @@ namespace App
                 this.RefreshThirdField();
                 this.RefreshFourthField();
                 this.RefreshFifthField();
-                this.RefreshSixthField();
+                this.ComputeTotals();
                 this.LoadTotals();
                 this.LoadCount2();
                 this.LoadGrid();
                 this.UpdateSecondResult();
-                this.UpdateThirdResult();
-                this.UpdateFourthResult();
+                this.ComputeLineSum();
+                this.LoadPeriodInput();
                 this.LoadTotalAmount();
                 this.LoadCount();
                 this.LoadMaximum();
                 this.LoadAverage();
-                this.LoadExtraValue();
-                this.LoadExtraValue2();
+                this.LoadPaidAmount();
+                this.LoadSixteenthInput();
                 this.SearchRecords();
                 this.LoadSummary();
             }
@@ -172,7 +172,7 @@ namespace App
             // after a click with an empty heading.
             this.LoadSummary2();
             this.LoadDetails();
-            this.RefreshView();
+            this.UpdateDifference();
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace App
 
         private void OnRefreshRequested2(object e, EventArgs g)
         {
-            this.RefreshSixthField();
+            this.ComputeTotals();
         }
 
         /// <summary>

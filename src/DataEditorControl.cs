@@ -50,7 +50,7 @@ namespace App
 
         private void buttonX1_Click(object sender, EventArgs e)
         {
-            ErrorDialog l_f = new RecordEditorForm3();
+            ErrorDialog l_f = new ErrorDialog();
             // The log entry is written before the dialog opens, whatever its result.
             dataAccess.WriteLog(CommandText.ToString(), "Danh muc", "CÀI ĐẶT MẬT KHẨU CẤU HÌNH");
             DialogResult result = l_f.ShowDialog();

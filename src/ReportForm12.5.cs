@@ -286,7 +286,7 @@ namespace App
 			}
 			// The line total depends only on this field among the six, so only this handler calls
 			// it.
-			UpdateLineTotal();
+			ComputeLineSum();
 		}
 	}
 }

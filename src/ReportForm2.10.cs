@@ -154,7 +154,7 @@ namespace App {
             } catch (System.Exception ex) {
                 System.Windows.Forms.DialogResult answer = Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(1337));
             }
-            AfterValueEdited();
+            TINHTHU_TRA_KIEN();
         }
     }
 }

@@ -88,11 +88,11 @@ namespace App
 
         private void HandleRefreshClick(object target, EventArgs e)
         {
-            RefreshDetails();
+            TINHSUM();
         }
 
         /// <summary>
-        /// Reruns every query, load and report in sequence. RefreshDetails runs in the middle,
+        /// Reruns every query, load and report in sequence. TINHSUM runs in the middle,
         /// after the third result and before the fourth and fifth results are loaded.
         /// </summary>
         private void ReloadAllData(object target, EventArgs e)
@@ -100,10 +100,10 @@ namespace App
             RunReportQuery();
             LoadFirstResult();
             LoadStartValue();
-            LoadEndValue();
+            TINHTIEN();
             LoadSecondResult();
             LoadThirdResult();
-            RefreshDetails();
+            TINHSUM();
             LoadFourthResult();
             LoadFifthResult();
             RunFirstReport();

@@ -67,7 +67,7 @@ namespace App
             }
             // The refresh runs after both a successful pass and a caught error, but not after the
             // early return above.
-            c0e8db50999bf46880d0d8d4fab6a180d();
+            TINHTHU_TRA_KIEN();
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace App
             }
             // The first two handlers call this refresh method, and the remaining four call a
             // different one.
-            c0e8db50999bf46880d0d8d4fab6a180d();
+            TINHTHU_TRA_KIEN();
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace App
             }
             // From this handler on, the refresh method differs from the one used by the first two
             // handlers.
-            c0f71ff6458857c34772d5a6f6c0f76b1();
+            TINHPHANBO();
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace App
             {
                 DialogResult dresult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
             }
-            c0f71ff6458857c34772d5a6f6c0f76b1();
+            TINHPHANBO();
         }
 
         /// <summary>
@@ -222,7 +222,7 @@ namespace App
             {
                 DialogResult dresult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
             }
-            c0f71ff6458857c34772d5a6f6c0f76b1();
+            TINHPHANBO();
         }
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace App
             {
                 DialogResult dresult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
             }
-            c0f71ff6458857c34772d5a6f6c0f76b1();
+            TINHPHANBO();
         }
     }
 }

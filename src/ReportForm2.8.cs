@@ -60,7 +60,7 @@ namespace App
 			}
 			// This runs after the catch as well, so the totals are recalculated even when
 			// reformatting threw and the error was shown.
-			CalculateTotal();
+			TINHPHANBO();
 		}
 
 		private void ValidateFieldFive(object sender, EventArgs e)
@@ -100,7 +100,7 @@ namespace App
 			{
 				Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(1337));
 			}
-			CalculateTotal();
+			TINHPHANBO();
 		}
 
 		private void ValidateFieldFour(object sender, EventArgs e)
@@ -143,7 +143,7 @@ namespace App
 			{
 				Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(1337));
 			}
-			// This box feeds CalculateResult, not CalculateTotal.
+			// This box feeds CalculateResult, not TINHPHANBO.
 			CalculateResult();
 		}
 

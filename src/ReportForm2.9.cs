@@ -44,7 +44,7 @@ namespace App
                 DialogResult message = Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(1337));
             }
 
-            RefreshView();
+            TINHPHANBO();
         }
 
         private void LoadResults()

@@ -1,4 +1,5 @@
 // Stands in for the DevComponents DotNetBar UI library.
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar.Controls
@@ -12,5 +13,11 @@ namespace DevComponents.DotNetBar.Controls
         public eCheckBoxStyle CheckBoxStyle { get; set; }
 
         public object CheckValue { get; set; }
+
+        public Color TextColor
+        {
+            get { return ForeColor; }
+            set { ForeColor = value; }
+        }
     }
 }

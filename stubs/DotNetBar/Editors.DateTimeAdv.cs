@@ -1,12 +1,13 @@
 // Stands in for the DevComponents DotNetBar UI library.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
 namespace DevComponents.Editors.DateTimeAdv
 {
-    public class DateTimeInput : DateTimePicker
+    public class DateTimeInput : DateTimePicker, ISupportInitialize
     {
         public MonthCalendarItem MonthCalendar { get; } = new MonthCalendarItem();
 
@@ -24,6 +25,14 @@ namespace DevComponents.Editors.DateTimeAdv
         {
             get { return (eDateTimePickerFormat)base.Format; }
             set { base.Format = (DateTimePickerFormat)value; }
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 
@@ -64,5 +73,34 @@ namespace DevComponents.Editors.DateTimeAdv
 
     public class MonthCalendarAdv : MonthCalendar
     {
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+
+        public ElementStyle CommandsBackgroundStyle { get; } = new ElementStyle();
+
+        public ElementStyle NavigationBackgroundStyle { get; } = new ElementStyle();
+
+        public bool ContainerControlProcessDialogKey { get; set; }
+
+        public DateTime DisplayMonth { get; set; }
+
+        public DateTime[] AnnuallyMarkedDates
+        {
+            get { return AnnuallyBoldedDates; }
+            set { AnnuallyBoldedDates = value; }
+        }
+
+        public DateTime[] MonthlyMarkedDates
+        {
+            get { return MonthlyBoldedDates; }
+            set { MonthlyBoldedDates = value; }
+        }
+
+        public DateTime[] MarkedDates
+        {
+            get { return BoldedDates; }
+            set { BoldedDates = value; }
+        }
+
+        public DayOfWeek[] WeeklyMarkedDays { get; set; }
     }
 }
