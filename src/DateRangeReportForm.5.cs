@@ -58,7 +58,7 @@ namespace App
             }
         }
 
-        private void CalculateTotals()
+        private void CalculateFirstTotal()
         {
             bool flag = this.firstResultBox.Text == "" && this.quantityBox.Text == "" && this.feeBox.Text == "";
             if (!flag)

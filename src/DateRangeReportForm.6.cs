@@ -77,7 +77,7 @@ namespace App
 
 		private void OnGridChanged(object e, EventArgs g)
 		{
-			this.CalculateTotals();
+			this.CalculateFirstTotal();
 		}
 
 		/// <summary>
@@ -92,7 +92,7 @@ namespace App
 			this.LoadReport();
 			this.RefreshSecondSummary();
 			this.RefreshThirdSummary();
-			this.CalculateTotals();
+			this.CalculateFirstTotal();
 			this.RefreshFourthSummary();
 			this.RefreshFifthSummary();
 			this.LoadFirstValue();

@@ -467,7 +467,7 @@ namespace App
             this.nameTextBox.TabIndex = Constants.GetInt(4712);
             Sentinel123.Invoke(this.nameTextBox, new System.EventHandler(this.OpenPicker));
 
-            this.titleLabel.Font = Sentinel097.Call();
+            this.titleLabel.BackColor = Sentinel097.Call();
             this.titleLabel.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.GetInt(4716);
             this.titleLabel.Location = new System.Drawing.Point(Constants.GetInt(4720), Constants.GetInt(4724));
             this.titleLabel.Name = StringTable.Get(5261);
@@ -475,7 +475,7 @@ namespace App
             this.titleLabel.TabIndex = Constants.GetInt(4736);
             this.titleLabel.Text = StringTable.Get(5278);
 
-            this.nameLabel.Font = Sentinel097.Call();
+            this.nameLabel.BackColor = Sentinel097.Call();
             this.nameLabel.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.GetInt(4740);
             this.nameLabel.Location = new System.Drawing.Point(Constants.GetInt(4744), Constants.GetInt(4748));
             this.nameLabel.Name = StringTable.Get(5305);
@@ -491,7 +491,7 @@ namespace App
             this.codeTextBox.Size = new System.Drawing.Size(Constants.GetInt(4780), Constants.GetInt(4784));
             this.codeTextBox.TabIndex = Constants.GetInt(4788);
 
-            this.codeLabel.Font = Sentinel097.Call();
+            this.codeLabel.BackColor = Sentinel097.Call();
             this.codeLabel.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.GetInt(4792);
             this.codeLabel.Location = new System.Drawing.Point(Constants.GetInt(4796), Constants.GetInt(4800));
             this.codeLabel.Name = StringTable.Get(5354);
@@ -528,7 +528,7 @@ namespace App
             this.filterPanel.StyleMouseOver.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.GetInt(4912);
             this.filterPanel.TabIndex = Constants.GetInt(4916);
 
-            this.startLabel.Font = Sentinel097.Call();
+            this.startLabel.BackColor = Sentinel097.Call();
             this.startLabel.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.GetInt(4920);
             this.startLabel.Dock = (System.Windows.Forms.DockStyle)Constants.GetInt(4924);
             this.startLabel.ForeColor = InstanceHolder103.Call();
@@ -537,7 +537,7 @@ namespace App
             this.startLabel.Size = new System.Drawing.Size(Constants.GetInt(4936), Constants.GetInt(4940));
             this.startLabel.TabIndex = Constants.GetInt(4944);
 
-            this.endLabel.Font = Sentinel097.Call();
+            this.endLabel.BackColor = Sentinel097.Call();
             this.endLabel.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.GetInt(4948);
             this.endLabel.Dock = (System.Windows.Forms.DockStyle)Constants.GetInt(4952);
             this.endLabel.ForeColor = SingletonHolder064.Call();

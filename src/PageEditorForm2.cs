@@ -565,7 +565,7 @@ namespace App
             // 
             // startLabel
             // 
-            this.startLabel.Font = Sentinel097.Invoke();
+            this.startLabel.BackColor = Sentinel097.Invoke();
             this.startLabel.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.Value(72208);
             this.startLabel.Dock = (System.Windows.Forms.DockStyle)Constants.Value(72212);
             this.startLabel.ForeColor = InstanceHolder103.Invoke();
@@ -576,7 +576,7 @@ namespace App
             // 
             // endLabel
             // 
-            this.endLabel.Font = Sentinel097.Invoke();
+            this.endLabel.BackColor = Sentinel097.Invoke();
             this.endLabel.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.Value(72236);
             this.endLabel.Dock = (System.Windows.Forms.DockStyle)Constants.Value(72240);
             this.endLabel.ForeColor = SingletonHolder064.Invoke();

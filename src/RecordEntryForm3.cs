@@ -415,7 +415,7 @@ namespace App
             // 
             // startLabel
             // 
-            this.startLabel.Font = Sentinel097.Get();
+            this.startLabel.BackColor = Sentinel097.Get();
             this.startLabel.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.GetInt(51184);
             this.startLabel.Dock = (System.Windows.Forms.DockStyle)Constants.GetInt(51188);
             this.startLabel.ForeColor = InstanceHolder103.Get();
@@ -457,7 +457,7 @@ namespace App
             // 
             // endLabel
             // 
-            this.endLabel.Font = Sentinel097.Get();
+            this.endLabel.BackColor = Sentinel097.Get();
             this.endLabel.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.GetInt(51316);
             this.endLabel.Dock = (System.Windows.Forms.DockStyle)Constants.GetInt(51320);
             this.endLabel.ForeColor = SingletonHolder064.Get();

@@ -138,7 +138,7 @@ namespace App
                     dataAccess.WriteLog(logText);
 
                     Sentinel013.Invoke(StringTable.Get(18331), StringTable.Get(18364));
-                    dataAccess.Export(exportSource, StringTable.Get(18383), StringTable.Get(18446));
+                    dataAccess.Export(Title, StringTable.Get(18383), StringTable.Get(18446));
 
                     DiagnosticReport reportForm = new DiagnosticReport();
                     StaticHolder96.Apply(reportForm);

@@ -140,9 +140,9 @@ namespace App
 
         private void HandleInitialize(object sender, EventArgs e)
         {
-            InitializeStepOne();
-            InitializeStepTwo();
-            InitializeStepThree();
+            LoadResults();
+            LoadCodeAndDescription();
+            LoadDetails();
         }
 
         /// <summary>
@@ -152,11 +152,11 @@ namespace App
         /// </summary>
         private void ReloadAll(object sender, EventArgs e)
         {
-            ReloadStepOne();
-            ReloadStepTwo();
+            LoadKeyFilter();
+            LoadSubtotal();
             LoadRecord();
             CheckRecordExists();
-            ReloadStepThree();
+            LoadDiscount();
             RunFirstReport();
             ComputeAverageRate();
             RunSecondReport();

@@ -107,7 +107,7 @@ namespace App
 		/// <summary>
 		/// This field has no initializer, so it stays null until a caller assigns it.
 		/// </summary>
-		public string reportTitle;
+		public string Title;
 		/// <summary>
 		/// Each option flag is true when its looked-up value is non-zero. Field initializers run
 		/// before the constructor body, so every flag is already set when the setup call runs.
@@ -136,7 +136,7 @@ namespace App
 		/// </summary>
 		public ReportForm10()
 		{
-			cd502c58574d12340404229801e3fc655();
+			InitializeComponent();
 		}
 		protected override void Dispose(bool disposing)
 		{

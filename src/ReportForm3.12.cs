@@ -199,7 +199,7 @@ namespace App
 				});
 				dataService.ExecuteNonQuery(sql);
 				Sentinel013.Show(StringTable.Get(18331), StringTable.Get(18364));
-				dataService.LoadGrid(this.dataGrid, StringTable.Get(72090), StringTable.Get(18446));
+				dataService.LoadGrid(this.Title, StringTable.Get(72090), StringTable.Get(18446));
 				DiagnosticReport report = new DiagnosticReport();
 				StaticHolder96.ShowDialog(report);
 			}

@@ -99,7 +99,7 @@ namespace App
 		    // 
 		    // endLabel
 		    // 
-		    this.endLabel.Font = Sentinel097.Call();
+		    this.endLabel.BackColor = Sentinel097.Call();
 		    this.endLabel.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.Get(136320);
 		    this.endLabel.Dock = (System.Windows.Forms.DockStyle)Constants.Get(136324);
 		    this.endLabel.ForeColor = SingletonHolder064.Call();
@@ -142,7 +142,7 @@ namespace App
 		    // 
 		    // startLabel
 		    // 
-		    this.startLabel.Font = Sentinel097.Call();
+		    this.startLabel.BackColor = Sentinel097.Call();
 		    this.startLabel.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.Get(136428);
 		    this.startLabel.Dock = (System.Windows.Forms.DockStyle)Constants.Get(136432);
 		    this.startLabel.ForeColor = InstanceHolder103.Call();

@@ -6,13 +6,13 @@ namespace DevComponents.DotNetBar.Controls
 {
     public class GroupPanel : Panel
     {
-        public ElementStyle Style { get; set; } = new ElementStyle();
+        public ElementStyle Style { get; } = new ElementStyle();
 
-        public ElementStyle StyleMouseOver { get; set; } = new ElementStyle();
+        public ElementStyle StyleMouseOver { get; } = new ElementStyle();
 
-        public ElementStyle StyleMouseDown { get; set; } = new ElementStyle();
+        public ElementStyle StyleMouseDown { get; } = new ElementStyle();
 
-        public ElementStyle BackgroundStyle { get; set; } = new ElementStyle();
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
 
         public eDotNetBarStyle ColorSchemeStyle { get; set; }
 

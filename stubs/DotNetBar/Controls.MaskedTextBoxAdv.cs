@@ -6,7 +6,7 @@ namespace DevComponents.DotNetBar.Controls
 {
     public class MaskedTextBoxAdv : MaskedTextBox
     {
-        public ElementStyle BackgroundStyle { get; set; } = new ElementStyle();
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
 
         public eDotNetBarStyle Style { get; set; }
 

@@ -6,7 +6,7 @@ namespace DevComponents.DotNetBar.Controls
 {
     public class TextBoxX : TextBox
     {
-        public ElementStyle Border { get; set; } = new ElementStyle();
+        public ElementStyle Border { get; } = new ElementStyle();
 
         public bool PreventEnterBeep { get; set; }
 

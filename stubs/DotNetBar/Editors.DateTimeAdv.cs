@@ -11,7 +11,7 @@ namespace DevComponents.Editors.DateTimeAdv
     {
         public MonthCalendarItem MonthCalendar { get; } = new MonthCalendarItem();
 
-        public ElementStyle BackgroundStyle { get; set; } = new ElementStyle();
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
 
         public InputButtonSettings ButtonDropDown { get; } = new InputButtonSettings();
 
