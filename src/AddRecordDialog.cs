@@ -73,7 +73,7 @@ namespace App
                 Sentinel040.Apply(components);
             }
 
-            InstanceHolder112.Invoke(this, disposing);
+            base.Dispose(disposing);
         }
 
         // Phương thức khởi tạo form cục bộ

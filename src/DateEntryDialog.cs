@@ -250,7 +250,7 @@ namespace App
             {
                 Sentinel040.Invoke(components);
             }
-            InstanceHolder112.Call(this, disposing);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

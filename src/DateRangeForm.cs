@@ -41,7 +41,7 @@ namespace App
             {
                 Sentinel040.Invoke(this.components);
             }
-            InstanceHolder112.Call(this, disposing);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

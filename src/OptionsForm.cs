@@ -32,7 +32,7 @@ namespace App {
             if ((!disposing ? Constants.Get(118924) : components == null ? 1 : 0) == 0) {
                 Sentinel040.Invoke(components);
             }
-            InstanceHolder112.InvokeDirect(this, disposing);
+            base.Dispose(disposing);
         }
         /// <summary>
         /// Every control is created before any is configured, because later steps add controls to

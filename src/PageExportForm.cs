@@ -43,7 +43,7 @@ if((byte)(!disposing ? Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(124504) : com
 {
 Sentinel040.ce3d5820034b1ab0ebe951baa65cf0478(components);
 }
-InstanceHolder112.c0c84da71e4995c109fbecfa2dd5d61f2(this,disposing);
+base.Dispose(disposing);
 }
 private void InitializeComponent()
 {

@@ -42,7 +42,7 @@ namespace App {
       if ((!disposing ? Constants.Get(72412) : components == null ? 1 : 0) == 0) {
         Sentinel040.Apply(components);
       }
-      InstanceHolder112.Invoke(this, disposing);
+      base.Dispose(disposing);
     }
     private void InitializeComponent() {
       components = Sentinel104.Invoke();

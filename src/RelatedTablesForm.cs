@@ -163,7 +163,7 @@ namespace App
             {
                 Sentinel040.Invoke(this.components);
             }
-            InstanceHolder112.Call(this, disposing);
+            base.Dispose(disposing);
         }
         
         #region Windows Form Designer generated code

@@ -9,8 +9,6 @@ namespace App
     public sealed partial class ReportForm10 : OfficeForm
     {
         private DateTimeInput startDate;
-        private ComboBoxEx categoryCombo;
-        private DataGridViewX resultsGrid;
         private LabelX subtitleLabel;
         private TextBoxX keyFilterBox;
         private TextBoxX subtotalBox;
@@ -50,10 +48,8 @@ namespace App
         {
             this.components = new System.ComponentModel.Container();
             this.groupPanel1 = new GroupPanel();
-            this.resultGrid = new DataGridViewX();
             this.groupPanel2 = new GroupPanel();
             this.titleLabel = new LabelX();
-            this.reportCombo = new ComboBoxEx();
             this.filterPanel = new GroupPanel();
             this.button1 = new ButtonX();
             this.groupBox1 = new GroupBox();
@@ -180,10 +176,8 @@ namespace App
             layoutPanel.Dock = DockStyle.Fill;
             layoutPanel.AutoScroll = true;
             layoutPanel.Controls.Add(this.groupPanel1);
-            layoutPanel.Controls.Add(this.resultGrid);
             layoutPanel.Controls.Add(this.groupPanel2);
             layoutPanel.Controls.Add(this.titleLabel);
-            layoutPanel.Controls.Add(this.reportCombo);
             layoutPanel.Controls.Add(this.filterPanel);
             layoutPanel.Controls.Add(this.button1);
             layoutPanel.Controls.Add(this.groupBox1);

@@ -7,10 +7,10 @@ namespace App
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 		private DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
-		private DevComponents.DotNetBar.Controls.DataGridViewX resultGrid;
+		private DevComponents.DotNetBar.Controls.DataGridViewX resultsGrid;
 		private DevComponents.DotNetBar.Controls.GroupPanel groupPanel2;
 		private DevComponents.DotNetBar.LabelX titleLabel;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx reportCombo;
+		private DevComponents.DotNetBar.Controls.ComboBoxEx categoryCombo;
 		private DevComponents.DotNetBar.Controls.GroupPanel filterPanel;
 		private DevComponents.DotNetBar.ButtonX button1;
 		private System.Windows.Forms.GroupBox groupBox1;
@@ -153,7 +153,7 @@ namespace App
 			}
 			// This call runs on every path, after any container release. It receives the original
 			// disposing argument unchanged.
-			InstanceHolder112.c0c84da71e4995c109fbecfa2dd5d61f2(this, disposing);
+			base.Dispose(disposing);
 		}
 	}
 }

@@ -167,7 +167,7 @@ namespace App
                     {
                         // The selected category is escaped for the same reason before it is joined
                         // into the query text.
-                        string scmd = InstanceHolder059.Invoke(StringTable.Get(71361), EscapeSqlText(Sentinel106.Call(categoryCombo)), StringTable.Get(648));
+                        string scmd = InstanceHolder059.Invoke(StringTable.Get(71361), EscapeSqlText(Convert.ToString(Sentinel106.Call(categoryCombo))), StringTable.Get(648));
                         DataTable dt = dataService.ExecuteQuery(scmd);
                         // The average is read back from averageBox's text, not recomputed.
                         // CalculateQuotient must therefore run first, or the filter uses a stale

@@ -8,8 +8,6 @@ namespace App
 {
     public sealed partial class ReportForm3 : OfficeForm
     {
-        private DateTimeInput toDate;
-        private ComboBoxEx categoryCombo;
         private LabelX keyLabel;
         private LabelX labelTwo;
         private TextBoxX inputBox;
@@ -38,7 +36,6 @@ namespace App
         private TextBoxX startBox;
         private TextBoxX averageBox;
 
-        private DataAccess dataService = new DataAccess();
 
         public bool optionOneEnabled;
         public bool optionTwoEnabled;
@@ -53,7 +50,6 @@ namespace App
             this.resultGrid = new DataGridViewX();
             this.groupPanel2 = new GroupPanel();
             this.titleLabel = new LabelX();
-            this.reportCombo = new ComboBoxEx();
             this.filterPanel = new GroupPanel();
             this.buttonX1 = new ButtonX();
             this.groupBox1 = new GroupBox();
@@ -63,7 +59,6 @@ namespace App
             this.labelX2 = new LabelX();
             this.labelX3 = new LabelX();
             this.labelX4 = new LabelX();
-            this.endDate = new DateTimeInput();
             this.fromDate = new DateTimeInput();
             this.labelX5 = new LabelX();
             this.hintLabel = new LabelX();
@@ -161,7 +156,6 @@ namespace App
             layoutPanel.Controls.Add(this.resultGrid);
             layoutPanel.Controls.Add(this.groupPanel2);
             layoutPanel.Controls.Add(this.titleLabel);
-            layoutPanel.Controls.Add(this.reportCombo);
             layoutPanel.Controls.Add(this.filterPanel);
             layoutPanel.Controls.Add(this.buttonX1);
             layoutPanel.Controls.Add(this.groupBox1);
@@ -171,7 +165,6 @@ namespace App
             layoutPanel.Controls.Add(this.labelX2);
             layoutPanel.Controls.Add(this.labelX3);
             layoutPanel.Controls.Add(this.labelX4);
-            layoutPanel.Controls.Add(this.endDate);
             layoutPanel.Controls.Add(this.fromDate);
             layoutPanel.Controls.Add(this.labelX5);
             layoutPanel.Controls.Add(this.hintLabel);

@@ -8,7 +8,7 @@ private global::DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
 private global::DevComponents.DotNetBar.Controls.DataGridViewX resultGrid;
 private global::DevComponents.DotNetBar.Controls.GroupPanel groupPanel2;
 private global::DevComponents.DotNetBar.LabelX titleLabel;
-private global::DevComponents.DotNetBar.Controls.ComboBoxEx reportCombo;
+private global::DevComponents.DotNetBar.Controls.ComboBoxEx categoryCombo;
 private global::DevComponents.DotNetBar.Controls.GroupPanel filterPanel;
 private global::DevComponents.DotNetBar.ButtonX buttonX1;
 private global::System.Windows.Forms.GroupBox groupBox1;
@@ -18,7 +18,7 @@ private global::DevComponents.DotNetBar.LabelX labelX1;
 private global::DevComponents.DotNetBar.LabelX labelX2;
 private global::DevComponents.DotNetBar.LabelX labelX3;
 private global::DevComponents.DotNetBar.LabelX labelX4;
-private global::DevComponents.Editors.DateTimeAdv.DateTimeInput endDate;
+private global::DevComponents.Editors.DateTimeAdv.DateTimeInput toDate;
 private global::DevComponents.Editors.DateTimeAdv.DateTimeInput fromDate;
 private global::DevComponents.DotNetBar.LabelX labelX5;
 private global::DevComponents.DotNetBar.LabelX hintLabel;
@@ -84,7 +84,7 @@ private global::DevComponents.DotNetBar.LabelX labelX29;
 /// A new DataAccess is created for each form instance. It is created at field initialisation,
 /// before the constructor body runs.
 /// </summary>
-private DataAccess dataAccess = new DataAccess();
+private DataAccess dataService = new DataAccess();
 
 /// <summary>
 /// Title is not assigned in the code shown here, so it stays null until a caller sets it.
@@ -154,7 +154,7 @@ Sentinel040.Dispose(components);
 
 // This runs on both paths and after the components step, so the form's own containers are handled
 // before the base disposal.
-InstanceHolder112.BaseDispose(this, disposing);
+base.Dispose(disposing);
 }
 }
 }

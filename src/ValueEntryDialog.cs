@@ -92,7 +92,7 @@ namespace App
             {
                 Sentinel040.Apply(components);
             }
-            InstanceHolder112.Call(this, disposing);
+            base.Dispose(disposing);
         }
         private void InitializeComponent()
         {

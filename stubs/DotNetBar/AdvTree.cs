@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 namespace DevComponents.AdvTree
 {
+    // The program only imports this namespace; the namespace needs one type to exist.
     public class AdvTree : TreeView
     {
     }
