@@ -17,6 +17,7 @@ namespace App
         private string firstValue;
         private string lastError;
         private GroupPanel detailsPanel;
+        private GroupPanel filterPanel;
         private GroupPanel fingerPanel;
         private ButtonX startButton;
         private ButtonX stopButton;

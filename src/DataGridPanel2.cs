@@ -68,9 +68,9 @@ namespace App
                 if ((Sentinel119.Invoke(InstanceHolder120.Invoke(dataGrid)) > Constants.GetInt(0) ? 1 : 0) != Constants.GetInt(4))
                 {
 
-                    TextSetter.Invoke(scheduleForm.textBox1, SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(InstanceHolder002.Invoke(SingletonHolder040.Invoke(dataGrid), rowIndex)), Constants.GetInt(8)))));
-                    TextSetter.Invoke(scheduleForm.textBox2, SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(InstanceHolder002.Invoke(SingletonHolder040.Invoke(dataGrid), rowIndex)), Constants.GetInt(12)))));
-                    TextSetter.Invoke(scheduleForm.textBox3, SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(InstanceHolder002.Invoke(SingletonHolder040.Invoke(dataGrid), rowIndex)), Constants.GetInt(16)))));
+                    TextSetter.Invoke(scheduleForm.titleBox, SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(InstanceHolder002.Invoke(SingletonHolder040.Invoke(dataGrid), rowIndex)), Constants.GetInt(8)))));
+                    TextSetter.Invoke(scheduleForm.numberBox, SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(InstanceHolder002.Invoke(SingletonHolder040.Invoke(dataGrid), rowIndex)), Constants.GetInt(12)))));
+                    TextSetter.Invoke(scheduleForm.pageCountBox, SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(InstanceHolder002.Invoke(SingletonHolder040.Invoke(dataGrid), rowIndex)), Constants.GetInt(16)))));
                 }
 
                 DialogResult rst = StaticHolder96.Invoke(scheduleForm);

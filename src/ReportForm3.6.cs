@@ -226,8 +226,8 @@ namespace App
                 StaticHolder37.Call(
                 StaticHolder111.Call(
                 StaticHolder141.Call(
-                resultGrid))),
-                Constants.GetInt32(95980)));
+                resultGrid)),
+                Constants.GetInt32(95980))));
                 // The slot order matters because the pieces are joined in this order: fixed text,
                 // employee key, fixed text, start date, fixed text, end date, closing text.
                 object[] queryParts = new object[Constants.GetInt32(95984)];

@@ -55,7 +55,7 @@ namespace App
 
     internal static class InstanceHolder028
     {
-        internal static void Execute() => FpeWrapper.Prepare();
+        internal static void Execute() => Application.DoEvents();
     }
 
     internal static class InstanceHolder031
@@ -70,7 +70,7 @@ namespace App
 
     internal static class InstanceHolder040
     {
-        internal static void Execute() => Itworks.Idworks.IdiWrapper.Idi.Prepare();
+        internal static void Execute() => Application.DoEvents();
     }
 
     internal static class InstanceHolder041

@@ -45,13 +45,11 @@ namespace App
 
     internal static class InstanceHolder074
     {
-        internal static DevComponents.DotNetBar.ElementStyle Invoke(DevComponents.DotNetBar.Controls.GroupPanel panel) => panel.StyleMouseOver;
+        internal static DevComponents.DotNetBar.ElementStyle Invoke(DevComponents.DotNetBar.PanelControl panel) => panel.StyleMouseOver;
 
-        internal static DevComponents.DotNetBar.ElementStyle Apply(DevComponents.DotNetBar.Controls.GroupPanel panel) => Invoke(panel);
+        internal static DevComponents.DotNetBar.ElementStyle Apply(DevComponents.DotNetBar.PanelControl panel) => Invoke(panel);
 
-        internal static DevComponents.DotNetBar.ElementStyle Apply(DevComponents.DotNetBar.RibbonPanel panel) => panel.StyleMouseOver;
-
-        internal static DevComponents.DotNetBar.ElementStyle ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.Controls.GroupPanel panel) => Invoke(panel);
+        internal static DevComponents.DotNetBar.ElementStyle ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.PanelControl panel) => Invoke(panel);
     }
 
     internal static class InstanceHolder075

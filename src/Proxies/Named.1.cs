@@ -81,13 +81,11 @@ namespace App
 
     internal static class CornerAccessor
     {
-        internal static DevComponents.DotNetBar.ElementStyle Invoke(DevComponents.DotNetBar.Controls.GroupPanel panel) => panel.StyleMouseDown;
+        internal static DevComponents.DotNetBar.ElementStyle Invoke(DevComponents.DotNetBar.PanelControl panel) => panel.StyleMouseDown;
 
-        internal static DevComponents.DotNetBar.ElementStyle Apply(DevComponents.DotNetBar.Controls.GroupPanel panel) => Invoke(panel);
+        internal static DevComponents.DotNetBar.ElementStyle Apply(DevComponents.DotNetBar.PanelControl panel) => Invoke(panel);
 
-        internal static DevComponents.DotNetBar.ElementStyle Apply(DevComponents.DotNetBar.RibbonPanel panel) => panel.StyleMouseDown;
-
-        internal static DevComponents.DotNetBar.ElementStyle ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.Controls.GroupPanel panel) => Invoke(panel);
+        internal static DevComponents.DotNetBar.ElementStyle ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.PanelControl panel) => Invoke(panel);
     }
 
     internal static class ButtonItemFactory

@@ -13,6 +13,11 @@ namespace Itworks.Idworks
             return IslResultTypes.DeviceNotFound;
         }
 
+        public static IslResultTypes EnumerateDevices()
+        {
+            return IslResultTypes.DeviceNotFound;
+        }
+
         public static IslResultTypes GetDeviceCount(ref int count)
         {
             count = 0;
