@@ -358,6 +358,16 @@ namespace App
 			firstOptionCheck.Checked = false;
 		}
 
+		private void FirstOptionCheck_CheckedChanged (object sender, EventArgs e)
+		{
+			LoadGridWithFirstFilter();
+		}
+
+		private void SecondOptionCheck_CheckedChanged (object sender, EventArgs e)
+		{
+			LoadGridWithSecondFilter();
+		}
+
 		private void SelectAllCheck_CheckedChanged (object sender, EventArgs e)
 		{
 			for (int i = 0; i < resultGrid.Rows.Count; i++)

@@ -1,0 +1,395 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Xunit;
+
+namespace App.Tests
+{
+    // Drives the entry dialogs against the database that db/setup.sh prepares.
+    public class EntryFormsTests
+    {
+        private readonly DataAccess dataAccess = new DataAccess();
+        private readonly string key = "test_" + Guid.NewGuid().ToString("N");
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static Form Host(Control control)
+        {
+            Form host = new Form();
+            host.Controls.Add(control);
+            return host;
+        }
+
+        [Fact]
+        public void ImportFormListsStatusesAndReportsRefusedProcedure()
+        {
+            dataAccess.ExecuteNonQuery("INSERT INTO ht_trangthaichung (autoid, diengiai, ten, nhom) VALUES (987654, '" + key + "', 'x', 5)");
+            try
+            {
+                using (var boxes = new MessageBoxes())
+                using (ImportForm form = new ImportForm())
+                {
+                    form.Show();
+                    ComboBoxEx status = Field<ComboBoxEx>(form, "cbTrangThaiHT");
+                    status.SelectedValue = 987654;
+                    Assert.Equal(key, status.Text);
+
+                    Field<TextBoxX>(form, "txtPhutGiam").Text = "10";
+                    Field<TextBoxX>(form, "txtGioRaLe").Text = "1";
+                    Field<TextBoxX>(form, "txtPhutGio").Text = "20";
+                    Field<TextBoxX>(form, "txtPhutRaLe").Text = "2";
+                    Field<ButtonX>(form, "btnSave").PerformClick();
+
+                    // SQL Server's EXEC is refused by PostgreSQL; the dialog reports it and stays open.
+                    Assert.Single(boxes.Texts);
+                    Assert.StartsWith("Thông báo: ", boxes.Texts[0]);
+                    Assert.Contains("Exec", boxes.Texts[0]);
+                    Assert.False(form.IsDisposed);
+                }
+            }
+            finally
+            {
+                dataAccess.ExecuteNonQuery("DELETE FROM ht_trangthaichung WHERE diengiai = '" + key + "'");
+            }
+        }
+
+        [Fact]
+        public void ImportFormNamesEachEmptyBoxBeforeSaving()
+        {
+            using (var boxes = new MessageBoxes())
+            using (ImportForm form = new ImportForm())
+            {
+                form.Show();
+                Field<TextBoxX>(form, "txtPhutGiam").Text = "10";
+                Field<TextBoxX>(form, "txtPhutRaLe").Text = "2";
+                Field<ButtonX>(form, "btnSave").PerformClick();
+
+                Assert.Equal(new[] { "Thông báo: Vui lòng kiểm tra lại Ngày thường!Ngày thứ bảy!" }, boxes.Texts);
+            }
+        }
+
+        [Fact]
+        public void NameEntryFormRenamesUnits()
+        {
+            DataTable before = dataAccess.GetDataTable("SELECT tendv, tt, note FROM donvi");
+            dataAccess.ExecuteNonQuery("DELETE FROM donvi");
+            dataAccess.ExecuteNonQuery("INSERT INTO donvi (tendv, tt, note) VALUES ('old', '0', '')");
+            try
+            {
+                using (var boxes = new MessageBoxes())
+                using (NameEntryForm form = new NameEntryForm())
+                {
+                    form.Show();
+                    form.NameTextBox.Text = "Xưởng O'Neil";
+                    form.PathTextBox.Text = "c:\\a'b";
+                    Field<ButtonX>(form, "submitButton").PerformClick();
+
+                    Assert.Empty(boxes.Texts);
+                    Assert.True(form.IsDisposed);
+                }
+                DataTable table = dataAccess.GetDataTable("SELECT tendv, tt, note FROM donvi");
+                Assert.Equal(1, table.Rows.Count);
+                Assert.Equal("Xưởng O'Neil", table.Rows[0]["tendv"]);
+                Assert.Equal("1", table.Rows[0]["tt"]);
+                Assert.Equal("tende:c:\\a'b", table.Rows[0]["note"]);
+            }
+            finally
+            {
+                dataAccess.ExecuteNonQuery("DELETE FROM donvi");
+                foreach (DataRow row in before.Rows)
+                {
+                    dataAccess.ExecuteNonQuery("INSERT INTO donvi (tendv, tt, note) VALUES ("
+                        + string.Join(",", new[] { "tendv", "tt", "note" }.Select(c => row[c] == DBNull.Value ? "NULL" : "'" + row[c].ToString().Replace("'", "''") + "'")) + ")");
+                }
+            }
+        }
+
+        [Fact]
+        public void NameEntryFormWithoutNameAsksAgain()
+        {
+            using (var boxes = new MessageBoxes())
+            using (NameEntryForm form = new NameEntryForm())
+            {
+                form.Show();
+                Field<ButtonX>(form, "submitButton").PerformClick();
+
+                Assert.Equal(new[] { "Làm lại: Làm lại\n- Chưa nhập mã đơn vị\n" }, boxes.Texts);
+                Assert.False(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void ConfigurationForm2AddsUser()
+        {
+            try
+            {
+                using (var boxes = new MessageBoxes())
+                using (ConfigurationForm2 form = new ConfigurationForm2())
+                {
+                    form.Show();
+                    form.HostTextBox.Text = key;
+                    form.PortTextBox.Text = "NV'01";
+                    form.NameTextBox.Text = "Nguyễn Văn A";
+                    Field<ButtonX>(form, "submitButton").PerformClick();
+
+                    Assert.Empty(boxes.Texts);
+                    Assert.True(form.IsDisposed);
+                }
+                DataTable table = dataAccess.GetDataTable("SELECT manhanvien, tenhienthi, thoigiansua FROM sp_users WHERE tentruycap = '" + key + "'");
+                Assert.Equal(1, table.Rows.Count);
+                Assert.Equal("NV'01", table.Rows[0]["manhanvien"]);
+                Assert.Equal("Nguyễn Văn A", table.Rows[0]["tenhienthi"]);
+                Assert.True((DateTime.Now - (DateTime)table.Rows[0]["thoigiansua"]).TotalMinutes < 5);
+            }
+            finally
+            {
+                dataAccess.ExecuteNonQuery("DELETE FROM sp_users WHERE tentruycap = '" + key + "'");
+            }
+        }
+
+        [Fact]
+        public void ConfigurationForm2ListsMissingFields()
+        {
+            using (var boxes = new MessageBoxes())
+            using (ConfigurationForm2 form = new ConfigurationForm2())
+            {
+                form.Show();
+                form.HostTextBox.Text = key;
+                Field<ButtonX>(form, "submitButton").PerformClick();
+
+                Assert.Equal(new[] { "Báo lỗi: Hãy bổ sung Nhập mã nhân viên. <br>" }, boxes.Texts);
+                Assert.Equal(0, dataAccess.GetDataTable("SELECT 1 FROM sp_users WHERE tentruycap = '" + key + "'").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void PageEditorControl2ShowsIdWin()
+        {
+            dataAccess.ExecuteNonQuery("INSERT INTO id_win (id_l, output, search) VALUES (-424242, '" + key + "', 's')");
+            try
+            {
+                using (PageEditorControl2 control = new PageEditorControl2())
+                using (Form host = Host(control))
+                {
+                    host.Show();
+                    DataGridViewX grid = Field<DataGridViewX>(control, "dataGridViewX1");
+
+                    Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => key.Equals(r.Cells[1].Value) && (-424242L).Equals(r.Cells[0].Value));
+                }
+            }
+            finally
+            {
+                dataAccess.ExecuteNonQuery("DELETE FROM id_win WHERE output = '" + key + "'");
+            }
+        }
+
+        [Fact]
+        public void DataEntryForm6SavesSummedMinutes()
+        {
+            dataAccess.ExecuteNonQuery("INSERT INTO thoitietmoavang_bomuoi (mathoitiet, tenthoitiet, huy) VALUES ('" + key + "', 'Mưa', '0')");
+            try
+            {
+                using (var boxes = new MessageBoxes())
+                using (DataEntryForm6 form = new DataEntryForm6())
+                {
+                    form.CodeTextBox.Text = key;
+                    form.Show();
+                    Assert.Equal("Mưa", form.TypeSelector.Text);
+
+                    foreach (string typed in new[] { "1", "10", "10+", "10+5" })
+                    {
+                        form.pathTextBox.Text = typed;
+                    }
+                    Assert.Equal("15", form.pathTextBox.Text);
+                    form.NameTextBox.Text = "Bão's";
+                    form.DateInput.Value = new DateTime(2024, 5, 6);
+                    Field<ButtonX>(form, "submitButton").PerformClick();
+
+                    Assert.Empty(boxes.Texts);
+                    Assert.True(form.IsDisposed);
+                }
+                DataTable table = dataAccess.GetDataTable("SELECT tenthoitiet, sophutvang, lydo, tungay FROM thoitietmoavang_bomuoi WHERE mathoitiet = '" + key + "'");
+                Assert.Equal("Mưa", table.Rows[0]["tenthoitiet"]);
+                Assert.Equal("15", table.Rows[0]["sophutvang"]);
+                Assert.Equal("Bão's", table.Rows[0]["lydo"]);
+                Assert.Equal("2024-05-06", table.Rows[0]["tungay"]);
+            }
+            finally
+            {
+                dataAccess.ExecuteNonQuery("DELETE FROM thoitietmoavang_bomuoi WHERE mathoitiet = '" + key + "'");
+            }
+        }
+
+        [Fact]
+        public void DataEntryForm6RejectsEmptyMinutesAndReason()
+        {
+            using (var boxes = new MessageBoxes())
+            using (DataEntryForm6 form = new DataEntryForm6())
+            {
+                form.CodeTextBox.Text = key;
+                form.Show();
+                Field<ButtonX>(form, "submitButton").PerformClick();
+
+                Assert.Equal(new[] { "Thông Báo: Vui lòng kiểm tra lại:\nSố phút vắng không được để trống.\nLý do không được để trống.\nSố Phút Vắng không để trống hoặc có giá trị > 0." }, boxes.Texts);
+                Assert.False(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void EntryFormListsShiftsOfChosenUnit()
+        {
+            string unit2 = key + "b";
+            dataAccess.ExecuteNonQuery("INSERT INTO worklocationhanhchanh (maphanhchanh, tenhanhchanh) VALUES ('" + key + "', 'A'), ('" + unit2 + "', 'B')");
+            dataAccess.ExecuteNonQuery("INSERT INTO worklocationcalv (macalv, tencalv, maphongban) VALUES ('c1', 'Ca 1', '" + key + "'), ('c2', 'Ca 2', '" + unit2 + "'), ('c3', 'Ca 3', '" + unit2 + "')");
+            try
+            {
+                using (var boxes = new MessageBoxes())
+                using (EntryForm form = new EntryForm())
+                {
+                    form.Show();
+                    ComboBoxEx units = Field<ComboBoxEx>(form, "cboPage");
+                    DataGridViewX grid = Field<DataGridViewX>(form, "resultGrid");
+
+                    units.SelectedValue = unit2;
+                    Assert.Equal(new[] { "c2", "c3" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[1].Value).OrderBy(v => v));
+
+                    Field<CheckBoxX>(form, "cbTatCa").Checked = true;
+                    Assert.All(grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow), r => Assert.Equal(true, r.Cells["TatCa"].Value));
+
+                    units.SelectedValue = key;
+                    Assert.Equal(new object[] { "c1" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[1].Value));
+
+                    // The search-key query's text is hidden; what is left ("'") is a syntax error on load.
+                    Assert.Single(boxes.Texts);
+                    Assert.StartsWith("Thông báo!: Npgsql.PostgresException", boxes.Texts[0]);
+                }
+            }
+            finally
+            {
+                dataAccess.ExecuteNonQuery("DELETE FROM worklocationcalv WHERE maphongban IN ('" + key + "', '" + unit2 + "')");
+                dataAccess.ExecuteNonQuery("DELETE FROM worklocationhanhchanh WHERE maphanhchanh IN ('" + key + "', '" + unit2 + "')");
+            }
+        }
+
+        [Fact]
+        public void DataViewerFormReportsRefusedProcedureName()
+        {
+            using (var boxes = new MessageBoxes())
+            using (DataViewerForm form = new DataViewerForm())
+            {
+                form.Show();
+
+                // "[sp_BangLuong_LoadBangLuong]" is SQL Server's bracket quoting.
+                Assert.Single(boxes.Texts);
+                Assert.StartsWith("Thong bao: ", boxes.Texts[0]);
+                Assert.Contains("[", boxes.Texts[0]);
+            }
+        }
+
+        [Fact]
+        public void QueryResultsPanelReportsItsBrokenQuery()
+        {
+            using (var boxes = new MessageBoxes())
+            using (QueryResultsPanel panel = new QueryResultsPanel())
+            using (Form host = Host(panel))
+            {
+                host.Show();
+
+                Assert.Single(boxes.Texts);
+                Assert.StartsWith("Thông báo: ", boxes.Texts[0]);
+                Assert.Contains("syntax error", boxes.Texts[0]);
+            }
+        }
+            [Fact]
+        public void PageEditorForm4LogsBlockAndClears()
+        {
+            string logPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
+            using (var boxes = new MessageBoxes())
+            using (PageEditorForm4 form = new PageEditorForm4())
+            {
+                form.Show();
+                Field<TextBoxX>(form, "hoursTextBox").Text = "2.5 Giờ ";
+                Field<TextBoxX>(form, "startTextBox").Text = "08:00";
+                Field<TextBoxX>(form, "endTextBox").Text = key;
+                Field<TextBoxX>(form, "durationTextBox").Text = "30";
+                Field<ButtonX>(form, "submitButton").PerformClick();
+
+                Assert.Empty(boxes.Texts);
+                Assert.Equal("Đã thêm Blocks", Field<LabelX>(form, "endLabel").Text);
+                Assert.Equal("", Field<TextBoxX>(form, "hoursTextBox").Text);
+                Assert.Equal("", Field<TextBoxX>(form, "endTextBox").Text);
+                Assert.Contains("Chỉ số tạm dừng     : Điểm bắt đầu :08:00 - " + key + " - " + 2.5.ToString() + " - 30:", System.IO.File.ReadAllText(logPath));
+            }
+        }
+
+        [Fact]
+        public void PageEditorForm4ListsEmptyBoxesAndKeepsOthers()
+        {
+            using (var boxes = new MessageBoxes())
+            using (PageEditorForm4 form = new PageEditorForm4())
+            {
+                form.Show();
+                Field<TextBoxX>(form, "hoursTextBox").Text = "2";
+                Field<TextBoxX>(form, "endTextBox").Text = "09:00";
+                Field<ButtonX>(form, "addButton").PerformClick();
+
+                Assert.Equal(new[] { "Chú ý!: Có lỗi sau: \nBạn chưa nhập thời điểm bắt đầu: \nBạn chưa nhập xong thời điểm kết thúc: \n" }, boxes.Texts);
+                Assert.Equal("2", Field<TextBoxX>(form, "hoursTextBox").Text);
+                Assert.False(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void PageEditorForm4ReportsUnreadableHours()
+        {
+            using (var boxes = new MessageBoxes())
+            using (PageEditorForm4 form = new PageEditorForm4())
+            {
+                form.Show();
+                Field<TextBoxX>(form, "hoursTextBox").Text = "hai";
+                Field<TextBoxX>(form, "startTextBox").Text = "08:00";
+                Field<TextBoxX>(form, "endTextBox").Text = "09:00";
+                Field<TextBoxX>(form, "durationTextBox").Text = "30";
+                Field<ButtonX>(form, "submitButton").PerformClick();
+
+                Assert.Single(boxes.Texts);
+                Assert.StartsWith("Thông báo lỗi: System.FormatException", boxes.Texts[0]);
+                Assert.Equal("hai", Field<TextBoxX>(form, "hoursTextBox").Text);
+            }
+        }
+
+        [Fact]
+        public void RecordEditorControlReportsItsUnreadableQuery()
+        {
+            using (var boxes = new MessageBoxes())
+            using (RecordEditorControl control = new RecordEditorControl())
+            using (Form host = Host(control))
+            {
+                host.Show();
+
+                // The list query is stored scrambled in the source, so PostgreSQL rejects it.
+                Assert.Single(boxes.Texts);
+                Assert.StartsWith("Lỗi: Npgsql.PostgresException", boxes.Texts[0]);
+            }
+        }
+
+        [Fact]
+        public void ExportForm2StopsAtHiddenSelectionIndex()
+        {
+            using (var boxes = new MessageBoxes())
+            using (ExportForm2 form = new ExportForm2())
+            {
+                form.Show();
+
+                Assert.Contains(": Hidden constant 120344 is not available.", boxes.Texts);
+            }
+        }
+    }
+}

@@ -1,0 +1,484 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.Editors.DateTimeAdv;
+using Xunit;
+
+namespace App.Tests
+{
+    // ReportForm6, 7, 8 and 11: the dialogs that write setups, exam statistics, wage entries and
+    // clock logs, driven against the database that db/setup.sh prepares.
+    public class ReportFormsTests
+    {
+        private readonly DataAccess dataAccess = new DataAccess();
+        private readonly string key = "test_" + Guid.NewGuid().ToString("N");
+
+        private static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static object Call(Form form, string name, params object[] args)
+        {
+            return form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        private static bool TypeKey(Form form, string handler, char key)
+        {
+            KeyPressEventArgs args = new KeyPressEventArgs(key);
+            Call(form, handler, null, args);
+            return args.Handled;
+        }
+
+        private static DataGridViewRow RowOf(DataGridView grid, int column, string value)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[column].Value) == value);
+        }
+
+        #region ReportForm6
+
+        private void MakeDepartment()
+        {
+            dataAccess.ExecuteNonQuery("INSERT INTO tbdepartment (deptid, deptname) VALUES ('" + key + "', 'Kế toán')");
+            dataAccess.ExecuteNonQuery("INSERT INTO tbshedule (shdid, shdcode, descriptions, seconds) VALUES ('" + key + "', 'S1', 'Ca sáng', 30)");
+            dataAccess.ExecuteNonQuery("INSERT INTO tbemployee (empid, empname, deptid) VALUES ('" + key + "_1', 'An', '" + key + "'), ('" + key + "_2', 'Bình', '" + key + "')");
+        }
+
+        private void DropDepartment()
+        {
+            dataAccess.ExecuteNonQuery("DELETE FROM tbemployeesetup WHERE empid LIKE '" + key + "%'");
+            dataAccess.ExecuteNonQuery("DELETE FROM tbemployee WHERE deptid = '" + key + "'");
+            dataAccess.ExecuteNonQuery("DELETE FROM tbshedule WHERE shdid = '" + key + "'");
+            dataAccess.ExecuteNonQuery("DELETE FROM tbdepartment WHERE deptid = '" + key + "'");
+        }
+
+        // Opens the dialog and picks the department and schedule made for the test.
+        private ReportForm6 OpenSetups()
+        {
+            ReportForm6 form = new ReportForm6();
+            form.Show();
+            Get<ComboBoxEx>(form, "departmentCombo").SelectedValue = key;
+            Get<ComboBoxEx>(form, "scheduleCombo").SelectedValue = key;
+            return form;
+        }
+
+        [Fact]
+        public void SetupsDialogSavesCheckedEmployees()
+        {
+            MakeDepartment();
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                using (ReportForm6 form = OpenSetups())
+                {
+                    DataGridViewX grid = Get<DataGridViewX>(form, "resultGrid");
+                    Assert.Equal(2, grid.Rows.Count);
+                    Assert.Equal("30", Get<TextBoxX>(form, "numberBox").Text);
+                    Get<DateTimeInput>(form, "startDateInput").Value = new DateTime(2024, 5, 6);
+                    RowOf(grid, 1, key + "_1").Cells[0].Value = true;
+
+                    Get<ButtonX>(form, "submitButton").PerformClick();
+
+                    Assert.Equal("Saved successfully.", Get<LabelX>(form, "endLabel").Text);
+                    Assert.Equal("0", Get<TextBoxX>(form, "numberBox").Text);
+                    Assert.Empty(boxes.Texts);
+                }
+
+                DataTable table = dataAccess.GetDataTable("SELECT empid, shdid, seconds, startdate, mode FROM tbemployeesetup WHERE empid LIKE '" + key + "%'");
+                Assert.Equal(1, table.Rows.Count);
+                Assert.Equal(key + "_1", table.Rows[0]["empid"]);
+                Assert.Equal(key, table.Rows[0]["shdid"]);
+                Assert.Equal(30m, table.Rows[0]["seconds"]);
+                Assert.Equal(new DateTime(2024, 5, 6), table.Rows[0]["startdate"]);
+                Assert.Equal("Y", table.Rows[0]["mode"]);
+            }
+            finally
+            {
+                DropDepartment();
+            }
+        }
+
+        [Fact]
+        public void SetupsDialogRefusesZeroSecondsAndEmployeesAlreadySet()
+        {
+            MakeDepartment();
+            dataAccess.ExecuteNonQuery("INSERT INTO tbemployeesetup (empid, shdid, seconds, startdate, createddate, mode) VALUES ('" + key + "_1', '" + key + "', 10, '2024-01-01', '2024-01-01', 'N')");
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                using (ReportForm6 form = OpenSetups())
+                {
+                    DataGridViewX grid = Get<DataGridViewX>(form, "resultGrid");
+                    Get<CheckBoxX>(form, "checkAllBox").Checked = true;
+                    Get<TextBoxX>(form, "numberBox").Text = "0";
+
+                    Get<ButtonX>(form, "saveAndCloseButton").PerformClick();
+
+                    string warning = Assert.Single(boxes.Texts);
+                    Assert.StartsWith("Warning: Please check the following:", warning);
+                    Assert.Contains("The number of seconds must be greater than zero.", warning);
+                    Assert.Contains("Employee " + key + "_1 is already set for this schedule.", warning);
+                    Assert.DoesNotContain(key + "_2", warning);
+                    Assert.False(form.IsDisposed);
+                }
+
+                // Nothing is written for the employee that was free either.
+                DataTable table = dataAccess.GetDataTable("SELECT empid FROM tbemployeesetup WHERE empid LIKE '" + key + "%'");
+                Assert.Equal(1, table.Rows.Count);
+            }
+            finally
+            {
+                DropDepartment();
+            }
+        }
+
+        [Fact]
+        public void SetupsDialogRoundsSecondsAndReportsText()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            using (ReportForm6 form = new ReportForm6())
+            {
+                TextBoxX numberBox = Get<TextBoxX>(form, "numberBox");
+
+                numberBox.Text = "12.7";
+                Assert.Equal("13", numberBox.Text);
+                numberBox.Text = " 40 ";
+                Assert.Equal("40", numberBox.Text);
+                Assert.Empty(boxes.Texts);
+
+                numberBox.Text = "abc";
+                Assert.Equal("abc", numberBox.Text);
+                Assert.StartsWith("Seconds: ", Assert.Single(boxes.Texts));
+            }
+        }
+
+        #endregion
+
+        #region ReportForm7
+
+        [Fact]
+        public void ExamStatisticsDialogReportsTheProcedureCallPostgreSqlRefuses()
+        {
+            dataAccess.ExecuteNonQuery("INSERT INTO dmmononthi (mamon) VALUES ('" + key + "')");
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                using (ReportForm7 form = new ReportForm7())
+                {
+                    form.Show();
+
+                    // "BangThongKeTongSoBuoiThiCuaCanBo '...'" calls a SQL Server procedure by name.
+                    string error = Assert.Single(boxes.Texts);
+                    Assert.StartsWith("Thông báo lỗi!: ", error);
+                    Assert.Contains("syntax error", error);
+                    Assert.Equal(0, Get<DataGridViewX>(form, "resultGrid").Rows.Count);
+                    Assert.Contains(key, Get<ComboBoxEx>(form, "subjectComboBox").Items.Cast<DataRowView>().Select(r => Convert.ToString(r["mamon"])));
+                }
+            }
+            finally
+            {
+                dataAccess.ExecuteNonQuery("DELETE FROM dmmononthi WHERE mamon = '" + key + "'");
+            }
+        }
+
+        [Fact]
+        public void ExamStatisticsDialogRefusesSaveOnceANumberIsTyped()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            using (ReportForm7 form = new ReportForm7())
+            {
+                form.Show();
+                boxes.Texts.Clear();
+
+                // An empty box passes the check: with no rows there is nothing to write.
+                Get<ButtonX>(form, "submitButton").PerformClick();
+                Assert.Empty(boxes.Texts);
+                Assert.Equal("0", Get<LabelX>(form, "endLabel").Text);
+
+                Get<TextBoxX>(form, "numberBox").Text = "5";
+                Get<ButtonX>(form, "saveAndCloseButton").PerformClick();
+
+                Assert.Equal("Thông báo!: Không thể ghi:\n, or IDMaCB = '", Assert.Single(boxes.Texts));
+                Assert.False(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void ExamStatisticsNumberBoxTakesDigitsOneDotAndALeadingMinus()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            using (ReportForm7 form = new ReportForm7())
+            {
+                TextBoxX numberBox = Get<TextBoxX>(form, "numberBox");
+
+                Assert.False(TypeKey(form, "NumberBoxKeyPress", '-'));
+                numberBox.Text = "-1";
+                Assert.False(TypeKey(form, "NumberBoxKeyPress", '.'));
+                numberBox.Text = "-1.";
+                Assert.False(TypeKey(form, "NumberBoxKeyPress", '5'));
+                Assert.False(TypeKey(form, "NumberBoxKeyPress", '\b'));
+                Assert.Empty(boxes.Texts);
+
+                numberBox.Text = "-1.5";
+                Assert.True(TypeKey(form, "NumberBoxKeyPress", '.'));
+                Assert.True(TypeKey(form, "NumberBoxKeyPress", '-'));
+                Assert.True(TypeKey(form, "NumberBoxKeyPress", 'a'));
+                Assert.Equal(3, boxes.Texts.Count(t => t == "Thông báo lỗi!: Mời bạn nhập số"));
+            }
+        }
+
+        #endregion
+
+        #region ReportForm8
+
+        private void MakeWageType(string amount)
+        {
+            dataAccess.ExecuteNonQuery("INSERT INTO loaitiencong (maloaitiencong, tenloaitiencong) VALUES ('" + key + "', 'Tiền công')");
+            if (amount != null)
+            {
+                dataAccess.ExecuteNonQuery("INSERT INTO nguoitinhcong (manguoitc, tennguoitc, maloaitiencong) VALUES ('" + amount + "', 'Lan', '" + key + "')");
+            }
+        }
+
+        private void DropWageType()
+        {
+            dataAccess.ExecuteNonQuery("DELETE FROM nhaptiencong WHERE maloaitiencong LIKE '" + key + "%'");
+            dataAccess.ExecuteNonQuery("DELETE FROM nguoitinhcong WHERE maloaitiencong LIKE '" + key + "%'");
+            dataAccess.ExecuteNonQuery("DELETE FROM loaitiencong WHERE maloaitiencong LIKE '" + key + "%'");
+        }
+
+        // The user opens the wage type list and picks the type made for the test.
+        private static void PickWageType(ReportForm8 form, string type)
+        {
+            Call(form, "SourceComboDropDown", null, EventArgs.Empty);
+            form.SourceCombo.SelectedValue = type;
+        }
+
+        [Fact]
+        public void WageDialogSavesTheDefaultAmountAndCloses()
+        {
+            MakeWageType("1500");
+            dataAccess.ExecuteNonQuery("INSERT INTO loaitiencong (maloaitiencong, tenloaitiencong) VALUES ('" + key + "_b', 'Tiền thưởng')");
+            dataAccess.ExecuteNonQuery("INSERT INTO nguoitinhcong (manguoitc, tennguoitc, maloaitiencong) VALUES ('900', 'Hoa', '" + key + "_b')");
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                using (ReportForm8 form = new ReportForm8())
+                {
+                    form.Show();
+                    form.NameInput.Text = key;
+                    PickWageType(form, key + "_b");
+                    Assert.Equal("900", form.FilePathInput.Text);
+                    form.SourceCombo.SelectedValue = key;
+                    Assert.Equal("1500", form.FilePathInput.Text);
+                    form.DateInput.Value = new DateTime(2024, 2, 3);
+                    boxes.Texts.Clear();
+
+                    Get<ButtonX>(form, "submitButton").PerformClick();
+
+                    Assert.Empty(boxes.Texts);
+                    Assert.True(form.IsDisposed);
+                }
+
+                // The values land one column to the left of their names: amount in manguoitc,
+                // the chosen date in sotiencong.
+                DataTable table = dataAccess.GetDataTable("SELECT manguoitc, sotiencong, mantc, xacnhan, syncdatasite FROM nhaptiencong WHERE maloaitiencong = '" + key + "'");
+                Assert.Equal(1, table.Rows.Count);
+                Assert.Equal("1500", table.Rows[0]["manguoitc"]);
+                Assert.Equal("2024-02-03", table.Rows[0]["sotiencong"]);
+                Assert.Equal(key, table.Rows[0]["mantc"]);
+                Assert.Equal(1, table.Rows[0]["xacnhan"]);
+                Assert.Equal(0, table.Rows[0]["syncdatasite"]);
+            }
+            finally
+            {
+                DropWageType();
+            }
+        }
+
+        [Fact]
+        public void WageDialogRefusesMissingOrNonPositiveAmounts()
+        {
+            MakeWageType(null);
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                using (ReportForm8 form = new ReportForm8())
+                {
+                    form.Show();
+                    form.NameInput.Text = key;
+                    PickWageType(form, key);
+                    // No person is set up for the type.
+                    Assert.Equal("Không có", form.FilePathInput.Text);
+                    ButtonX submit = Get<ButtonX>(form, "submitButton");
+
+                    foreach (string amount in new[] { "Không có", "0", "-5" })
+                    {
+                        boxes.Texts.Clear();
+                        form.FilePathInput.Text = amount;
+                        submit.PerformClick();
+                        Assert.Equal("Thông báo: Bạn phải nhập đầy đủ thông tin sau : Tiền công phải là số.\n", Assert.Single(boxes.Texts));
+                    }
+
+                    boxes.Texts.Clear();
+                    form.FilePathInput.Text = "";
+                    submit.PerformClick();
+                    Assert.Equal("Thông báo: Bạn phải nhập đầy đủ thông tin sau : Số tiền thanh toán chưa thu tiền.\nTiền công phải là số.\n", Assert.Single(boxes.Texts));
+                    Assert.False(form.IsDisposed);
+
+                    // Trailing dots are dropped before the amount is read.
+                    form.FilePathInput.Text = "250..";
+                    submit.PerformClick();
+                    Assert.True(form.IsDisposed);
+                }
+
+                DataTable table = dataAccess.GetDataTable("SELECT manguoitc FROM nhaptiencong WHERE maloaitiencong = '" + key + "'");
+                Assert.Equal("250", Assert.Single(table.Rows.Cast<DataRow>())["manguoitc"]);
+            }
+            finally
+            {
+                DropWageType();
+            }
+        }
+
+        #endregion
+
+        #region ReportForm11
+
+        private void MakeMachine()
+        {
+            dataAccess.ExecuteNonQuery("INSERT INTO server (tenmay) VALUES ('" + key + "')");
+            dataAccess.ExecuteNonQuery("INSERT INTO lichsuchamcong (tendangnhap, tencauhinh) VALUES ('" + key + "', 'Log'), ('" + key + "', 'Log'), ('" + key + "', 'Khác')");
+        }
+
+        private void DropMachine()
+        {
+            dataAccess.ExecuteNonQuery("DELETE FROM log WHERE mamaychamcong = '" + key + "'");
+            dataAccess.ExecuteNonQuery("DELETE FROM lichsuchamcong WHERE tendangnhap = '" + key + "'");
+            dataAccess.ExecuteNonQuery("DELETE FROM server WHERE tenmay = '" + key + "'");
+        }
+
+        private ReportForm11 OpenClockLog(MessageBoxes boxes)
+        {
+            ReportForm11 form = new ReportForm11();
+            form.Show();
+            Get<ComboBoxEx>(form, "employeeComboBox").SelectedValue = key;
+            Get<ComboBoxEx>(form, "machineComboBox").SelectedValue = key;
+            boxes.Texts.Clear();
+            return form;
+        }
+
+        [Fact]
+        public void ClockLogDialogReportsTheDeleteStatementPostgreSqlRefuses()
+        {
+            MakeMachine();
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                using (ReportForm11 form = new ReportForm11())
+                {
+                    form.Show();
+
+                    // "DELETE Log WHERE ... DATEDIFF(DAY,Ngay,GETDATE())" is SQL Server's dialect.
+                    Assert.NotEmpty(boxes.Texts);
+                    Assert.All(boxes.Texts, t => Assert.StartsWith("Thông báo: Npgsql.PostgresException", t));
+                    Assert.All(boxes.Texts, t => Assert.Contains("syntax error at or near \"Log\"", t));
+                    Assert.Equal("", Get<TextBoxX>(form, "numberBox").Text);
+                }
+            }
+            finally
+            {
+                DropMachine();
+            }
+        }
+
+        [Fact]
+        public void ClockLogDialogWritesALogRowForEachUntickedRow()
+        {
+            MakeMachine();
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                using (ReportForm11 form = OpenClockLog(boxes))
+                {
+                    DataGridViewX grid = Get<DataGridViewX>(form, "resultGrid");
+                    Assert.Equal(2, grid.Rows.Count);
+                    CheckBoxX selectAll = Get<CheckBoxX>(form, "selectAllCheckBox");
+                    selectAll.Checked = true;
+                    selectAll.Checked = false;
+                    Get<DateTimeInput>(form, "startDateInput").Value = new DateTime(2024, 4, 5, 7, 45, 30);
+                    Get<TextBoxX>(form, "numberBox").Text = "4";
+
+                    Get<ButtonX>(form, "submitButton").PerformClick();
+
+                    Assert.Empty(boxes.Texts);
+                    Assert.Equal("Cập nhật thành công!", Get<LabelX>(form, "endLabel").Text);
+                    Assert.Equal("", Get<TextBoxX>(form, "numberBox").Text);
+                }
+
+                // MaNhanVien takes the tick cell's own value.
+                DataTable table = dataAccess.GetDataTable("SELECT manhanvien, loaimay, id, ngay FROM log WHERE mamaychamcong = '" + key + "'");
+                Assert.Equal(2, table.Rows.Count);
+                Assert.All(table.Rows.Cast<DataRow>(), r =>
+                {
+                    Assert.Equal("False", r["manhanvien"]);
+                    Assert.Equal(0, r["loaimay"]);
+                    Assert.Equal(4m, r["id"]);
+                    Assert.Equal(new DateTime(2024, 4, 5, 7, 45, 0), r["ngay"]);
+                });
+            }
+            finally
+            {
+                DropMachine();
+            }
+        }
+
+        [Fact]
+        public void ClockLogDialogRefusesABadCountAndSkipsTickedRows()
+        {
+            MakeMachine();
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                using (ReportForm11 form = OpenClockLog(boxes))
+                {
+                    TextBoxX numberBox = Get<TextBoxX>(form, "numberBox");
+                    ButtonX submit = Get<ButtonX>(form, "submitButton");
+                    DataGridViewX grid = Get<DataGridViewX>(form, "resultGrid");
+                    grid.Rows[0].Cells[0].Value = false;
+
+                    submit.PerformClick();
+                    Assert.Equal("Lỗi: Thông báo\nVui lòng kiểm tra lại", Assert.Single(boxes.Texts));
+
+                    // The count is shown as a whole number.
+                    numberBox.Text = "0.4";
+                    Assert.Equal("0", numberBox.Text);
+                    boxes.Texts.Clear();
+                    Get<ButtonX>(form, "updateButton").PerformClick();
+                    Assert.Equal("Lỗi: Thông báo\nVui lòng kiểm tra lại", Assert.Single(boxes.Texts));
+                    Assert.False(form.IsDisposed);
+
+                    // Ticked rows and rows never touched are both left out.
+                    grid.Rows[0].Cells[0].Value = true;
+                    numberBox.Text = "3";
+                    boxes.Texts.Clear();
+                    submit.PerformClick();
+                    Assert.Empty(boxes.Texts);
+                    Assert.Equal("Cập nhật thành công!", Get<LabelX>(form, "endLabel").Text);
+                }
+
+                Assert.Equal(0, dataAccess.GetDataTable("SELECT id FROM log WHERE mamaychamcong = '" + key + "'").Rows.Count);
+            }
+            finally
+            {
+                DropMachine();
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,219 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.Editors.DateTimeAdv;
+using Xunit;
+
+namespace App.Tests
+{
+    // ScheduleForm, SettingsForm, SaveParameters and ReminderForm: small dialogs that save a few
+    // numbers. Their save statements are hidden strings here (or placeholders in SaveParameters),
+    // so a save reaches the database as text PostgreSQL refuses and goes down the error path.
+    public class SettingsFormsTests
+    {
+        private readonly DataAccess dataAccess = new DataAccess();
+        private readonly string key = "test_" + Guid.NewGuid().ToString("N");
+
+        private static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static bool TypeKey(Form form, string handler, char key)
+        {
+            KeyPressEventArgs args = new KeyPressEventArgs(key);
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, args });
+            return args.Handled;
+        }
+
+        private static string ErrorLog()
+        {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
+            return File.Exists(path) ? File.ReadAllText(path) : "";
+        }
+
+        [Fact]
+        public void ScheduleDialogOpensOnTheDateStoredForItsTitle()
+        {
+            dataAccess.ExecuteNonQuery("INSERT INTO data1 (startdate, name) VALUES ('2023-11-20 06:15', '" + key + "')");
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                using (ScheduleForm form = new ScheduleForm())
+                {
+                    form.titleBox.Text = key;
+                    form.Show();
+
+                    Assert.Equal(new DateTime(2023, 11, 20, 6, 15, 0), form.startDateInput.Value);
+                    Assert.Empty(boxes.Texts);
+                }
+            }
+            finally
+            {
+                dataAccess.ExecuteNonQuery("DELETE FROM data1 WHERE name = '" + key + "'");
+            }
+        }
+
+        [Fact]
+        public void ScheduleDialogShowsAndLogsTheRefusedSaveAndStaysOpen()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            using (ScheduleForm form = new ScheduleForm())
+            {
+                form.titleBox.Text = key;
+                form.Show();
+                form.numberBox.Text = "5";
+                form.pageCountBox.Text = "7";
+
+                Get<ButtonX>(form, "submitButton").PerformClick();
+
+                string error = Assert.Single(boxes.Texts);
+                Assert.StartsWith(": 42601: syntax error", error);
+                Assert.Contains(error.Substring(2), ErrorLog());
+                Assert.False(form.IsDisposed);
+                Assert.Equal("7", form.pageCountBox.Text);
+            }
+        }
+
+        [Fact]
+        public void SettingsDialogShowsAndLogsTheRefusedSaveAndKeepsTheValues()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            using (SettingsForm form = new SettingsForm())
+            {
+                // The list of reports is read with a hidden statement, which reads nothing.
+                form.Show();
+                Assert.Empty(boxes.Texts);
+
+                foreach (string box in new[] { "descriptionBox2", "valueBox1", "valueBox2", "valueBox3", "valueBox4" })
+                {
+                    Get<TextBoxX>(form, box).Text = "8";
+                }
+
+                Get<ButtonX>(form, "submitButton").PerformClick();
+
+                string error = Assert.Single(boxes.Texts);
+                Assert.StartsWith(": 42601: syntax error", error);
+                Assert.Contains(error.Substring(2), ErrorLog());
+                Assert.Equal("8", Get<TextBoxX>(form, "valueBox4").Text);
+
+                Get<ButtonX>(form, "saveCloseButton").PerformClick();
+                Assert.Equal(2, boxes.Texts.Count);
+                Assert.False(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void SettingsDialogBoxesTakeDigitsAndOneDot()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            using (SettingsForm form = new SettingsForm())
+            {
+                TextBoxX box = Get<TextBoxX>(form, "valueBox3");
+                box.Text = "12";
+
+                Assert.False(TypeKey(form, "valueBox3_KeyPress", '.'));
+                Assert.False(TypeKey(form, "valueBox3_KeyPress", '\b'));
+                Assert.Empty(boxes.Texts);
+
+                box.Text = "12.5";
+                Assert.True(TypeKey(form, "valueBox3_KeyPress", '.'));
+                Assert.True(TypeKey(form, "valueBox3_KeyPress", '-'));
+                Assert.Equal(2, boxes.Texts.Count);
+            }
+        }
+
+        [Fact]
+        public void SaveParametersStopsAtItsPlaceholderQueryAndNumberFormat()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            using (SaveParameters form = new SaveParameters())
+            {
+                form.titleBox.Text = key;
+                form.Show();
+
+                Assert.Equal("<load caption>: 42601: syntax error at or near \"<\"", Assert.Single(boxes.Texts));
+                boxes.Texts.Clear();
+
+                // Each typed amount is rewritten with the placeholder format, which keeps no digit,
+                // so the save fails on reading it back before its statement is built.
+                form.descriptionBox2.Text = "1";
+                form.txtDM.Text = "2";
+                form.txtRS.Text = "3";
+                form.txtIT.Text = "4";
+                form.txtIA.Text = "5";
+                Assert.Equal("<number format>", form.txtDM.Text);
+                Get<ButtonX>(form, "submitButton").PerformClick();
+
+                string error = Assert.Single(boxes.Texts);
+                Assert.StartsWith("<save error caption>: Input string was not in a correct format", error);
+                Assert.Contains(error.Substring("<save error caption>: ".Length), ErrorLog());
+                Assert.False(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void SaveParametersListsEveryEmptyBox()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            using (SaveParameters form = new SaveParameters())
+            {
+                form.Show();
+                boxes.Texts.Clear();
+                form.txtDM.Text = "2";
+                form.txtIA.Text = "5";
+
+                Get<ButtonX>(form, "submitButton").PerformClick();
+
+                Assert.Equal("<missing fields caption>: <missing fields message><description required><txtRS required><txtIT required>", Assert.Single(boxes.Texts));
+            }
+        }
+
+        [Fact]
+        public void SaveParametersBoxesTakeDigitsAndOneComma()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            using (SaveParameters form = new SaveParameters())
+            {
+                form.txtIT.Text = "1";
+                Assert.False(TypeKey(form, "txtIT_KeyPress", ','));
+                Assert.False(TypeKey(form, "txtIT_KeyPress", '7'));
+                Assert.Empty(boxes.Texts);
+
+                form.txtIT.Text = "1,7";
+                Assert.True(TypeKey(form, "txtIT_KeyPress", ','));
+                Assert.True(TypeKey(form, "txtIT_KeyPress", '.'));
+                Assert.Equal(2, boxes.Texts.Count(t => t == "<invalid key caption>: <invalid key message>"));
+            }
+        }
+
+        [Fact]
+        public void ReminderDialogShowsAndLogsTheRefusedSaveAndKeepsTheValues()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            using (ReminderForm form = new ReminderForm())
+            {
+                form.Show();
+                Assert.True(DateTime.Now - Get<DateTimeInput>(form, "startDateInput").Value < TimeSpan.FromMinutes(1));
+                Get<TextBoxX>(form, "numberBox").Text = "3";
+                Get<TextBoxX>(form, "pageCountBox").Text = "9";
+
+                Get<ButtonX>(form, "submitButton").PerformClick();
+
+                string error = Assert.Single(boxes.Texts);
+                Assert.StartsWith(": Npgsql.PostgresException", error);
+                Assert.Contains("42601: syntax error", error);
+                Assert.Contains(error.Substring(2), ErrorLog());
+                Assert.Equal("9", Get<TextBoxX>(form, "pageCountBox").Text);
+
+                Get<ButtonX>(form, "saveCloseButton").PerformClick();
+                Assert.Equal(2, boxes.Texts.Count);
+                Assert.False(form.IsDisposed);
+            }
+        }
+    }
+}
