@@ -1,18 +1,10 @@
-using System;
-using System.IO;
-using System.Windows.Forms;
-
 namespace App
 {
     public static class Logger
     {
         /// <summary>
-        /// Appends the error text, with the time it happened, to ErrorLog.txt beside the program.
+        /// Appends the error text, with the time it happened, to the program's error log.
         /// </summary>
-        public static void ExpLogErr(string message)
-        {
-            File.AppendAllText(Path.Combine(Application.StartupPath, "ErrorLog.txt"),
-                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + message + Environment.NewLine);
-        }
+        public static void ExpLogErr(string message) => new DataAccess().WriteLog(message);
     }
 }

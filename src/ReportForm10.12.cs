@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Npgsql;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using ComboBox = System.Windows.Forms.ComboBox;

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using Npgsql;
 using DevComponents.DotNetBar;
 using System.Drawing.Drawing2D;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 

@@ -6,7 +6,6 @@ using System;
     using System.Windows.Forms;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.SuperGrid;
     public sealed partial class ReportForm2 : OfficeForm
     {
         private void RunFirstReport()

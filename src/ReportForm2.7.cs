@@ -4,7 +4,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 
 namespace App
 {

@@ -7,8 +7,9 @@ using System.Windows.Forms;
 namespace App.Tests
 {
     /// <summary>
-    /// Closes each message box that the code under test shows, and keeps its text and caption, so
-    /// that a handler can be driven the way a user would without blocking the test.
+    /// Closes each message box that the code under test shows, or answers it with the button named
+    /// in the constructor, and keeps its text and caption, so that a handler can be driven the way a
+    /// user would without blocking the test.
     /// </summary>
     internal sealed class MessageBoxes : IDisposable
     {
@@ -16,7 +17,7 @@ namespace App.Tests
 
         private readonly Timer timer = new Timer { Interval = 50 };
 
-        public MessageBoxes()
+        public MessageBoxes(string answer = null)
         {
             timer.Tick += (s, e) =>
             {
@@ -24,7 +25,11 @@ namespace App.Tests
                 {
                     FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Texts.Add(box.Text + ": " + text?.GetValue(box));
-                    box.Close();
+                    Button button = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text == answer);
+                    if (button != null)
+                        button.PerformClick();
+                    else
+                        box.Close();
                 }
             };
             timer.Start();

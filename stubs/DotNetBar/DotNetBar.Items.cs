@@ -30,14 +30,10 @@ namespace DevComponents.DotNetBar
 
         public event EventHandler Click;
 
+        // Called by the control that shows the item when the user clicks it.
         public void RaiseClick()
         {
-            OnClick(EventArgs.Empty);
-        }
-
-        protected virtual void OnClick(EventArgs e)
-        {
-            Click?.Invoke(this, e);
+            Click?.Invoke(this, EventArgs.Empty);
         }
 
         internal virtual void OnSubItemRemoved(BaseItem item)
