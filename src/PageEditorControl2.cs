@@ -97,9 +97,6 @@ namespace App
                             long id = long.Parse(dataGridViewX1.Rows[i].Cells[0].Value.ToString());
                             string sql = "DELETE FROM ID_WIN WHERE ID_L =" + id;
                             dataAccess.ExecuteQuery(sql);
-                            // The grid is rebound after every delete, so Rows.Count and row i are
-                            // read from the freshly loaded list on each pass.
-                            LoadGrid();
                             dataAccess.SaveHistory(currentTableName.ToString(), "*", "Backup");
                         }
                         catch (Exception ex)
@@ -108,6 +105,9 @@ namespace App
                             dataAccess.WriteLog(ex.Message);
                         }
                     }
+                    // The grid is reloaded once every listed row has been deleted, so the loop
+                    // walks the rows it was shown.
+                    LoadGrid();
                 }
             }
         }

@@ -1,0 +1,463 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Xunit;
+
+namespace App.Tests
+{
+    // Drives the dialogs and the delete buttons against the database that db/setup.sh prepares.
+    public class DialogsTests
+    {
+        private readonly DataAccess dataAccess = new DataAccess();
+        private readonly string key = "test_" + Guid.NewGuid().ToString("N");
+        private static readonly string LogPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static void Call(object owner, string name, params object[] args)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+        }
+
+        private static Form Host(Control control)
+        {
+            Form host = new Form();
+            host.Controls.Add(control);
+            return host;
+        }
+
+        private static string Log()
+        {
+            return File.Exists(LogPath) ? File.ReadAllText(LogPath) : "";
+        }
+
+        private static bool Typed(object owner, string handler, char key)
+        {
+            KeyPressEventArgs args = new KeyPressEventArgs(key);
+            Call(owner, handler, null, args);
+            return !args.Handled;
+        }
+
+        [Fact]
+        public void AccountFormShowsTheRefusedPasswordChangeAndStaysOpen()
+        {
+            using (var boxes = new MessageBoxes())
+            using (AccountForm form = new AccountForm())
+            {
+                form.Show();
+                form.UsernameBox.Text = key;
+                Field<TextBoxX>(form, "passwordBox").Text = "secret";
+                Field<ButtonX>(form, "changeButton").PerformClick();
+
+                Assert.Single(boxes.Texts);
+                Assert.StartsWith("Change password error!: ", boxes.Texts[0]);
+                Assert.Contains("syntax error", boxes.Texts[0]);
+                Assert.Null(form.Username);
+                Assert.False(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void AccountFormListsBothEmptyBoxes()
+        {
+            using (var boxes = new MessageBoxes())
+            using (AccountForm form = new AccountForm())
+            {
+                form.Show();
+                Field<ButtonX>(form, "changeButton").PerformClick();
+
+                Assert.Equal(new[] { "Time Keeper: Please check following error!\r\n- Old Password can't blank.\r\n- New Password can't blank." }, boxes.Texts);
+                Assert.False(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void DataEntryForm2ShowsAndLogsTheRefusedSaveAndStaysVisible()
+        {
+            using (var boxes = new MessageBoxes())
+            using (DataEntryForm2 form = new DataEntryForm2())
+            {
+                form.Show();
+                boxes.Texts.Clear();
+                form.DatabaseTextBox.Text = key;
+                form.ValueTextBox.Text = "12";
+                Field<ButtonX>(form, "submitButton").PerformClick();
+
+                // The insert is built from hidden strings, so what reaches PostgreSQL is not SQL.
+                Assert.Single(boxes.Texts);
+                Assert.StartsWith(": Npgsql.PostgresException", boxes.Texts[0]);
+                Assert.Contains(boxes.Texts[0].Substring(2), Log());
+                Assert.True(form.Visible);
+            }
+        }
+
+        [Fact]
+        public void DataEntryForm2ValueBoxTakesDigitsAndOneDot()
+        {
+            using (var boxes = new MessageBoxes())
+            using (DataEntryForm2 form = new DataEntryForm2())
+            {
+                Assert.True(Typed(form, "ValueTextBox_KeyPress", '7'));
+                Assert.True(Typed(form, "ValueTextBox_KeyPress", '\b'));
+                Assert.True(Typed(form, "ValueTextBox_KeyPress", '.'));
+                form.ValueTextBox.Text = "1.5";
+                Assert.False(Typed(form, "ValueTextBox_KeyPress", '.'));
+                Assert.False(Typed(form, "ValueTextBox_KeyPress", 'a'));
+                Assert.Equal(2, boxes.Texts.Count);
+            }
+        }
+
+        [Fact]
+        public void DataFilterFormCannotChooseFromItsEmptyListOnLoad()
+        {
+            using (var boxes = new MessageBoxes())
+            using (DataFilterForm form = new DataFilterForm())
+            {
+                form.Show();
+
+                // Both queries are hidden. The empty statement returns no rows, so choosing the first
+                // entry of the list fails; the grid's query finds nothing and leaves it empty.
+                Assert.Single(boxes.Texts);
+                Assert.StartsWith(": Specified argument was out of the range of valid values.", boxes.Texts[0]);
+                Assert.Null(Field<DataGridViewX>(form, "resultGrid").DataSource);
+            }
+        }
+
+        [Fact]
+        public void EntryForm2ShowsAndLogsTheRefusedSaveAndStaysOpen()
+        {
+            using (var boxes = new MessageBoxes())
+            using (EntryForm2 form = new EntryForm2())
+            {
+                form.Show();
+                form.pagesTextBox.Text = "1234";
+                Assert.Equal("1,234.00", form.pagesTextBox.Text);
+                form.codeTextBox.Text = key;
+                form.authorTextBox.Text = "An";
+                Field<ButtonX>(form, "submitButton").PerformClick();
+
+                // Only the message text of the statement is given; PostgreSQL refuses it at its first word.
+                Assert.Single(boxes.Texts);
+                Assert.StartsWith("Lỗi: ", boxes.Texts[0]);
+                Assert.Contains("\"Tra\"", boxes.Texts[0]);
+                Assert.Contains(boxes.Texts[0].Substring("Lỗi: ".Length), Log());
+                Assert.False(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void EntryForm2ListsEmptyBoxesAndRefusesZero()
+        {
+            using (var boxes = new MessageBoxes())
+            using (EntryForm2 form = new EntryForm2())
+            {
+                form.Show();
+                Field<ButtonX>(form, "submitButton").PerformClick();
+                form.pagesTextBox.Text = "0";
+                form.codeTextBox.Text = key;
+                Field<ButtonX>(form, "submitButton").PerformClick();
+
+                Assert.Equal(new[]
+                {
+                    "Thông báo: Vui lòng: Chọn NV chưa có trong Phiêu trả VTT. Chọn ngày trả VT. ",
+                    "Thông báo: Vui lòng: Ngày trả VT phải lớn hơn 0 ngày. "
+                }, boxes.Texts);
+            }
+        }
+
+        [Fact]
+        public void EntryForm2PagesBoxTakesDigitsAndOneDot()
+        {
+            using (var boxes = new MessageBoxes())
+            using (EntryForm2 form = new EntryForm2())
+            {
+                Assert.True(Typed(form, "pagesTextBox_KeyPress", '3'));
+                Assert.True(Typed(form, "pagesTextBox_KeyPress", '.'));
+                form.pagesTextBox.Text = "3";
+                Assert.False(Typed(form, "pagesTextBox_KeyPress", '.'));
+                Assert.False(Typed(form, "pagesTextBox_KeyPress", 'x'));
+                Assert.Equal(2, boxes.Texts.Count);
+                Assert.Equal("Thông báo: Chỉ cho phép nhập ký tự chữ số và dấu chấm.", boxes.Texts[1]);
+            }
+        }
+
+        [Fact]
+        public void ErrorReportFormShowsAndLogsTheRefusedStatement()
+        {
+            using (var boxes = new MessageBoxes())
+            using (ErrorReportForm form = new ErrorReportForm())
+            {
+                form.Show();
+                form.emailTextBox.Text = key;
+                form.nameTextBox.Text = "An";
+                form.messageTextBox.Text = "x";
+                Field<ButtonX>(form, "submitButton").PerformClick();
+
+                Assert.Single(boxes.Texts);
+                Assert.StartsWith(": ", boxes.Texts[0]);
+                Assert.Contains("syntax error", boxes.Texts[0]);
+                Assert.Contains(boxes.Texts[0].Substring(2), Log());
+            }
+        }
+
+        [Fact]
+        public void ExportFormShowsAndLogsTheRefusedSaveAndStaysOpen()
+        {
+            using (var boxes = new MessageBoxes())
+            using (ExportForm form = new ExportForm())
+            {
+                form.Show();
+                form.TargetTextBox.Text = key;
+                form.SearchTextBox.Text = "Công ty A";
+                Field<ButtonX>(form, "submitButton").PerformClick();
+
+                Assert.Single(boxes.Texts);
+                Assert.StartsWith("Thông Tin: ", boxes.Texts[0]);
+                Assert.Contains(boxes.Texts[0].Substring("Thông Tin: ".Length), Log());
+                Assert.False(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void ExportFormAsksForTheCompanyName()
+        {
+            using (var boxes = new MessageBoxes())
+            using (ExportForm form = new ExportForm())
+            {
+                form.Show();
+                form.SearchTextBox.Text = "   ";
+                Field<ButtonX>(form, "submitButton").PerformClick();
+
+                Assert.Equal(new[] { "Đồng Bộ Dữ Liệu: Vui lòng nhập đầy đủ các thông tin bắt buộc nhập!\nBạn chưa nhập Tên Công Ty\n" }, boxes.Texts);
+                Assert.False(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void GridDialogDeleteStopsAtItsHiddenKeyColumnAndLogsIt()
+        {
+            using (var boxes = new MessageBoxes("Yes"))
+            using (GridDialog dialog = new GridDialog { filePath = key })
+            {
+                dialog.Show();
+                boxes.Texts.Clear();
+                DataGridViewX grid = Field<DataGridViewX>(dialog, "dataGrid");
+                grid.DataSource = dataAccess.GetDataTable("SELECT '" + key + "'::text AS code");
+                Field<ButtonX>(dialog, "deleteButton").PerformClick();
+
+                Assert.Equal(2, boxes.Texts.Count);
+                Assert.Contains("Hidden constant 39872 is not available.", boxes.Texts[1]);
+                Assert.Contains("Hidden constant 39872 is not available.", Log());
+            }
+        }
+
+        [Fact]
+        public void GridDialogAddOpensImportFormThenLogsAndReloads()
+        {
+            using (var boxes = new MessageBoxes())
+            using (GridDialog dialog = new GridDialog { filePath = key })
+            using (Timer closer = new Timer { Interval = 100 })
+            {
+                dialog.Show();
+                boxes.Texts.Clear();
+                bool opened = false;
+                closer.Tick += (s, e) =>
+                {
+                    foreach (ImportForm import in Application.OpenForms.OfType<ImportForm>().ToList())
+                    {
+                        opened = true;
+                        import.Close();
+                    }
+                };
+                closer.Start();
+                Field<ButtonX>(dialog, "addButton").PerformClick();
+
+                Assert.True(opened);
+                DataTable history = dataAccess.GetDataTable("SELECT action FROM tbhistory WHERE objectname = '" + key + "'");
+                Assert.Equal(1, history.Rows.Count);
+            }
+            dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = '" + key + "'");
+        }
+
+        [Fact]
+        public void ReportFilterFormShowsTheRefusedConvertWhenABadgeIsTyped()
+        {
+            using (var boxes = new MessageBoxes())
+            using (ReportFilterForm form = new ReportFilterForm())
+            {
+                form.Show();
+                Assert.Empty(boxes.Texts);
+
+                form.KeywordTextBox.Text = key;
+
+                Assert.Single(boxes.Texts);
+                Assert.StartsWith("Thông báo:: ", boxes.Texts[0]);
+                Assert.Contains("datetime", boxes.Texts[0]);
+            }
+        }
+
+        [Fact]
+        public void ReportForm5ListsCodesOnDropDown()
+        {
+            dataAccess.ExecuteNonQuery("INSERT INTO bytename (codeid, description) VALUES ('" + key + "', 'Giặt khô')");
+            try
+            {
+                using (var boxes = new MessageBoxes())
+                using (ReportForm5 form = new ReportForm5())
+                {
+                    form.Show();
+                    boxes.Texts.Clear();
+                    Call(form, "comboReportType_DropDown", null, EventArgs.Empty);
+                    Assert.Equal(-1, form.comboReportType.SelectedIndex);
+                    form.comboReportType.SelectedValue = key;
+
+                    Assert.Equal("Giặt khô", form.comboReportType.Text);
+                    // The expiry lookup runs on each change of choice (binding, clearing, picking)
+                    // and uses SQL Server's top(1).
+                    Assert.Equal(3, boxes.Texts.Count);
+                    Assert.All(boxes.Texts, t => Assert.StartsWith("Error Connect: Npgsql.PostgresException", t));
+                }
+            }
+            finally
+            {
+                dataAccess.ExecuteNonQuery("DELETE FROM bytename WHERE codeid = '" + key + "'");
+            }
+        }
+
+        [Fact]
+        public void ReportForm5ShowsAndLogsTheRefusedSave()
+        {
+            using (var boxes = new MessageBoxes())
+            using (ReportForm5 form = new ReportForm5())
+            {
+                form.Show();
+                boxes.Texts.Clear();
+                form.textFileName.Text = key;
+                form.textFolder.Text = "60";
+                Field<ButtonX>(form, "submitButton").PerformClick();
+
+                Assert.Single(boxes.Texts);
+                Assert.StartsWith("Error Connect: Npgsql.PostgresException", boxes.Texts[0]);
+                Assert.Contains(boxes.Texts[0].Substring("Error Connect: ".Length), Log());
+                Assert.False(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void ReportForm5RefusesAnAllZeroKey()
+        {
+            using (var boxes = new MessageBoxes())
+            using (ReportForm5 form = new ReportForm5())
+            {
+                form.Show();
+                boxes.Texts.Clear();
+                form.textFolder.Text = "000";
+                Field<ButtonX>(form, "submitButton").PerformClick();
+                form.textFolder.Text = "";
+                Field<ButtonX>(form, "submitButton").PerformClick();
+
+                // "000" is numeric, so the box reformats it, and the reformat fails on the empty text
+                // left after the zeros are stripped.
+                Assert.Equal(3, boxes.Texts.Count);
+                Assert.StartsWith("Error Connect: System.FormatException", boxes.Texts[0]);
+                Assert.Equal(": Error: \n Password not include 0\n", boxes.Texts[1]);
+                Assert.Equal(": Error: \n Please Input New Password or Input 9876543210 test\n Password not include 0\n", boxes.Texts[2]);
+            }
+        }
+
+        [Fact]
+        public void SecondGridDialogShowsACopyOfABoundReportGrid()
+        {
+            using (Form report = new Form())
+            using (DataGridView reportGrid = new DataGridView())
+            using (SecondGridDialog dialog = new SecondGridDialog())
+            {
+                report.Controls.Add(reportGrid);
+                report.Show();
+                reportGrid.DataSource = dataAccess.GetDataTable("SELECT 'NV1'::text AS empid, 8::numeric AS hours UNION ALL SELECT 'NV2', 7.5");
+
+                dataAccess.CopyGrid(reportGrid, dialog.GridView);
+                dialog.Show();
+
+                Assert.Equal(new object[] { "NV1", "NV2" }, dialog.GridView.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value));
+                Assert.Equal(7.5m, dialog.GridView.Rows[1].Cells[1].Value);
+            }
+        }
+
+        [Fact]
+        public void PageEditorControl2BackupDeletesEveryListedIdWinRow()
+        {
+            dataAccess.ExecuteNonQuery("INSERT INTO id_win (id_l, output, search) VALUES (-535353, '" + key + "', 'a'), (-535354, '" + key + "', 'b'), (-535355, '" + key + "', 'c')");
+            try
+            {
+                using (var boxes = new MessageBoxes("OK"))
+                using (PageEditorControl2 control = new PageEditorControl2 { currentTableName = key })
+                using (Form host = Host(control))
+                {
+                    host.Show();
+                    int listed = dataAccess.GetDataTable("SELECT id_l FROM id_win").Rows.Count;
+                    Field<ButtonX>(control, "btnBackup").PerformClick();
+
+                    Assert.Equal(new[] { "Confirm!!!: Bạn có chắc chắn muốn Xóa Record trên Server?" }, boxes.Texts);
+                    DataTable left = dataAccess.GetDataTable("SELECT id_l FROM id_win WHERE output = '" + key + "'");
+                    Assert.Empty(left.Rows);
+                    Assert.Equal(listed, dataAccess.GetDataTable("SELECT id FROM tbhistory WHERE objectname = '" + key + "' AND action = 'Backup'").Rows.Count);
+                }
+            }
+            finally
+            {
+                dataAccess.ExecuteNonQuery("DELETE FROM id_win WHERE output = '" + key + "'");
+                dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = '" + key + "'");
+            }
+        }
+
+        [Fact]
+        public void DataViewerFormDeleteShowsAndLogsTheRefusedProcedureCall()
+        {
+            using (var boxes = new MessageBoxes("Yes"))
+            using (DataViewerForm form = new DataViewerForm { sourceName = key })
+            {
+                form.Show();
+                boxes.Texts.Clear();
+                DataGridViewX grid = Field<DataGridViewX>(form, "dataGrid");
+                grid.DataSource = dataAccess.GetDataTable("SELECT '" + key + "'::text AS manv");
+                grid.Rows[0].Selected = true;
+                Field<ButtonX>(form, "deleteButton").PerformClick();
+
+                Assert.Equal(2, boxes.Texts.Count);
+                Assert.Equal("Cần xác nhận trước khi thưc hiên  : Bạn có muốn xóa dòng này không ???", boxes.Texts[0]);
+                Assert.StartsWith("Thông báo  : Npgsql.PostgresException", boxes.Texts[1]);
+                Assert.Contains(boxes.Texts[1].Substring("Thông báo  : ".Length), Log());
+            }
+        }
+
+        [Fact]
+        public void RecordEditorControlDeleteShowsAndLogsEachRefusedRowThenReloads()
+        {
+            using (var boxes = new MessageBoxes("Yes"))
+            using (RecordEditorControl control = new RecordEditorControl { SelectedKey = key })
+            using (Form host = Host(control))
+            {
+                host.Show();
+                boxes.Texts.Clear();
+                DataGridViewX grid = Field<DataGridViewX>(control, "lop");
+                grid.DataSource = dataAccess.GetDataTable("SELECT '" + key + "a'::text AS id UNION ALL SELECT '" + key + "b'");
+                Field<ButtonX>(control, "xoathudong").PerformClick();
+
+                Assert.Equal(4, boxes.Texts.Count);
+                Assert.Equal("Xác nhận: Bạn có chắc chắn muốn xóa?", boxes.Texts[0]);
+                Assert.All(boxes.Texts.Skip(1), t => Assert.StartsWith("Lỗi: Npgsql.PostgresException", t));
+                Assert.Equal(2, dataAccess.GetDataTable("SELECT id FROM tbhistory WHERE objectname = '" + key + "'").Rows.Count);
+            }
+            dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = '" + key + "'");
+        }
+    }
+}
