@@ -79,8 +79,6 @@ namespace App {
             if (recordsGrid.Rows.Count > 0) {
                 System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("Bạn muốn xóa các trường được chọn hay không?", "Thông báo", System.Windows.Forms.MessageBoxButtons.YesNo);
                 if (answer == System.Windows.Forms.DialogResult.Yes) {
-                    // Rows.Count is read again on every pass, and LoadData rebinds the grid after
-                    // each delete, so row i always refers to the freshly reloaded list.
                     for (int i = 0; i < recordsGrid.Rows.Count; ++i) {
                         // Each row has its own try, so a failed delete is reported and logged and
                         // the loop goes on with the next row.
@@ -89,7 +87,6 @@ namespace App {
                             // 'O''K' inside the SQL literal.
                             string sql = "Delete from TinhTrangNgayCong WHERE Code='" + ((System.Data.DataRowView)(recordsGrid.Rows[i].DataBoundItem))[0].ToString().Replace("'", "''") + "'";
                             dataAccess.ExecuteNonQuery(sql);
-                            this.LoadData();
                             dataAccess.WriteLog(this.Title, "CONG3", "Xóa");
                         }
                         catch (System.Exception ex) {
@@ -97,6 +94,9 @@ namespace App {
                             dataAccess.WriteErrorLog(ex.Message);
                         }
                     }
+                    // The grid is reloaded once every listed row has been deleted, so the loop
+                    // walks the rows it was shown.
+                    this.LoadData();
                 }
             }
         }
