@@ -8,7 +8,6 @@ using System.IO.Ports;
 using Npgsql;
 using System.Data.OleDb;
 using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using System.ComponentModel;
 namespace App

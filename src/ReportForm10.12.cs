@@ -5,7 +5,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using ComboBox = System.Windows.Forms.ComboBox;
 using TextBox = System.Windows.Forms.TextBox;
-using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace App

@@ -5,7 +5,6 @@ using DevComponents.DotNetBar;
 using System.Drawing.Drawing2D;
 using DevComponents.DotNetBar.Controls;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 
 namespace App

@@ -5,7 +5,6 @@ using Npgsql;
 using System.Linq;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using DevComponents.Editors.DateTimeAdv;
 namespace App

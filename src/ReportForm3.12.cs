@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using DevComponents.DotNetBar;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;

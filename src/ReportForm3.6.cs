@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Resources;
 using DevComponents.DotNetBar;
-using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 namespace App
 {

@@ -4,7 +4,6 @@ namespace App {
     using System.Linq;
     using System.Windows.Forms;
     using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
     using CrystalDecisions.Windows.Forms;
     using DevComponents.DotNetBar;
 

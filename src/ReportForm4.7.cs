@@ -6,7 +6,6 @@ using DevComponents.DotNetBar;
 using Npgsql;
 using System.Security.Cryptography;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 namespace App
 {
     public sealed partial class ReportForm4 : DevComponents.DotNetBar.OfficeForm

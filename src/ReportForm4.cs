@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Data;
 using DevComponents.DotNetBar;

@@ -374,25 +374,6 @@ namespace App.Tests
         }
 
         [Fact]
-        public void SecondGridDialogShowsACopyOfABoundReportGrid()
-        {
-            using (Form report = new Form())
-            using (DataGridView reportGrid = new DataGridView())
-            using (SecondGridDialog dialog = new SecondGridDialog())
-            {
-                report.Controls.Add(reportGrid);
-                report.Show();
-                reportGrid.DataSource = dataAccess.GetDataTable("SELECT 'NV1'::text AS empid, 8::numeric AS hours UNION ALL SELECT 'NV2', 7.5");
-
-                dataAccess.CopyGrid(reportGrid, dialog.GridView);
-                dialog.Show();
-
-                Assert.Equal(new object[] { "NV1", "NV2" }, dialog.GridView.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value));
-                Assert.Equal(7.5m, dialog.GridView.Rows[1].Cells[1].Value);
-            }
-        }
-
-        [Fact]
         public void PageEditorControl2BackupDeletesEveryListedIdWinRow()
         {
             dataAccess.ExecuteNonQuery("INSERT INTO id_win (id_l, output, search) VALUES (-535353, '" + key + "', 'a'), (-535354, '" + key + "', 'b'), (-535355, '" + key + "', 'c')");

@@ -1,3 +1,5 @@
+// Stands in for Crystal Reports, a report renderer: a report keeps its data, and the viewer shows
+// the data in a grid.
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 

@@ -1,27 +1,16 @@
+// Stands in for Crystal Reports, a report renderer: a report keeps its data, and the viewer shows
+// the data in a grid.
 using System.Data;
-using CrystalDecisions.Shared;
 
 namespace CrystalDecisions.CrystalReports.Engine
 {
     public class ReportDocument
     {
-        private readonly ParameterFields parameterFields = new ParameterFields();
-
         internal DataTable DataSource { get; private set; }
-
-        public ParameterFields ParameterFields
-        {
-            get { return parameterFields; }
-        }
 
         public void SetDataSource(DataTable dataTable)
         {
             DataSource = dataTable;
-        }
-
-        public void SetParameterValue(string name, object value)
-        {
-            parameterFields[name] = value;
         }
     }
 

@@ -1,3 +1,4 @@
+// Stands in for the fingerprint and ID device SDK: no device is found, and no event is raised.
 namespace Itworks.Idworks
 {
     // Fingerprint matching engine. It ships with the device, so without one it reports EngineNotFound.

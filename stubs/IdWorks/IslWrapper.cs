@@ -1,3 +1,4 @@
+// Stands in for the fingerprint and ID device SDK: no device is found, and no event is raised.
 namespace Itworks.Idworks
 {
     // Sensor listing library. No sensor is attached, so every call reports DeviceNotFound.

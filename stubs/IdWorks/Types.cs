@@ -1,3 +1,4 @@
+// Stands in for the fingerprint and ID device SDK: no device is found, and no event is raised.
 using System;
 using System.Drawing;
 

@@ -1,8 +1,0 @@
-using System.Collections.Generic;
-
-namespace CrystalDecisions.Shared
-{
-    public class ParameterFields : Dictionary<string, object>
-    {
-    }
-}
