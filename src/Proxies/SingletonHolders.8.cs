@@ -43,7 +43,7 @@ namespace App
 
     internal static class SingletonHolder138
     {
-        internal static string Invoke(object value) => value.ToString();
+        internal static string Invoke(object value) => value?.ToString();
 
         internal static string Apply(object value) => Invoke(value);
 
