@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Xunit;
+using static App.Tests.FormDriver;
 
 namespace App.Tests
 {
@@ -15,36 +16,6 @@ namespace App.Tests
     {
         private readonly DataAccess dataAccess = new DataAccess();
         private readonly string key = "test_" + Guid.NewGuid().ToString("N");
-        private static readonly string LogPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        private static void Call(object owner, string name, params object[] args)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
-        }
-
-        private static Form Host(Control control)
-        {
-            Form host = new Form();
-            host.Controls.Add(control);
-            return host;
-        }
-
-        private static string Log()
-        {
-            return File.Exists(LogPath) ? File.ReadAllText(LogPath) : "";
-        }
-
-        private static bool Typed(object owner, string handler, char key)
-        {
-            KeyPressEventArgs args = new KeyPressEventArgs(key);
-            Call(owner, handler, null, args);
-            return !args.Handled;
-        }
 
         [Fact]
         public void AccountFormShowsTheRefusedPasswordChangeAndStaysOpen()
@@ -94,7 +65,7 @@ namespace App.Tests
                 // The insert is built from hidden strings, so what reaches PostgreSQL is not SQL.
                 Assert.Single(boxes.Texts);
                 Assert.StartsWith(": Npgsql.PostgresException", boxes.Texts[0]);
-                Assert.Contains(boxes.Texts[0].Substring(2), Log());
+                Assert.Contains(boxes.Texts[0].Substring(2), ErrorLog());
                 Assert.True(form.Visible);
             }
         }
@@ -105,12 +76,12 @@ namespace App.Tests
             using (var boxes = new MessageBoxes())
             using (DataEntryForm2 form = new DataEntryForm2())
             {
-                Assert.True(Typed(form, "ValueTextBox_KeyPress", '7'));
-                Assert.True(Typed(form, "ValueTextBox_KeyPress", '\b'));
-                Assert.True(Typed(form, "ValueTextBox_KeyPress", '.'));
+                Assert.False(KeyHandled(form, "ValueTextBox_KeyPress", '7'));
+                Assert.False(KeyHandled(form, "ValueTextBox_KeyPress", '\b'));
+                Assert.False(KeyHandled(form, "ValueTextBox_KeyPress", '.'));
                 form.ValueTextBox.Text = "1.5";
-                Assert.False(Typed(form, "ValueTextBox_KeyPress", '.'));
-                Assert.False(Typed(form, "ValueTextBox_KeyPress", 'a'));
+                Assert.True(KeyHandled(form, "ValueTextBox_KeyPress", '.'));
+                Assert.True(KeyHandled(form, "ValueTextBox_KeyPress", 'a'));
                 Assert.Equal(2, boxes.Texts.Count);
             }
         }
@@ -148,7 +119,7 @@ namespace App.Tests
                 Assert.Single(boxes.Texts);
                 Assert.StartsWith("Lỗi: ", boxes.Texts[0]);
                 Assert.Contains("\"Tra\"", boxes.Texts[0]);
-                Assert.Contains(boxes.Texts[0].Substring("Lỗi: ".Length), Log());
+                Assert.Contains(boxes.Texts[0].Substring("Lỗi: ".Length), ErrorLog());
                 Assert.False(form.IsDisposed);
             }
         }
@@ -179,11 +150,11 @@ namespace App.Tests
             using (var boxes = new MessageBoxes())
             using (EntryForm2 form = new EntryForm2())
             {
-                Assert.True(Typed(form, "pagesTextBox_KeyPress", '3'));
-                Assert.True(Typed(form, "pagesTextBox_KeyPress", '.'));
+                Assert.False(KeyHandled(form, "pagesTextBox_KeyPress", '3'));
+                Assert.False(KeyHandled(form, "pagesTextBox_KeyPress", '.'));
                 form.pagesTextBox.Text = "3";
-                Assert.False(Typed(form, "pagesTextBox_KeyPress", '.'));
-                Assert.False(Typed(form, "pagesTextBox_KeyPress", 'x'));
+                Assert.True(KeyHandled(form, "pagesTextBox_KeyPress", '.'));
+                Assert.True(KeyHandled(form, "pagesTextBox_KeyPress", 'x'));
                 Assert.Equal(2, boxes.Texts.Count);
                 Assert.Equal("Thông báo: Chỉ cho phép nhập ký tự chữ số và dấu chấm.", boxes.Texts[1]);
             }
@@ -204,7 +175,7 @@ namespace App.Tests
                 Assert.Single(boxes.Texts);
                 Assert.StartsWith(": ", boxes.Texts[0]);
                 Assert.Contains("syntax error", boxes.Texts[0]);
-                Assert.Contains(boxes.Texts[0].Substring(2), Log());
+                Assert.Contains(boxes.Texts[0].Substring(2), ErrorLog());
             }
         }
 
@@ -221,7 +192,7 @@ namespace App.Tests
 
                 Assert.Single(boxes.Texts);
                 Assert.StartsWith("Thông Tin: ", boxes.Texts[0]);
-                Assert.Contains(boxes.Texts[0].Substring("Thông Tin: ".Length), Log());
+                Assert.Contains(boxes.Texts[0].Substring("Thông Tin: ".Length), ErrorLog());
                 Assert.False(form.IsDisposed);
             }
         }
@@ -255,7 +226,7 @@ namespace App.Tests
 
                 Assert.Equal(2, boxes.Texts.Count);
                 Assert.Contains("Hidden constant 39872 is not available.", boxes.Texts[1]);
-                Assert.Contains("Hidden constant 39872 is not available.", Log());
+                Assert.Contains("Hidden constant 39872 is not available.", ErrorLog());
             }
         }
 
@@ -346,7 +317,7 @@ namespace App.Tests
 
                 Assert.Single(boxes.Texts);
                 Assert.StartsWith("Error Connect: Npgsql.PostgresException", boxes.Texts[0]);
-                Assert.Contains(boxes.Texts[0].Substring("Error Connect: ".Length), Log());
+                Assert.Contains(boxes.Texts[0].Substring("Error Connect: ".Length), ErrorLog());
                 Assert.False(form.IsDisposed);
             }
         }
@@ -416,7 +387,7 @@ namespace App.Tests
                 Assert.Equal(2, boxes.Texts.Count);
                 Assert.Equal("Cần xác nhận trước khi thưc hiên  : Bạn có muốn xóa dòng này không ???", boxes.Texts[0]);
                 Assert.StartsWith("Thông báo  : Npgsql.PostgresException", boxes.Texts[1]);
-                Assert.Contains(boxes.Texts[1].Substring("Thông báo  : ".Length), Log());
+                Assert.Contains(boxes.Texts[1].Substring("Thông báo  : ".Length), ErrorLog());
             }
         }
 

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Xunit;
+using static App.Tests.FormDriver;
 
 namespace App.Tests
 {
@@ -14,18 +15,6 @@ namespace App.Tests
     {
         private readonly DataAccess dataAccess = new DataAccess();
         private readonly string key = "test_" + Guid.NewGuid().ToString("N");
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        private static Form Host(Control control)
-        {
-            Form host = new Form();
-            host.Controls.Add(control);
-            return host;
-        }
 
         [Fact]
         public void ImportFormListsStatusesAndReportsRefusedProcedure()

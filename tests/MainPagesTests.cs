@@ -8,6 +8,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Metro;
 using Xunit;
+using static App.Tests.FormDriver;
 
 namespace App.Tests
 {
@@ -17,17 +18,6 @@ namespace App.Tests
     {
         private readonly DataAccess dataAccess = new DataAccess();
         private readonly string key = "test_" + Guid.NewGuid().ToString("N");
-
-        private static T Get<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
-        }
-
-        private static string ErrorLog()
-        {
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
-            return File.Exists(path) ? File.ReadAllText(path) : "";
-        }
 
         private static Form Host(Control page)
         {
@@ -51,9 +41,9 @@ namespace App.Tests
             {
                 form.Title = key;
                 form.Show();
-                Panel content = Get<Panel>(form, "contentPanel");
+                Panel content = Field<Panel>(form, "contentPanel");
 
-                MetroTileItem Tile(string name) => Get<MetroTileItem>(form, name);
+                MetroTileItem Tile(string name) => Field<MetroTileItem>(form, name);
 
                 Tile("tileNineteen").RaiseClick();
                 RecordsPanel2 recordsPanel2 = Assert.IsType<RecordsPanel2>(Assert.Single(content.Controls.Cast<Control>()));
@@ -97,11 +87,11 @@ namespace App.Tests
                 using (Form host = Host(page))
                 {
                     page.Title = key;
-                    DataGridViewX grid = Get<DataGridViewX>(page, "recordsGrid");
+                    DataGridViewX grid = Field<DataGridViewX>(page, "recordsGrid");
                     Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow && (string)r.Cells[0].Value == key && (string)r.Cells[1].Value == "Nghỉ phép");
                     int listed = grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
 
-                    Get<ButtonX>(page, "deleteButton").PerformClick();
+                    Field<ButtonX>(page, "deleteButton").PerformClick();
 
                     Assert.Equal("Thông báo: Bạn muốn xóa các trường được chọn hay không?", boxes.Texts[0]);
                     // Every listed row goes, not every other one.
@@ -133,7 +123,7 @@ namespace App.Tests
                     using (Form host = Host(page))
                     {
                         page.Title = key;
-                        Get<ButtonX>(page, "deleteButton").PerformClick();
+                        Field<ButtonX>(page, "deleteButton").PerformClick();
 
                         Assert.Single(boxes.Texts);
                         Assert.Single(dataAccess.GetDataTable("SELECT code FROM tinhtrangngaycong WHERE code = '" + key + "'").Rows);
@@ -158,10 +148,10 @@ namespace App.Tests
                 using (Form host = Host(page))
                 {
                     page.TableName = key;
-                    DataGridViewX grid = Get<DataGridViewX>(page, "dataGridViewX1");
+                    DataGridViewX grid = Field<DataGridViewX>(page, "dataGridViewX1");
                     Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow && (string)r.Cells[0].Value == key && (string)r.Cells[1].Value == "O'Hara");
 
-                    Get<ButtonX>(page, "buttonX2").PerformClick();
+                    Field<ButtonX>(page, "buttonX2").PerformClick();
 
                     Assert.Equal("Thong bao: Ban hay chon dòng dữ liệu muốn SuaẠ", boxes.Texts.First());
                     Assert.Single(boxes.Texts);
@@ -200,7 +190,7 @@ namespace App.Tests
                     Assert.Contains("42601: syntax error", error);
                     Assert.Contains(error.Substring(error.IndexOf("42601")).Split('\n')[0].TrimEnd('\r'), ErrorLog());
 
-                    Get<ButtonX>(page, delete).PerformClick();
+                    Field<ButtonX>(page, delete).PerformClick();
                     Assert.Single(boxes.Texts);
                 }
             }
@@ -232,7 +222,7 @@ namespace App.Tests
                     Assert.Empty(table.Columns);
                     if (delete != null)
                     {
-                        Get<ButtonX>(page, delete).PerformClick();
+                        Field<ButtonX>(page, delete).PerformClick();
                     }
                     Assert.Empty(boxes.Texts);
                 }

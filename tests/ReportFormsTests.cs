@@ -7,6 +7,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Xunit;
+using static App.Tests.FormDriver;
 
 namespace App.Tests
 {
@@ -16,23 +17,6 @@ namespace App.Tests
     {
         private readonly DataAccess dataAccess = new DataAccess();
         private readonly string key = "test_" + Guid.NewGuid().ToString("N");
-
-        private static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static object Call(Form form, string name, params object[] args)
-        {
-            return form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        private static bool TypeKey(Form form, string handler, char key)
-        {
-            KeyPressEventArgs args = new KeyPressEventArgs(key);
-            Call(form, handler, null, args);
-            return args.Handled;
-        }
 
         private static DataGridViewRow RowOf(DataGridView grid, int column, string value)
         {
@@ -61,8 +45,8 @@ namespace App.Tests
         {
             ReportForm6 form = new ReportForm6();
             form.Show();
-            Get<ComboBoxEx>(form, "departmentCombo").SelectedValue = key;
-            Get<ComboBoxEx>(form, "scheduleCombo").SelectedValue = key;
+            Field<ComboBoxEx>(form, "departmentCombo").SelectedValue = key;
+            Field<ComboBoxEx>(form, "scheduleCombo").SelectedValue = key;
             return form;
         }
 
@@ -75,16 +59,16 @@ namespace App.Tests
                 using (MessageBoxes boxes = new MessageBoxes())
                 using (ReportForm6 form = OpenSetups())
                 {
-                    DataGridViewX grid = Get<DataGridViewX>(form, "resultGrid");
+                    DataGridViewX grid = Field<DataGridViewX>(form, "resultGrid");
                     Assert.Equal(2, grid.Rows.Count);
-                    Assert.Equal("30", Get<TextBoxX>(form, "numberBox").Text);
-                    Get<DateTimeInput>(form, "startDateInput").Value = new DateTime(2024, 5, 6);
+                    Assert.Equal("30", Field<TextBoxX>(form, "numberBox").Text);
+                    Field<DateTimeInput>(form, "startDateInput").Value = new DateTime(2024, 5, 6);
                     RowOf(grid, 1, key + "_1").Cells[0].Value = true;
 
-                    Get<ButtonX>(form, "submitButton").PerformClick();
+                    Field<ButtonX>(form, "submitButton").PerformClick();
 
-                    Assert.Equal("Saved successfully.", Get<LabelX>(form, "endLabel").Text);
-                    Assert.Equal("0", Get<TextBoxX>(form, "numberBox").Text);
+                    Assert.Equal("Saved successfully.", Field<LabelX>(form, "endLabel").Text);
+                    Assert.Equal("0", Field<TextBoxX>(form, "numberBox").Text);
                     Assert.Empty(boxes.Texts);
                 }
 
@@ -112,11 +96,11 @@ namespace App.Tests
                 using (MessageBoxes boxes = new MessageBoxes())
                 using (ReportForm6 form = OpenSetups())
                 {
-                    DataGridViewX grid = Get<DataGridViewX>(form, "resultGrid");
-                    Get<CheckBoxX>(form, "checkAllBox").Checked = true;
-                    Get<TextBoxX>(form, "numberBox").Text = "0";
+                    DataGridViewX grid = Field<DataGridViewX>(form, "resultGrid");
+                    Field<CheckBoxX>(form, "checkAllBox").Checked = true;
+                    Field<TextBoxX>(form, "numberBox").Text = "0";
 
-                    Get<ButtonX>(form, "saveAndCloseButton").PerformClick();
+                    Field<ButtonX>(form, "saveAndCloseButton").PerformClick();
 
                     string warning = Assert.Single(boxes.Texts);
                     Assert.StartsWith("Warning: Please check the following:", warning);
@@ -142,7 +126,7 @@ namespace App.Tests
             using (MessageBoxes boxes = new MessageBoxes())
             using (ReportForm6 form = new ReportForm6())
             {
-                TextBoxX numberBox = Get<TextBoxX>(form, "numberBox");
+                TextBoxX numberBox = Field<TextBoxX>(form, "numberBox");
 
                 numberBox.Text = "12.7";
                 Assert.Equal("13", numberBox.Text);
@@ -175,8 +159,8 @@ namespace App.Tests
                     string error = Assert.Single(boxes.Texts);
                     Assert.StartsWith("Thông báo lỗi!: ", error);
                     Assert.Contains("syntax error", error);
-                    Assert.Equal(0, Get<DataGridViewX>(form, "resultGrid").Rows.Count);
-                    Assert.Contains(key, Get<ComboBoxEx>(form, "subjectComboBox").Items.Cast<DataRowView>().Select(r => Convert.ToString(r["mamon"])));
+                    Assert.Equal(0, Field<DataGridViewX>(form, "resultGrid").Rows.Count);
+                    Assert.Contains(key, Field<ComboBoxEx>(form, "subjectComboBox").Items.Cast<DataRowView>().Select(r => Convert.ToString(r["mamon"])));
                 }
             }
             finally
@@ -195,12 +179,12 @@ namespace App.Tests
                 boxes.Texts.Clear();
 
                 // An empty box passes the check: with no rows there is nothing to write.
-                Get<ButtonX>(form, "submitButton").PerformClick();
+                Field<ButtonX>(form, "submitButton").PerformClick();
                 Assert.Empty(boxes.Texts);
-                Assert.Equal("0", Get<LabelX>(form, "endLabel").Text);
+                Assert.Equal("0", Field<LabelX>(form, "endLabel").Text);
 
-                Get<TextBoxX>(form, "numberBox").Text = "5";
-                Get<ButtonX>(form, "saveAndCloseButton").PerformClick();
+                Field<TextBoxX>(form, "numberBox").Text = "5";
+                Field<ButtonX>(form, "saveAndCloseButton").PerformClick();
 
                 Assert.Equal("Thông báo!: Không thể ghi:\n, or IDMaCB = '", Assert.Single(boxes.Texts));
                 Assert.False(form.IsDisposed);
@@ -213,20 +197,20 @@ namespace App.Tests
             using (MessageBoxes boxes = new MessageBoxes())
             using (ReportForm7 form = new ReportForm7())
             {
-                TextBoxX numberBox = Get<TextBoxX>(form, "numberBox");
+                TextBoxX numberBox = Field<TextBoxX>(form, "numberBox");
 
-                Assert.False(TypeKey(form, "NumberBoxKeyPress", '-'));
+                Assert.False(KeyHandled(form, "NumberBoxKeyPress", '-'));
                 numberBox.Text = "-1";
-                Assert.False(TypeKey(form, "NumberBoxKeyPress", '.'));
+                Assert.False(KeyHandled(form, "NumberBoxKeyPress", '.'));
                 numberBox.Text = "-1.";
-                Assert.False(TypeKey(form, "NumberBoxKeyPress", '5'));
-                Assert.False(TypeKey(form, "NumberBoxKeyPress", '\b'));
+                Assert.False(KeyHandled(form, "NumberBoxKeyPress", '5'));
+                Assert.False(KeyHandled(form, "NumberBoxKeyPress", '\b'));
                 Assert.Empty(boxes.Texts);
 
                 numberBox.Text = "-1.5";
-                Assert.True(TypeKey(form, "NumberBoxKeyPress", '.'));
-                Assert.True(TypeKey(form, "NumberBoxKeyPress", '-'));
-                Assert.True(TypeKey(form, "NumberBoxKeyPress", 'a'));
+                Assert.True(KeyHandled(form, "NumberBoxKeyPress", '.'));
+                Assert.True(KeyHandled(form, "NumberBoxKeyPress", '-'));
+                Assert.True(KeyHandled(form, "NumberBoxKeyPress", 'a'));
                 Assert.Equal(3, boxes.Texts.Count(t => t == "Thông báo lỗi!: Mời bạn nhập số"));
             }
         }
@@ -278,7 +262,7 @@ namespace App.Tests
                     form.DateInput.Value = new DateTime(2024, 2, 3);
                     boxes.Texts.Clear();
 
-                    Get<ButtonX>(form, "submitButton").PerformClick();
+                    Field<ButtonX>(form, "submitButton").PerformClick();
 
                     Assert.Empty(boxes.Texts);
                     Assert.True(form.IsDisposed);
@@ -314,7 +298,7 @@ namespace App.Tests
                     PickWageType(form, key);
                     // No person is set up for the type.
                     Assert.Equal("Không có", form.FilePathInput.Text);
-                    ButtonX submit = Get<ButtonX>(form, "submitButton");
+                    ButtonX submit = Field<ButtonX>(form, "submitButton");
 
                     foreach (string amount in new[] { "Không có", "0", "-5" })
                     {
@@ -366,8 +350,8 @@ namespace App.Tests
         {
             ReportForm11 form = new ReportForm11();
             form.Show();
-            Get<ComboBoxEx>(form, "employeeComboBox").SelectedValue = key;
-            Get<ComboBoxEx>(form, "machineComboBox").SelectedValue = key;
+            Field<ComboBoxEx>(form, "employeeComboBox").SelectedValue = key;
+            Field<ComboBoxEx>(form, "machineComboBox").SelectedValue = key;
             boxes.Texts.Clear();
             return form;
         }
@@ -387,7 +371,7 @@ namespace App.Tests
                     Assert.NotEmpty(boxes.Texts);
                     Assert.All(boxes.Texts, t => Assert.StartsWith("Thông báo: Npgsql.PostgresException", t));
                     Assert.All(boxes.Texts, t => Assert.Contains("syntax error at or near \"Log\"", t));
-                    Assert.Equal("", Get<TextBoxX>(form, "numberBox").Text);
+                    Assert.Equal("", Field<TextBoxX>(form, "numberBox").Text);
                 }
             }
             finally
@@ -405,19 +389,19 @@ namespace App.Tests
                 using (MessageBoxes boxes = new MessageBoxes())
                 using (ReportForm11 form = OpenClockLog(boxes))
                 {
-                    DataGridViewX grid = Get<DataGridViewX>(form, "resultGrid");
+                    DataGridViewX grid = Field<DataGridViewX>(form, "resultGrid");
                     Assert.Equal(2, grid.Rows.Count);
-                    CheckBoxX selectAll = Get<CheckBoxX>(form, "selectAllCheckBox");
+                    CheckBoxX selectAll = Field<CheckBoxX>(form, "selectAllCheckBox");
                     selectAll.Checked = true;
                     selectAll.Checked = false;
-                    Get<DateTimeInput>(form, "startDateInput").Value = new DateTime(2024, 4, 5, 7, 45, 30);
-                    Get<TextBoxX>(form, "numberBox").Text = "4";
+                    Field<DateTimeInput>(form, "startDateInput").Value = new DateTime(2024, 4, 5, 7, 45, 30);
+                    Field<TextBoxX>(form, "numberBox").Text = "4";
 
-                    Get<ButtonX>(form, "submitButton").PerformClick();
+                    Field<ButtonX>(form, "submitButton").PerformClick();
 
                     Assert.Empty(boxes.Texts);
-                    Assert.Equal("Cập nhật thành công!", Get<LabelX>(form, "endLabel").Text);
-                    Assert.Equal("", Get<TextBoxX>(form, "numberBox").Text);
+                    Assert.Equal("Cập nhật thành công!", Field<LabelX>(form, "endLabel").Text);
+                    Assert.Equal("", Field<TextBoxX>(form, "numberBox").Text);
                 }
 
                 // MaNhanVien takes the tick cell's own value.
@@ -446,9 +430,9 @@ namespace App.Tests
                 using (MessageBoxes boxes = new MessageBoxes())
                 using (ReportForm11 form = OpenClockLog(boxes))
                 {
-                    TextBoxX numberBox = Get<TextBoxX>(form, "numberBox");
-                    ButtonX submit = Get<ButtonX>(form, "submitButton");
-                    DataGridViewX grid = Get<DataGridViewX>(form, "resultGrid");
+                    TextBoxX numberBox = Field<TextBoxX>(form, "numberBox");
+                    ButtonX submit = Field<ButtonX>(form, "submitButton");
+                    DataGridViewX grid = Field<DataGridViewX>(form, "resultGrid");
                     grid.Rows[0].Cells[0].Value = false;
 
                     submit.PerformClick();
@@ -458,7 +442,7 @@ namespace App.Tests
                     numberBox.Text = "0.4";
                     Assert.Equal("0", numberBox.Text);
                     boxes.Texts.Clear();
-                    Get<ButtonX>(form, "updateButton").PerformClick();
+                    Field<ButtonX>(form, "updateButton").PerformClick();
                     Assert.Equal("Lỗi: Thông báo\nVui lòng kiểm tra lại", Assert.Single(boxes.Texts));
                     Assert.False(form.IsDisposed);
 
@@ -468,7 +452,7 @@ namespace App.Tests
                     boxes.Texts.Clear();
                     submit.PerformClick();
                     Assert.Empty(boxes.Texts);
-                    Assert.Equal("Cập nhật thành công!", Get<LabelX>(form, "endLabel").Text);
+                    Assert.Equal("Cập nhật thành công!", Field<LabelX>(form, "endLabel").Text);
                 }
 
                 Assert.Equal(0, dataAccess.GetDataTable("SELECT id FROM log WHERE mamaychamcong = '" + key + "'").Rows.Count);

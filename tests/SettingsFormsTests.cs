@@ -7,6 +7,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Xunit;
+using static App.Tests.FormDriver;
 
 namespace App.Tests
 {
@@ -17,24 +18,6 @@ namespace App.Tests
     {
         private readonly DataAccess dataAccess = new DataAccess();
         private readonly string key = "test_" + Guid.NewGuid().ToString("N");
-
-        private static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static bool TypeKey(Form form, string handler, char key)
-        {
-            KeyPressEventArgs args = new KeyPressEventArgs(key);
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, args });
-            return args.Handled;
-        }
-
-        private static string ErrorLog()
-        {
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
-            return File.Exists(path) ? File.ReadAllText(path) : "";
-        }
 
         [Fact]
         public void ScheduleDialogOpensOnTheDateStoredForItsTitle()
@@ -69,7 +52,7 @@ namespace App.Tests
                 form.numberBox.Text = "5";
                 form.pageCountBox.Text = "7";
 
-                Get<ButtonX>(form, "submitButton").PerformClick();
+                Field<ButtonX>(form, "submitButton").PerformClick();
 
                 string error = Assert.Single(boxes.Texts);
                 Assert.StartsWith(": 42601: syntax error", error);
@@ -91,17 +74,17 @@ namespace App.Tests
 
                 foreach (string box in new[] { "descriptionBox2", "valueBox1", "valueBox2", "valueBox3", "valueBox4" })
                 {
-                    Get<TextBoxX>(form, box).Text = "8";
+                    Field<TextBoxX>(form, box).Text = "8";
                 }
 
-                Get<ButtonX>(form, "submitButton").PerformClick();
+                Field<ButtonX>(form, "submitButton").PerformClick();
 
                 string error = Assert.Single(boxes.Texts);
                 Assert.StartsWith(": 42601: syntax error", error);
                 Assert.Contains(error.Substring(2), ErrorLog());
-                Assert.Equal("8", Get<TextBoxX>(form, "valueBox4").Text);
+                Assert.Equal("8", Field<TextBoxX>(form, "valueBox4").Text);
 
-                Get<ButtonX>(form, "saveCloseButton").PerformClick();
+                Field<ButtonX>(form, "saveCloseButton").PerformClick();
                 Assert.Equal(2, boxes.Texts.Count);
                 Assert.False(form.IsDisposed);
             }
@@ -113,16 +96,16 @@ namespace App.Tests
             using (MessageBoxes boxes = new MessageBoxes())
             using (SettingsForm form = new SettingsForm())
             {
-                TextBoxX box = Get<TextBoxX>(form, "valueBox3");
+                TextBoxX box = Field<TextBoxX>(form, "valueBox3");
                 box.Text = "12";
 
-                Assert.False(TypeKey(form, "valueBox3_KeyPress", '.'));
-                Assert.False(TypeKey(form, "valueBox3_KeyPress", '\b'));
+                Assert.False(KeyHandled(form, "valueBox3_KeyPress", '.'));
+                Assert.False(KeyHandled(form, "valueBox3_KeyPress", '\b'));
                 Assert.Empty(boxes.Texts);
 
                 box.Text = "12.5";
-                Assert.True(TypeKey(form, "valueBox3_KeyPress", '.'));
-                Assert.True(TypeKey(form, "valueBox3_KeyPress", '-'));
+                Assert.True(KeyHandled(form, "valueBox3_KeyPress", '.'));
+                Assert.True(KeyHandled(form, "valueBox3_KeyPress", '-'));
                 Assert.Equal(2, boxes.Texts.Count);
             }
         }
@@ -147,7 +130,7 @@ namespace App.Tests
                 form.txtIT.Text = "4";
                 form.txtIA.Text = "5";
                 Assert.Equal("<number format>", form.txtDM.Text);
-                Get<ButtonX>(form, "submitButton").PerformClick();
+                Field<ButtonX>(form, "submitButton").PerformClick();
 
                 string error = Assert.Single(boxes.Texts);
                 Assert.StartsWith("<save error caption>: Input string was not in a correct format", error);
@@ -167,7 +150,7 @@ namespace App.Tests
                 form.txtDM.Text = "2";
                 form.txtIA.Text = "5";
 
-                Get<ButtonX>(form, "submitButton").PerformClick();
+                Field<ButtonX>(form, "submitButton").PerformClick();
 
                 Assert.Equal("<missing fields caption>: <missing fields message><description required><txtRS required><txtIT required>", Assert.Single(boxes.Texts));
             }
@@ -180,13 +163,13 @@ namespace App.Tests
             using (SaveParameters form = new SaveParameters())
             {
                 form.txtIT.Text = "1";
-                Assert.False(TypeKey(form, "txtIT_KeyPress", ','));
-                Assert.False(TypeKey(form, "txtIT_KeyPress", '7'));
+                Assert.False(KeyHandled(form, "txtIT_KeyPress", ','));
+                Assert.False(KeyHandled(form, "txtIT_KeyPress", '7'));
                 Assert.Empty(boxes.Texts);
 
                 form.txtIT.Text = "1,7";
-                Assert.True(TypeKey(form, "txtIT_KeyPress", ','));
-                Assert.True(TypeKey(form, "txtIT_KeyPress", '.'));
+                Assert.True(KeyHandled(form, "txtIT_KeyPress", ','));
+                Assert.True(KeyHandled(form, "txtIT_KeyPress", '.'));
                 Assert.Equal(2, boxes.Texts.Count(t => t == "<invalid key caption>: <invalid key message>"));
             }
         }
@@ -198,19 +181,19 @@ namespace App.Tests
             using (ReminderForm form = new ReminderForm())
             {
                 form.Show();
-                Assert.True(DateTime.Now - Get<DateTimeInput>(form, "startDateInput").Value < TimeSpan.FromMinutes(1));
-                Get<TextBoxX>(form, "numberBox").Text = "3";
-                Get<TextBoxX>(form, "pageCountBox").Text = "9";
+                Assert.True(DateTime.Now - Field<DateTimeInput>(form, "startDateInput").Value < TimeSpan.FromMinutes(1));
+                Field<TextBoxX>(form, "numberBox").Text = "3";
+                Field<TextBoxX>(form, "pageCountBox").Text = "9";
 
-                Get<ButtonX>(form, "submitButton").PerformClick();
+                Field<ButtonX>(form, "submitButton").PerformClick();
 
                 string error = Assert.Single(boxes.Texts);
                 Assert.StartsWith(": Npgsql.PostgresException", error);
                 Assert.Contains("42601: syntax error", error);
                 Assert.Contains(error.Substring(2), ErrorLog());
-                Assert.Equal("9", Get<TextBoxX>(form, "pageCountBox").Text);
+                Assert.Equal("9", Field<TextBoxX>(form, "pageCountBox").Text);
 
-                Get<ButtonX>(form, "saveCloseButton").PerformClick();
+                Field<ButtonX>(form, "saveCloseButton").PerformClick();
                 Assert.Equal(2, boxes.Texts.Count);
                 Assert.False(form.IsDisposed);
             }

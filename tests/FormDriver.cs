@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace App.Tests
+{
+    /// <summary>
+    /// Reaches the controls and handlers that the forms keep private, and reads the error log that
+    /// DataAccess writes beside the program.
+    /// </summary>
+    internal static class FormDriver
+    {
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static object Call(object owner, string name, params object[] args)
+        {
+            return owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+        }
+
+        /// <summary>
+        /// Passes one key to a KeyPress handler and tells whether the handler refused it.
+        /// </summary>
+        public static bool KeyHandled(object owner, string handler, char key)
+        {
+            KeyPressEventArgs args = new KeyPressEventArgs(key);
+            Call(owner, handler, null, args);
+            return args.Handled;
+        }
+
+        public static Form Host(Control control)
+        {
+            Form host = new Form();
+            host.Controls.Add(control);
+            return host;
+        }
+
+        public static string ErrorLog()
+        {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
+            return File.Exists(path) ? File.ReadAllText(path) : "";
+        }
+    }
+}
