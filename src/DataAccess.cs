@@ -173,22 +173,15 @@ namespace App
 
         /// <summary>
         /// Adds a row to the history table: what was acted on, from which function, and what was
-        /// done. A failed write goes to the error log instead, so it never stops the action.
+        /// done.
         /// </summary>
         public void WriteLog(string objectName, string functionName, string action)
         {
-            try
-            {
-                ExecuteNonQuery("INSERT INTO tbhistory (logtime, objectname, functionname, action) VALUES (@logtime, @objectname, @functionname, @action)",
-                    new NpgsqlParameter("logtime", DateTime.Now),
-                    new NpgsqlParameter("objectname", (object)objectName ?? DBNull.Value),
-                    new NpgsqlParameter("functionname", (object)functionName ?? DBNull.Value),
-                    new NpgsqlParameter("action", (object)action ?? DBNull.Value));
-            }
-            catch (Exception ex)
-            {
-                WriteLog(ex.Message);
-            }
+            ExecuteNonQuery("INSERT INTO tbhistory (logtime, objectname, functionname, action) VALUES (@logtime, @objectname, @functionname, @action)",
+                new NpgsqlParameter("logtime", DateTime.Now),
+                new NpgsqlParameter("objectname", (object)objectName ?? DBNull.Value),
+                new NpgsqlParameter("functionname", (object)functionName ?? DBNull.Value),
+                new NpgsqlParameter("action", (object)action ?? DBNull.Value));
         }
 
         public void LogAction(string objectName, string functionName, string action) => WriteLog(objectName, functionName, action);

@@ -81,7 +81,7 @@ namespace App
 		}
 
 		/// <summary>
-		/// These steps run in sequence, and CalculateTotals sits between the summary refreshes, so
+		/// These steps run in sequence, and CalculateFirstTotal sits between the summary refreshes, so
 		/// any step that depends on totals must stay after it.
 		/// </summary>
 		private void RunStartupSequence(object e, EventArgs g)

@@ -144,16 +144,16 @@ namespace App
         {
             if (!this.TabExists("00000005"))
             {
-                SuperTabItem superTabItem = (SuperTabItem)this.tabControl.Tabs["00000005"];
-                ReportFilterForm2 reportForm = new ReportFilterForm2() { ReportName = this.statusLabel.Tag.ToString() };
-                // The same tag value is passed both as ReportName and as the code box text.
-                reportForm.CodeText.Text = this.statusLabel.Tag.ToString();
+                SuperTabItem superTabItem = this.tabControl.CreateTab("00000005");
+                ReportFilterForm2 reportForm = new ReportFilterForm2() { ReportName = this.statusLabel.Text };
+                // The signed-in user is passed both as ReportName and as the code box text.
+                reportForm.CodeText.Text = this.statusLabel.Text;
                 reportForm.TopLevel = false;
                 reportForm.Dock = DockStyle.None;
                 superTabItem.AttachedControl.Controls.Add(reportForm);
                 reportForm.Show();
                 this.tabControl.SelectedTabIndex = this.tabControl.Tabs.Count - 1;
-                this.connectionManager.WriteLog(this.statusLabel.Tag.ToString(), "05", "5");
+                this.connectionManager.WriteLog(this.statusLabel.Text, "05", "5");
             }
         }
     }

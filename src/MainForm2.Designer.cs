@@ -106,6 +106,7 @@ namespace App
             this.tileTwentyEight.Click += new System.EventHandler(this.OpenEleventhPage);
             this.tileTwentyNine.Click += new System.EventHandler(this.OpenTwelfthPage);
             this.tileThirty.Click += new System.EventHandler(this.OpenThirteenthPage);
+            this.ClientSize = new System.Drawing.Size(800, 600);
             this.Controls.Add(this.contentPanel);
             this.Controls.Add(this.sidePanel);
             this.Controls.Add(this.mainTilePanel);

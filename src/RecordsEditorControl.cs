@@ -1,3 +1,4 @@
+using CauHinhSerVer_version2;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using DevComponents.DotNetBar;

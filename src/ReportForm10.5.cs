@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using CauHinhSerVer_version2;
 using DevComponents.DotNetBar;
 
 namespace App

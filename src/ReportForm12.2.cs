@@ -8,6 +8,7 @@ using CrystalDecisions.CrystalReports.Engine;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using CauHinhSerVer_version2;
 using DevComponents.Editors;
 
 

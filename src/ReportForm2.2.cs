@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CauHinhSerVer_version2;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;

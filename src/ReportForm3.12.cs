@@ -3,6 +3,7 @@ using System.Data;
 using DevComponents.DotNetBar;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
+using CauHinhSerVer_version2;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Linq;

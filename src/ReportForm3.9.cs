@@ -5,6 +5,7 @@ namespace App {
     using System.Windows.Forms;
     using CrystalDecisions.CrystalReports.Engine;
     using CrystalDecisions.Windows.Forms;
+    using CauHinhSerVer_version2;
     using DevComponents.DotNetBar;
 
     public sealed partial class ReportForm3 : OfficeForm {

@@ -2,6 +2,7 @@ using System;
 using Npgsql;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using CauHinhSerVer_version2;
 
 namespace App
 {

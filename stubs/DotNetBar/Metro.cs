@@ -10,7 +10,7 @@ namespace DevComponents.DotNetBar.Metro
     }
 
     // Lays its tiles out in one flow of equal cells, in the order of Items and their SubItems,
-    // and raises a tile's Click when its cell is clicked.
+    // scrolls where they run past its bottom, and raises a tile's Click when its cell is clicked.
     public class MetroTilePanel : Panel
     {
         private static readonly Size TileSize = new Size(150, 75);
@@ -21,11 +21,23 @@ namespace DevComponents.DotNetBar.Metro
         public MetroTilePanel()
         {
             ResizeRedraw = true;
+            AutoScroll = true;
         }
 
         public SubItemsCollection Items
         {
             get { return itemsOwner.SubItems; }
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int bottom = 0;
+            foreach (KeyValuePair<MetroTileItem, Rectangle> tile in LayoutTiles())
+            {
+                bottom = tile.Value.Bottom - AutoScrollPosition.Y;
+            }
+            AutoScrollMinSize = new Size(0, bottom + TileGap);
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -55,7 +67,7 @@ namespace DevComponents.DotNetBar.Metro
         private IEnumerable<KeyValuePair<MetroTileItem, Rectangle>> LayoutTiles()
         {
             int x = TileGap;
-            int y = TileGap;
+            int y = TileGap + AutoScrollPosition.Y;
             foreach (MetroTileItem tile in VisibleTiles(Items))
             {
                 if (x > TileGap && x + TileSize.Width > ClientSize.Width)
