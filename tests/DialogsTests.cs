@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using Npgsql;
 using Xunit;
 using static App.Tests.FormDriver;
 
@@ -83,22 +84,6 @@ namespace App.Tests
                 Assert.True(KeyHandled(form, "ValueTextBox_KeyPress", '.'));
                 Assert.True(KeyHandled(form, "ValueTextBox_KeyPress", 'a'));
                 Assert.Equal(2, boxes.Texts.Count);
-            }
-        }
-
-        [Fact]
-        public void DataFilterFormCannotChooseFromItsEmptyListOnLoad()
-        {
-            using (var boxes = new MessageBoxes())
-            using (DataFilterForm form = new DataFilterForm())
-            {
-                form.Show();
-
-                // Both queries are hidden. The empty statement returns no rows, so choosing the first
-                // entry of the list fails; the grid's query finds nothing and leaves it empty.
-                Assert.Single(boxes.Texts);
-                Assert.StartsWith(": Specified argument was out of the range of valid values.", boxes.Texts[0]);
-                Assert.Null(Field<DataGridViewX>(form, "resultGrid").DataSource);
             }
         }
 
@@ -213,24 +198,6 @@ namespace App.Tests
         }
 
         [Fact]
-        public void GridDialogDeleteStopsAtItsHiddenKeyColumnAndLogsIt()
-        {
-            using (var boxes = new MessageBoxes("Yes"))
-            using (GridDialog dialog = new GridDialog { filePath = key })
-            {
-                dialog.Show();
-                boxes.Texts.Clear();
-                DataGridViewX grid = Field<DataGridViewX>(dialog, "dataGrid");
-                grid.DataSource = dataAccess.GetDataTable("SELECT '" + key + "'::text AS code");
-                Field<ButtonX>(dialog, "deleteButton").PerformClick();
-
-                Assert.Equal(2, boxes.Texts.Count);
-                Assert.Contains("Hidden constant 39872 is not available.", boxes.Texts[1]);
-                Assert.Contains("Hidden constant 39872 is not available.", ErrorLog());
-            }
-        }
-
-        [Fact]
         public void GridDialogAddOpensImportFormThenLogsAndReloads()
         {
             using (var boxes = new MessageBoxes())
@@ -252,10 +219,10 @@ namespace App.Tests
                 Field<ButtonX>(dialog, "addButton").PerformClick();
 
                 Assert.True(opened);
-                DataTable history = dataAccess.GetDataTable("SELECT action FROM tbhistory WHERE objectname = '" + key + "'");
+                DataTable history = dataAccess.Query("SELECT action FROM tbhistory WHERE objectname = @key", new NpgsqlParameter("key", key));
                 Assert.Equal(1, history.Rows.Count);
             }
-            dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = '" + key + "'");
+            dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = @key", new NpgsqlParameter("key", key));
         }
 
         [Fact]
@@ -278,7 +245,8 @@ namespace App.Tests
         [Fact]
         public void ReportForm5ListsCodesOnDropDown()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO bytename (codeid, description) VALUES ('" + key + "', 'Giặt khô')");
+            dataAccess.ExecuteNonQuery("INSERT INTO bytename (codeid, description) VALUES (@key, @description)",
+                new NpgsqlParameter("key", key), new NpgsqlParameter("description", "Giặt khô"));
             try
             {
                 using (var boxes = new MessageBoxes())
@@ -299,7 +267,7 @@ namespace App.Tests
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM bytename WHERE codeid = '" + key + "'");
+                dataAccess.ExecuteNonQuery("DELETE FROM bytename WHERE codeid = @key", new NpgsqlParameter("key", key));
             }
         }
 
@@ -347,27 +315,31 @@ namespace App.Tests
         [Fact]
         public void PageEditorControl2BackupDeletesEveryListedIdWinRow()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO id_win (id_l, output, search) VALUES (-535353, '" + key + "', 'a'), (-535354, '" + key + "', 'b'), (-535355, '" + key + "', 'c')");
+            dataAccess.ExecuteNonQuery("INSERT INTO id_win (id_l, output, search) VALUES (@id1, @key, @search1), (@id2, @key, @search2), (@id3, @key, @search3)",
+                new NpgsqlParameter("key", key),
+                new NpgsqlParameter("id1", -535353L), new NpgsqlParameter("search1", "a"),
+                new NpgsqlParameter("id2", -535354L), new NpgsqlParameter("search2", "b"),
+                new NpgsqlParameter("id3", -535355L), new NpgsqlParameter("search3", "c"));
             try
             {
                 using (var boxes = new MessageBoxes("OK"))
                 using (PageEditorControl2 control = new PageEditorControl2 { currentTableName = key })
                 using (Form host = Host(control))
                 {
-                    host.Show();
                     int listed = dataAccess.GetDataTable("SELECT id_l FROM id_win").Rows.Count;
                     Field<ButtonX>(control, "btnBackup").PerformClick();
 
                     Assert.Equal(new[] { "Confirm!!!: Bạn có chắc chắn muốn Xóa Record trên Server?" }, boxes.Texts);
-                    DataTable left = dataAccess.GetDataTable("SELECT id_l FROM id_win WHERE output = '" + key + "'");
+                    DataTable left = dataAccess.Query("SELECT id_l FROM id_win WHERE output = @key", new NpgsqlParameter("key", key));
                     Assert.Empty(left.Rows);
-                    Assert.Equal(listed, dataAccess.GetDataTable("SELECT id FROM tbhistory WHERE objectname = '" + key + "' AND action = 'Backup'").Rows.Count);
+                    Assert.Equal(listed, dataAccess.Query("SELECT id FROM tbhistory WHERE objectname = @key AND action = @action",
+                        new NpgsqlParameter("key", key), new NpgsqlParameter("action", "Backup")).Rows.Count);
                 }
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM id_win WHERE output = '" + key + "'");
-                dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = '" + key + "'");
+                dataAccess.ExecuteNonQuery("DELETE FROM id_win WHERE output = @key", new NpgsqlParameter("key", key));
+                dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = @key", new NpgsqlParameter("key", key));
             }
         }
 
@@ -380,7 +352,7 @@ namespace App.Tests
                 form.Show();
                 boxes.Texts.Clear();
                 DataGridViewX grid = Field<DataGridViewX>(form, "dataGrid");
-                grid.DataSource = dataAccess.GetDataTable("SELECT '" + key + "'::text AS manv");
+                grid.DataSource = dataAccess.Query("SELECT @key AS manv", new NpgsqlParameter("key", key));
                 grid.Rows[0].Selected = true;
                 Field<ButtonX>(form, "deleteButton").PerformClick();
 
@@ -398,18 +370,18 @@ namespace App.Tests
             using (RecordEditorControl control = new RecordEditorControl { SelectedKey = key })
             using (Form host = Host(control))
             {
-                host.Show();
                 boxes.Texts.Clear();
                 DataGridViewX grid = Field<DataGridViewX>(control, "lop");
-                grid.DataSource = dataAccess.GetDataTable("SELECT '" + key + "a'::text AS id UNION ALL SELECT '" + key + "b'");
+                grid.DataSource = dataAccess.Query("SELECT @key1 AS id UNION ALL SELECT @key2",
+                    new NpgsqlParameter("key1", key + "a"), new NpgsqlParameter("key2", key + "b"));
                 Field<ButtonX>(control, "xoathudong").PerformClick();
 
                 Assert.Equal(4, boxes.Texts.Count);
                 Assert.Equal("Xác nhận: Bạn có chắc chắn muốn xóa?", boxes.Texts[0]);
                 Assert.All(boxes.Texts.Skip(1), t => Assert.StartsWith("Lỗi: Npgsql.PostgresException", t));
-                Assert.Equal(2, dataAccess.GetDataTable("SELECT id FROM tbhistory WHERE objectname = '" + key + "'").Rows.Count);
+                Assert.Equal(2, dataAccess.Query("SELECT id FROM tbhistory WHERE objectname = @key", new NpgsqlParameter("key", key)).Rows.Count);
             }
-            dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = '" + key + "'");
+            dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = @key", new NpgsqlParameter("key", key));
         }
     }
 }

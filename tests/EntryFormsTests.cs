@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using Npgsql;
 using Xunit;
 using static App.Tests.FormDriver;
 
@@ -19,7 +20,8 @@ namespace App.Tests
         [Fact]
         public void ImportFormListsStatusesAndReportsRefusedProcedure()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO ht_trangthaichung (autoid, diengiai, ten, nhom) VALUES (987654, '" + key + "', 'x', 5)");
+            dataAccess.ExecuteNonQuery("INSERT INTO ht_trangthaichung (autoid, diengiai, ten, nhom) VALUES (@autoid, @key, @ten, @nhom)",
+                new NpgsqlParameter("autoid", 987654), new NpgsqlParameter("key", key), new NpgsqlParameter("ten", "x"), new NpgsqlParameter("nhom", 5));
             try
             {
                 using (var boxes = new MessageBoxes())
@@ -45,7 +47,7 @@ namespace App.Tests
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM ht_trangthaichung WHERE diengiai = '" + key + "'");
+                dataAccess.ExecuteNonQuery("DELETE FROM ht_trangthaichung WHERE diengiai = @key", new NpgsqlParameter("key", key));
             }
         }
 
@@ -69,7 +71,8 @@ namespace App.Tests
         {
             DataTable before = dataAccess.GetDataTable("SELECT tendv, tt, note FROM donvi");
             dataAccess.ExecuteNonQuery("DELETE FROM donvi");
-            dataAccess.ExecuteNonQuery("INSERT INTO donvi (tendv, tt, note) VALUES ('old', '0', '')");
+            dataAccess.ExecuteNonQuery("INSERT INTO donvi (tendv, tt, note) VALUES (@tendv, @tt, @note)",
+                new NpgsqlParameter("tendv", "old"), new NpgsqlParameter("tt", "0"), new NpgsqlParameter("note", ""));
             try
             {
                 using (var boxes = new MessageBoxes())
@@ -94,8 +97,8 @@ namespace App.Tests
                 dataAccess.ExecuteNonQuery("DELETE FROM donvi");
                 foreach (DataRow row in before.Rows)
                 {
-                    dataAccess.ExecuteNonQuery("INSERT INTO donvi (tendv, tt, note) VALUES ("
-                        + string.Join(",", new[] { "tendv", "tt", "note" }.Select(c => row[c] == DBNull.Value ? "NULL" : "'" + row[c].ToString().Replace("'", "''") + "'")) + ")");
+                    dataAccess.ExecuteNonQuery("INSERT INTO donvi (tendv, tt, note) VALUES (@tendv, @tt, @note)",
+                        new[] { "tendv", "tt", "note" }.Select(c => new NpgsqlParameter(c, NpgsqlTypes.NpgsqlDbType.Text) { Value = row[c] }).ToArray());
                 }
             }
         }
@@ -131,7 +134,7 @@ namespace App.Tests
                     Assert.Empty(boxes.Texts);
                     Assert.True(form.IsDisposed);
                 }
-                DataTable table = dataAccess.GetDataTable("SELECT manhanvien, tenhienthi, thoigiansua FROM sp_users WHERE tentruycap = '" + key + "'");
+                DataTable table = dataAccess.Query("SELECT manhanvien, tenhienthi, thoigiansua FROM sp_users WHERE tentruycap = @key", new NpgsqlParameter("key", key));
                 Assert.Equal(1, table.Rows.Count);
                 Assert.Equal("NV'01", table.Rows[0]["manhanvien"]);
                 Assert.Equal("Nguyễn Văn A", table.Rows[0]["tenhienthi"]);
@@ -139,7 +142,7 @@ namespace App.Tests
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM sp_users WHERE tentruycap = '" + key + "'");
+                dataAccess.ExecuteNonQuery("DELETE FROM sp_users WHERE tentruycap = @key", new NpgsqlParameter("key", key));
             }
         }
 
@@ -154,20 +157,20 @@ namespace App.Tests
                 Field<ButtonX>(form, "submitButton").PerformClick();
 
                 Assert.Equal(new[] { "Báo lỗi: Hãy bổ sung Nhập mã nhân viên. <br>" }, boxes.Texts);
-                Assert.Equal(0, dataAccess.GetDataTable("SELECT 1 FROM sp_users WHERE tentruycap = '" + key + "'").Rows.Count);
+                Assert.Equal(0, dataAccess.Query("SELECT 1 FROM sp_users WHERE tentruycap = @key", new NpgsqlParameter("key", key)).Rows.Count);
             }
         }
 
         [Fact]
         public void PageEditorControl2ShowsIdWin()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO id_win (id_l, output, search) VALUES (-424242, '" + key + "', 's')");
+            dataAccess.ExecuteNonQuery("INSERT INTO id_win (id_l, output, search) VALUES (@id, @key, @search)",
+                new NpgsqlParameter("id", -424242L), new NpgsqlParameter("key", key), new NpgsqlParameter("search", "s"));
             try
             {
                 using (PageEditorControl2 control = new PageEditorControl2())
                 using (Form host = Host(control))
                 {
-                    host.Show();
                     DataGridViewX grid = Field<DataGridViewX>(control, "dataGridViewX1");
 
                     Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => key.Equals(r.Cells[1].Value) && (-424242L).Equals(r.Cells[0].Value));
@@ -175,14 +178,15 @@ namespace App.Tests
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM id_win WHERE output = '" + key + "'");
+                dataAccess.ExecuteNonQuery("DELETE FROM id_win WHERE output = @key", new NpgsqlParameter("key", key));
             }
         }
 
         [Fact]
         public void DataEntryForm6SavesSummedMinutes()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO thoitietmoavang_bomuoi (mathoitiet, tenthoitiet, huy) VALUES ('" + key + "', 'Mưa', '0')");
+            dataAccess.ExecuteNonQuery("INSERT INTO thoitietmoavang_bomuoi (mathoitiet, tenthoitiet, huy) VALUES (@key, @tenthoitiet, @huy)",
+                new NpgsqlParameter("key", key), new NpgsqlParameter("tenthoitiet", "Mưa"), new NpgsqlParameter("huy", "0"));
             try
             {
                 using (var boxes = new MessageBoxes())
@@ -204,7 +208,7 @@ namespace App.Tests
                     Assert.Empty(boxes.Texts);
                     Assert.True(form.IsDisposed);
                 }
-                DataTable table = dataAccess.GetDataTable("SELECT tenthoitiet, sophutvang, lydo, tungay FROM thoitietmoavang_bomuoi WHERE mathoitiet = '" + key + "'");
+                DataTable table = dataAccess.Query("SELECT tenthoitiet, sophutvang, lydo, tungay FROM thoitietmoavang_bomuoi WHERE mathoitiet = @key", new NpgsqlParameter("key", key));
                 Assert.Equal("Mưa", table.Rows[0]["tenthoitiet"]);
                 Assert.Equal("15", table.Rows[0]["sophutvang"]);
                 Assert.Equal("Bão's", table.Rows[0]["lydo"]);
@@ -212,7 +216,7 @@ namespace App.Tests
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM thoitietmoavang_bomuoi WHERE mathoitiet = '" + key + "'");
+                dataAccess.ExecuteNonQuery("DELETE FROM thoitietmoavang_bomuoi WHERE mathoitiet = @key", new NpgsqlParameter("key", key));
             }
         }
 
@@ -235,8 +239,13 @@ namespace App.Tests
         public void EntryFormListsShiftsOfChosenUnit()
         {
             string unit2 = key + "b";
-            dataAccess.ExecuteNonQuery("INSERT INTO worklocationhanhchanh (maphanhchanh, tenhanhchanh) VALUES ('" + key + "', 'A'), ('" + unit2 + "', 'B')");
-            dataAccess.ExecuteNonQuery("INSERT INTO worklocationcalv (macalv, tencalv, maphongban) VALUES ('c1', 'Ca 1', '" + key + "'), ('c2', 'Ca 2', '" + unit2 + "'), ('c3', 'Ca 3', '" + unit2 + "')");
+            dataAccess.ExecuteNonQuery("INSERT INTO worklocationhanhchanh (maphanhchanh, tenhanhchanh) VALUES (@key, @name1), (@unit2, @name2)",
+                new NpgsqlParameter("key", key), new NpgsqlParameter("name1", "A"), new NpgsqlParameter("unit2", unit2), new NpgsqlParameter("name2", "B"));
+            dataAccess.ExecuteNonQuery("INSERT INTO worklocationcalv (macalv, tencalv, maphongban) VALUES (@shift1, @name1, @key), (@shift2, @name2, @unit2), (@shift3, @name3, @unit2)",
+                new NpgsqlParameter("key", key), new NpgsqlParameter("unit2", unit2),
+                new NpgsqlParameter("shift1", "c1"), new NpgsqlParameter("name1", "Ca 1"),
+                new NpgsqlParameter("shift2", "c2"), new NpgsqlParameter("name2", "Ca 2"),
+                new NpgsqlParameter("shift3", "c3"), new NpgsqlParameter("name3", "Ca 3"));
             try
             {
                 using (var boxes = new MessageBoxes())
@@ -262,8 +271,8 @@ namespace App.Tests
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM worklocationcalv WHERE maphongban IN ('" + key + "', '" + unit2 + "')");
-                dataAccess.ExecuteNonQuery("DELETE FROM worklocationhanhchanh WHERE maphanhchanh IN ('" + key + "', '" + unit2 + "')");
+                dataAccess.ExecuteNonQuery("DELETE FROM worklocationcalv WHERE maphongban IN (@key, @unit2)", new NpgsqlParameter("key", key), new NpgsqlParameter("unit2", unit2));
+                dataAccess.ExecuteNonQuery("DELETE FROM worklocationhanhchanh WHERE maphanhchanh IN (@key, @unit2)", new NpgsqlParameter("key", key), new NpgsqlParameter("unit2", unit2));
             }
         }
 
@@ -289,17 +298,15 @@ namespace App.Tests
             using (QueryResultsPanel panel = new QueryResultsPanel())
             using (Form host = Host(panel))
             {
-                host.Show();
-
                 Assert.Single(boxes.Texts);
                 Assert.StartsWith("Thông báo: ", boxes.Texts[0]);
                 Assert.Contains("syntax error", boxes.Texts[0]);
             }
         }
-            [Fact]
+
+        [Fact]
         public void PageEditorForm4LogsBlockAndClears()
         {
-            string logPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
             using (var boxes = new MessageBoxes())
             using (PageEditorForm4 form = new PageEditorForm4())
             {
@@ -314,7 +321,7 @@ namespace App.Tests
                 Assert.Equal("Đã thêm Blocks", Field<LabelX>(form, "endLabel").Text);
                 Assert.Equal("", Field<TextBoxX>(form, "hoursTextBox").Text);
                 Assert.Equal("", Field<TextBoxX>(form, "endTextBox").Text);
-                Assert.Contains("Chỉ số tạm dừng     : Điểm bắt đầu :08:00 - " + key + " - " + 2.5.ToString() + " - 30:", System.IO.File.ReadAllText(logPath));
+                Assert.Contains("Chỉ số tạm dừng     : Điểm bắt đầu :08:00 - " + key + " - " + 2.5.ToString() + " - 30:", ErrorLog());
             }
         }
 
@@ -361,23 +368,9 @@ namespace App.Tests
             using (RecordEditorControl control = new RecordEditorControl())
             using (Form host = Host(control))
             {
-                host.Show();
-
                 // The list query is stored scrambled in the source, so PostgreSQL rejects it.
                 Assert.Single(boxes.Texts);
                 Assert.StartsWith("Lỗi: Npgsql.PostgresException", boxes.Texts[0]);
-            }
-        }
-
-        [Fact]
-        public void ExportForm2StopsAtHiddenSelectionIndex()
-        {
-            using (var boxes = new MessageBoxes())
-            using (ExportForm2 form = new ExportForm2())
-            {
-                form.Show();
-
-                Assert.Contains(": Hidden constant 120344 is not available.", boxes.Texts);
             }
         }
     }

@@ -1,12 +1,15 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Npgsql;
 
 namespace App.Tests
 {
     /// <summary>
-    /// Reaches the controls and handlers that the forms keep private, and reads the error log that
+    /// Reaches the controls and handlers that the forms keep private, hosts a page in a shown form,
+    /// runs the tests' own queries with their values as parameters, and reads the error log that
     /// DataAccess writes beside the program.
     /// </summary>
     internal static class FormDriver
@@ -34,8 +37,15 @@ namespace App.Tests
         public static Form Host(Control control)
         {
             Form host = new Form();
+            control.Dock = DockStyle.Fill;
             host.Controls.Add(control);
+            host.Show();
             return host;
+        }
+
+        public static DataTable Query(this DataAccess dataAccess, string sql, params NpgsqlParameter[] parameters)
+        {
+            return dataAccess.ExecuteQueryDataTable(sql, CommandType.Text, parameters);
         }
 
         public static string ErrorLog()

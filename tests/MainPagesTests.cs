@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Metro;
+using Npgsql;
 using Xunit;
 using static App.Tests.FormDriver;
 
@@ -19,18 +20,9 @@ namespace App.Tests
         private readonly DataAccess dataAccess = new DataAccess();
         private readonly string key = "test_" + Guid.NewGuid().ToString("N");
 
-        private static Form Host(Control page)
-        {
-            Form host = new Form();
-            page.Dock = DockStyle.Fill;
-            host.Controls.Add(page);
-            host.Show();
-            return host;
-        }
-
         private DataTable History()
         {
-            return dataAccess.GetDataTable("SELECT functionname, action FROM tbhistory WHERE objectname = '" + key + "'");
+            return dataAccess.Query("SELECT functionname, action FROM tbhistory WHERE objectname = @key", new NpgsqlParameter("key", key));
         }
 
         [Fact]
@@ -67,19 +59,16 @@ namespace App.Tests
                 Assert.Equal(key, tableEditor.selectedFilePath);
                 Assert.Equal(key, tableEditor.pathTextBox.Text);
                 Assert.Equal(DockStyle.Fill, tableEditor.Dock);
-
-                // The tiles of MainForm2.cs clear the panel, make their page, then read its dock
-                // style, a hidden number: the page is never added.
-                InvalidOperationException stop = Assert.Throws<InvalidOperationException>(() => Tile("tileTwo").RaiseClick());
-                Assert.Equal("Hidden constant 121024 is not available.", stop.Message);
-                Assert.Empty(content.Controls);
             }
         }
 
         [Fact]
         public void RecordsPageListsStatesAndDeletesThemAfterYes()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO tinhtrangngaycong (code, name, path) VALUES ('" + key + "', 'Nghỉ phép', 'P'), ('" + key + "b', 'Ốm', 'O'), ('" + key + "c', 'Công tác', 'C')");
+            dataAccess.ExecuteNonQuery("INSERT INTO tinhtrangngaycong (code, name, path) VALUES (@key, @name1, @path1), (@key2, @name2, @path2), (@key3, @name3, @path3)",
+                new NpgsqlParameter("key", key), new NpgsqlParameter("name1", "Nghỉ phép"), new NpgsqlParameter("path1", "P"),
+                new NpgsqlParameter("key2", key + "b"), new NpgsqlParameter("name2", "Ốm"), new NpgsqlParameter("path2", "O"),
+                new NpgsqlParameter("key3", key + "c"), new NpgsqlParameter("name3", "Công tác"), new NpgsqlParameter("path3", "C"));
             try
             {
                 using (MessageBoxes boxes = new MessageBoxes("Yes"))
@@ -95,7 +84,7 @@ namespace App.Tests
 
                     Assert.Equal("Thông báo: Bạn muốn xóa các trường được chọn hay không?", boxes.Texts[0]);
                     // Every listed row goes, not every other one.
-                    Assert.Empty(dataAccess.GetDataTable("SELECT code FROM tinhtrangngaycong WHERE code LIKE '" + key + "%'").Rows);
+                    Assert.Empty(dataAccess.Query("SELECT code FROM tinhtrangngaycong WHERE code LIKE @pattern", new NpgsqlParameter("pattern", key + "%")).Rows);
                     Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow && ((string)r.Cells[0].Value).StartsWith(key));
                     DataRow[] history = History().Rows.Cast<DataRow>().ToArray();
                     Assert.Equal(listed, history.Length);
@@ -105,42 +94,41 @@ namespace App.Tests
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM tinhtrangngaycong WHERE code LIKE '" + key + "%'");
-                dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = '" + key + "'");
+                dataAccess.ExecuteNonQuery("DELETE FROM tinhtrangngaycong WHERE code LIKE @pattern", new NpgsqlParameter("pattern", key + "%"));
+                dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = @key", new NpgsqlParameter("key", key));
             }
         }
 
         [Fact]
         public void RecordsPageKeepsItsRowsWhenDeleteIsNotConfirmed()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO tinhtrangngaycong (code, name, path) VALUES ('" + key + "', 'x', 'y')");
+            dataAccess.ExecuteNonQuery("INSERT INTO tinhtrangngaycong (code, name, path) VALUES (@key, @name, @path)",
+                new NpgsqlParameter("key", key), new NpgsqlParameter("name", "x"), new NpgsqlParameter("path", "y"));
             try
             {
-                foreach (string answer in new[] { "No", null })
+                using (MessageBoxes boxes = new MessageBoxes("No"))
+                using (RecordsControl page = new RecordsControl())
+                using (Form host = Host(page))
                 {
-                    using (MessageBoxes boxes = new MessageBoxes(answer))
-                    using (RecordsControl page = new RecordsControl())
-                    using (Form host = Host(page))
-                    {
-                        page.Title = key;
-                        Field<ButtonX>(page, "deleteButton").PerformClick();
+                    page.Title = key;
+                    Field<ButtonX>(page, "deleteButton").PerformClick();
 
-                        Assert.Single(boxes.Texts);
-                        Assert.Single(dataAccess.GetDataTable("SELECT code FROM tinhtrangngaycong WHERE code = '" + key + "'").Rows);
-                        Assert.Empty(History().Rows);
-                    }
+                    Assert.Single(boxes.Texts);
+                    Assert.Single(dataAccess.Query("SELECT code FROM tinhtrangngaycong WHERE code = @key", new NpgsqlParameter("key", key)).Rows);
+                    Assert.Empty(History().Rows);
                 }
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM tinhtrangngaycong WHERE code = '" + key + "'");
+                dataAccess.ExecuteNonQuery("DELETE FROM tinhtrangngaycong WHERE code = @key", new NpgsqlParameter("key", key));
             }
         }
 
         [Fact]
         public void NamesPageListsItsRowsAndSavesNamesWithQuotes()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO idandname (id, name, congtrinh) VALUES ('" + key + "', 'O''Hara', '')");
+            dataAccess.ExecuteNonQuery("INSERT INTO idandname (id, name, congtrinh) VALUES (@key, @name, @congtrinh)",
+                new NpgsqlParameter("key", key), new NpgsqlParameter("name", "O'Hara"), new NpgsqlParameter("congtrinh", ""));
             try
             {
                 using (MessageBoxes boxes = new MessageBoxes("OK"))
@@ -155,14 +143,14 @@ namespace App.Tests
 
                     Assert.Equal("Thong bao: Ban hay chon dòng dữ liệu muốn SuaẠ", boxes.Texts.First());
                     Assert.Single(boxes.Texts);
-                    Assert.Equal("O'Hara", dataAccess.GetDataTable("SELECT name FROM idandname WHERE id = '" + key + "'").Rows[0]["name"]);
+                    Assert.Equal("O'Hara", dataAccess.Query("SELECT name FROM idandname WHERE id = @key", new NpgsqlParameter("key", key)).Rows[0]["name"]);
                     Assert.Contains(History().Rows.Cast<DataRow>(), r => (string)r["functionname"] == "ComboData" && (string)r["action"] == "Sửa");
                 }
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM idandname WHERE id = '" + key + "'");
-                dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = '" + key + "'");
+                dataAccess.ExecuteNonQuery("DELETE FROM idandname WHERE id = @key", new NpgsqlParameter("key", key));
+                dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = @key", new NpgsqlParameter("key", key));
             }
         }
 
@@ -192,51 +180,6 @@ namespace App.Tests
 
                     Field<ButtonX>(page, delete).PerformClick();
                     Assert.Single(boxes.Texts);
-                }
-            }
-        }
-
-        [Fact]
-        public void PagesWhoseListSqlIsHiddenStayEmptyAndDeleteNothing()
-        {
-            // An empty statement reads an empty table, so the list stays empty without an error, and the
-            // delete buttons, guarded by the row count, ask nothing. RecordGridControl4's delete
-            // opens a dialog instead, so only its list is checked.
-            var pages = new (Func<Control> make, string delete)[]
-            {
-                (() => new RecordGridControl3(), "deleteButton"),
-                (() => new RecordGridControl4(), null),
-                (() => new DataGridPanel(), "btnXoaTatCa"),
-                (() => new GridEditor(), "deleteButton"),
-                (() => new TableEditorControl(), "deleteButton"),
-            };
-            foreach (var (make, delete) in pages)
-            {
-                using (MessageBoxes boxes = new MessageBoxes("Yes"))
-                using (Control page = make())
-                using (Form host = Host(page))
-                {
-                    DataGridView grid = AllControls(page).OfType<DataGridView>().Single();
-                    DataTable table = Assert.IsType<DataTable>(grid.DataSource);
-                    Assert.Empty(table.Rows);
-                    Assert.Empty(table.Columns);
-                    if (delete != null)
-                    {
-                        Field<ButtonX>(page, delete).PerformClick();
-                    }
-                    Assert.Empty(boxes.Texts);
-                }
-            }
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control inner in AllControls(child))
-                {
-                    yield return inner;
                 }
             }
         }

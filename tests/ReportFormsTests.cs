@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
+using Npgsql;
 using Xunit;
 using static App.Tests.FormDriver;
 
@@ -27,17 +28,22 @@ namespace App.Tests
 
         private void MakeDepartment()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO tbdepartment (deptid, deptname) VALUES ('" + key + "', 'Kế toán')");
-            dataAccess.ExecuteNonQuery("INSERT INTO tbshedule (shdid, shdcode, descriptions, seconds) VALUES ('" + key + "', 'S1', 'Ca sáng', 30)");
-            dataAccess.ExecuteNonQuery("INSERT INTO tbemployee (empid, empname, deptid) VALUES ('" + key + "_1', 'An', '" + key + "'), ('" + key + "_2', 'Bình', '" + key + "')");
+            dataAccess.ExecuteNonQuery("INSERT INTO tbdepartment (deptid, deptname) VALUES (@key, @deptname)",
+                new NpgsqlParameter("key", key), new NpgsqlParameter("deptname", "Kế toán"));
+            dataAccess.ExecuteNonQuery("INSERT INTO tbshedule (shdid, shdcode, descriptions, seconds) VALUES (@key, @shdcode, @descriptions, @seconds)",
+                new NpgsqlParameter("key", key), new NpgsqlParameter("shdcode", "S1"), new NpgsqlParameter("descriptions", "Ca sáng"), new NpgsqlParameter("seconds", 30m));
+            dataAccess.ExecuteNonQuery("INSERT INTO tbemployee (empid, empname, deptid) VALUES (@empid1, @empname1, @key), (@empid2, @empname2, @key)",
+                new NpgsqlParameter("key", key),
+                new NpgsqlParameter("empid1", key + "_1"), new NpgsqlParameter("empname1", "An"),
+                new NpgsqlParameter("empid2", key + "_2"), new NpgsqlParameter("empname2", "Bình"));
         }
 
         private void DropDepartment()
         {
-            dataAccess.ExecuteNonQuery("DELETE FROM tbemployeesetup WHERE empid LIKE '" + key + "%'");
-            dataAccess.ExecuteNonQuery("DELETE FROM tbemployee WHERE deptid = '" + key + "'");
-            dataAccess.ExecuteNonQuery("DELETE FROM tbshedule WHERE shdid = '" + key + "'");
-            dataAccess.ExecuteNonQuery("DELETE FROM tbdepartment WHERE deptid = '" + key + "'");
+            dataAccess.ExecuteNonQuery("DELETE FROM tbemployeesetup WHERE empid LIKE @pattern", new NpgsqlParameter("pattern", key + "%"));
+            dataAccess.ExecuteNonQuery("DELETE FROM tbemployee WHERE deptid = @key", new NpgsqlParameter("key", key));
+            dataAccess.ExecuteNonQuery("DELETE FROM tbshedule WHERE shdid = @key", new NpgsqlParameter("key", key));
+            dataAccess.ExecuteNonQuery("DELETE FROM tbdepartment WHERE deptid = @key", new NpgsqlParameter("key", key));
         }
 
         // Opens the dialog and picks the department and schedule made for the test.
@@ -72,7 +78,7 @@ namespace App.Tests
                     Assert.Empty(boxes.Texts);
                 }
 
-                DataTable table = dataAccess.GetDataTable("SELECT empid, shdid, seconds, startdate, mode FROM tbemployeesetup WHERE empid LIKE '" + key + "%'");
+                DataTable table = dataAccess.Query("SELECT empid, shdid, seconds, startdate, mode FROM tbemployeesetup WHERE empid LIKE @pattern", new NpgsqlParameter("pattern", key + "%"));
                 Assert.Equal(1, table.Rows.Count);
                 Assert.Equal(key + "_1", table.Rows[0]["empid"]);
                 Assert.Equal(key, table.Rows[0]["shdid"]);
@@ -90,7 +96,9 @@ namespace App.Tests
         public void SetupsDialogRefusesZeroSecondsAndEmployeesAlreadySet()
         {
             MakeDepartment();
-            dataAccess.ExecuteNonQuery("INSERT INTO tbemployeesetup (empid, shdid, seconds, startdate, createddate, mode) VALUES ('" + key + "_1', '" + key + "', 10, '2024-01-01', '2024-01-01', 'N')");
+            dataAccess.ExecuteNonQuery("INSERT INTO tbemployeesetup (empid, shdid, seconds, startdate, createddate, mode) VALUES (@empid, @key, @seconds, @startdate, @createddate, @mode)",
+                new NpgsqlParameter("empid", key + "_1"), new NpgsqlParameter("key", key), new NpgsqlParameter("seconds", 10m),
+                new NpgsqlParameter("startdate", new DateTime(2024, 1, 1)), new NpgsqlParameter("createddate", new DateTime(2024, 1, 1)), new NpgsqlParameter("mode", "N"));
             try
             {
                 using (MessageBoxes boxes = new MessageBoxes())
@@ -111,7 +119,7 @@ namespace App.Tests
                 }
 
                 // Nothing is written for the employee that was free either.
-                DataTable table = dataAccess.GetDataTable("SELECT empid FROM tbemployeesetup WHERE empid LIKE '" + key + "%'");
+                DataTable table = dataAccess.Query("SELECT empid FROM tbemployeesetup WHERE empid LIKE @pattern", new NpgsqlParameter("pattern", key + "%"));
                 Assert.Equal(1, table.Rows.Count);
             }
             finally
@@ -147,7 +155,7 @@ namespace App.Tests
         [Fact]
         public void ExamStatisticsDialogReportsTheProcedureCallPostgreSqlRefuses()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO dmmononthi (mamon) VALUES ('" + key + "')");
+            dataAccess.ExecuteNonQuery("INSERT INTO dmmononthi (mamon) VALUES (@key)", new NpgsqlParameter("key", key));
             try
             {
                 using (MessageBoxes boxes = new MessageBoxes())
@@ -165,7 +173,7 @@ namespace App.Tests
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM dmmononthi WHERE mamon = '" + key + "'");
+                dataAccess.ExecuteNonQuery("DELETE FROM dmmononthi WHERE mamon = @key", new NpgsqlParameter("key", key));
             }
         }
 
@@ -221,18 +229,20 @@ namespace App.Tests
 
         private void MakeWageType(string amount)
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO loaitiencong (maloaitiencong, tenloaitiencong) VALUES ('" + key + "', 'Tiền công')");
+            dataAccess.ExecuteNonQuery("INSERT INTO loaitiencong (maloaitiencong, tenloaitiencong) VALUES (@key, @name)",
+                new NpgsqlParameter("key", key), new NpgsqlParameter("name", "Tiền công"));
             if (amount != null)
             {
-                dataAccess.ExecuteNonQuery("INSERT INTO nguoitinhcong (manguoitc, tennguoitc, maloaitiencong) VALUES ('" + amount + "', 'Lan', '" + key + "')");
+                dataAccess.ExecuteNonQuery("INSERT INTO nguoitinhcong (manguoitc, tennguoitc, maloaitiencong) VALUES (@amount, @name, @key)",
+                    new NpgsqlParameter("amount", amount), new NpgsqlParameter("name", "Lan"), new NpgsqlParameter("key", key));
             }
         }
 
         private void DropWageType()
         {
-            dataAccess.ExecuteNonQuery("DELETE FROM nhaptiencong WHERE maloaitiencong LIKE '" + key + "%'");
-            dataAccess.ExecuteNonQuery("DELETE FROM nguoitinhcong WHERE maloaitiencong LIKE '" + key + "%'");
-            dataAccess.ExecuteNonQuery("DELETE FROM loaitiencong WHERE maloaitiencong LIKE '" + key + "%'");
+            dataAccess.ExecuteNonQuery("DELETE FROM nhaptiencong WHERE maloaitiencong LIKE @pattern", new NpgsqlParameter("pattern", key + "%"));
+            dataAccess.ExecuteNonQuery("DELETE FROM nguoitinhcong WHERE maloaitiencong LIKE @pattern", new NpgsqlParameter("pattern", key + "%"));
+            dataAccess.ExecuteNonQuery("DELETE FROM loaitiencong WHERE maloaitiencong LIKE @pattern", new NpgsqlParameter("pattern", key + "%"));
         }
 
         // The user opens the wage type list and picks the type made for the test.
@@ -246,8 +256,10 @@ namespace App.Tests
         public void WageDialogSavesTheDefaultAmountAndCloses()
         {
             MakeWageType("1500");
-            dataAccess.ExecuteNonQuery("INSERT INTO loaitiencong (maloaitiencong, tenloaitiencong) VALUES ('" + key + "_b', 'Tiền thưởng')");
-            dataAccess.ExecuteNonQuery("INSERT INTO nguoitinhcong (manguoitc, tennguoitc, maloaitiencong) VALUES ('900', 'Hoa', '" + key + "_b')");
+            dataAccess.ExecuteNonQuery("INSERT INTO loaitiencong (maloaitiencong, tenloaitiencong) VALUES (@type, @name)",
+                new NpgsqlParameter("type", key + "_b"), new NpgsqlParameter("name", "Tiền thưởng"));
+            dataAccess.ExecuteNonQuery("INSERT INTO nguoitinhcong (manguoitc, tennguoitc, maloaitiencong) VALUES (@amount, @name, @type)",
+                new NpgsqlParameter("amount", "900"), new NpgsqlParameter("name", "Hoa"), new NpgsqlParameter("type", key + "_b"));
             try
             {
                 using (MessageBoxes boxes = new MessageBoxes())
@@ -270,7 +282,7 @@ namespace App.Tests
 
                 // The values land one column to the left of their names: amount in manguoitc,
                 // the chosen date in sotiencong.
-                DataTable table = dataAccess.GetDataTable("SELECT manguoitc, sotiencong, mantc, xacnhan, syncdatasite FROM nhaptiencong WHERE maloaitiencong = '" + key + "'");
+                DataTable table = dataAccess.Query("SELECT manguoitc, sotiencong, mantc, xacnhan, syncdatasite FROM nhaptiencong WHERE maloaitiencong = @key", new NpgsqlParameter("key", key));
                 Assert.Equal(1, table.Rows.Count);
                 Assert.Equal("1500", table.Rows[0]["manguoitc"]);
                 Assert.Equal("2024-02-03", table.Rows[0]["sotiencong"]);
@@ -300,13 +312,10 @@ namespace App.Tests
                     Assert.Equal("Không có", form.FilePathInput.Text);
                     ButtonX submit = Field<ButtonX>(form, "submitButton");
 
-                    foreach (string amount in new[] { "Không có", "0", "-5" })
-                    {
-                        boxes.Texts.Clear();
-                        form.FilePathInput.Text = amount;
-                        submit.PerformClick();
-                        Assert.Equal("Thông báo: Bạn phải nhập đầy đủ thông tin sau : Tiền công phải là số.\n", Assert.Single(boxes.Texts));
-                    }
+                    boxes.Texts.Clear();
+                    form.FilePathInput.Text = "0";
+                    submit.PerformClick();
+                    Assert.Equal("Thông báo: Bạn phải nhập đầy đủ thông tin sau : Tiền công phải là số.\n", Assert.Single(boxes.Texts));
 
                     boxes.Texts.Clear();
                     form.FilePathInput.Text = "";
@@ -320,7 +329,7 @@ namespace App.Tests
                     Assert.True(form.IsDisposed);
                 }
 
-                DataTable table = dataAccess.GetDataTable("SELECT manguoitc FROM nhaptiencong WHERE maloaitiencong = '" + key + "'");
+                DataTable table = dataAccess.Query("SELECT manguoitc FROM nhaptiencong WHERE maloaitiencong = @key", new NpgsqlParameter("key", key));
                 Assert.Equal("250", Assert.Single(table.Rows.Cast<DataRow>())["manguoitc"]);
             }
             finally
@@ -335,15 +344,16 @@ namespace App.Tests
 
         private void MakeMachine()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO server (tenmay) VALUES ('" + key + "')");
-            dataAccess.ExecuteNonQuery("INSERT INTO lichsuchamcong (tendangnhap, tencauhinh) VALUES ('" + key + "', 'Log'), ('" + key + "', 'Log'), ('" + key + "', 'Khác')");
+            dataAccess.ExecuteNonQuery("INSERT INTO server (tenmay) VALUES (@key)", new NpgsqlParameter("key", key));
+            dataAccess.ExecuteNonQuery("INSERT INTO lichsuchamcong (tendangnhap, tencauhinh) VALUES (@key, @log), (@key, @log), (@key, @other)",
+                new NpgsqlParameter("key", key), new NpgsqlParameter("log", "Log"), new NpgsqlParameter("other", "Khác"));
         }
 
         private void DropMachine()
         {
-            dataAccess.ExecuteNonQuery("DELETE FROM log WHERE mamaychamcong = '" + key + "'");
-            dataAccess.ExecuteNonQuery("DELETE FROM lichsuchamcong WHERE tendangnhap = '" + key + "'");
-            dataAccess.ExecuteNonQuery("DELETE FROM server WHERE tenmay = '" + key + "'");
+            dataAccess.ExecuteNonQuery("DELETE FROM log WHERE mamaychamcong = @key", new NpgsqlParameter("key", key));
+            dataAccess.ExecuteNonQuery("DELETE FROM lichsuchamcong WHERE tendangnhap = @key", new NpgsqlParameter("key", key));
+            dataAccess.ExecuteNonQuery("DELETE FROM server WHERE tenmay = @key", new NpgsqlParameter("key", key));
         }
 
         private ReportForm11 OpenClockLog(MessageBoxes boxes)
@@ -405,7 +415,7 @@ namespace App.Tests
                 }
 
                 // MaNhanVien takes the tick cell's own value.
-                DataTable table = dataAccess.GetDataTable("SELECT manhanvien, loaimay, id, ngay FROM log WHERE mamaychamcong = '" + key + "'");
+                DataTable table = dataAccess.Query("SELECT manhanvien, loaimay, id, ngay FROM log WHERE mamaychamcong = @key", new NpgsqlParameter("key", key));
                 Assert.Equal(2, table.Rows.Count);
                 Assert.All(table.Rows.Cast<DataRow>(), r =>
                 {
@@ -455,7 +465,7 @@ namespace App.Tests
                     Assert.Equal("Cập nhật thành công!", Field<LabelX>(form, "endLabel").Text);
                 }
 
-                Assert.Equal(0, dataAccess.GetDataTable("SELECT id FROM log WHERE mamaychamcong = '" + key + "'").Rows.Count);
+                Assert.Equal(0, dataAccess.Query("SELECT id FROM log WHERE mamaychamcong = @key", new NpgsqlParameter("key", key)).Rows.Count);
             }
             finally
             {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
+using Npgsql;
 using Xunit;
 using static App.Tests.FormDriver;
 
@@ -22,7 +23,8 @@ namespace App.Tests
         [Fact]
         public void ScheduleDialogOpensOnTheDateStoredForItsTitle()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO data1 (startdate, name) VALUES ('2023-11-20 06:15', '" + key + "')");
+            dataAccess.ExecuteNonQuery("INSERT INTO data1 (startdate, name) VALUES (@startdate, @key)",
+                new NpgsqlParameter("startdate", new DateTime(2023, 11, 20, 6, 15, 0)), new NpgsqlParameter("key", key));
             try
             {
                 using (MessageBoxes boxes = new MessageBoxes())
@@ -37,7 +39,7 @@ namespace App.Tests
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM data1 WHERE name = '" + key + "'");
+                dataAccess.ExecuteNonQuery("DELETE FROM data1 WHERE name = @key", new NpgsqlParameter("key", key));
             }
         }
 
