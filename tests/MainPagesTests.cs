@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -37,10 +39,21 @@ namespace App.Tests
 
                 MetroTileItem Tile(string name) => Field<MetroTileItem>(form, name);
 
-                Tile("tileNineteen").RaiseClick();
+                // Tile 19 lies below the tile panel's edge: the panel scrolls to it, and a click
+                // where it is drawn, on no other panel, opens its page.
+                MetroTilePanel tiles = Field<MetroTilePanel>(form, "mainTilePanel");
+                Rectangle Drawn() => ((IEnumerable<KeyValuePair<MetroTileItem, Rectangle>>)Call(tiles, "LayoutTiles")).Single(t => t.Key == Tile("tileNineteen")).Value;
+                Assert.False(tiles.ClientRectangle.Contains(Drawn()));
+                tiles.AutoScrollPosition = new Point(0, Drawn().Top);
+                Rectangle drawn = Drawn();
+                Assert.True(tiles.ClientRectangle.Contains(drawn));
+                Point centre = new Point(drawn.X + drawn.Width / 2, drawn.Y + drawn.Height / 2);
+                Assert.Same(tiles, form.GetChildAtPoint(form.PointToClient(tiles.PointToScreen(centre))));
+                Call(tiles, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, centre.X, centre.Y, 0));
                 RecordsPanel2 recordsPanel2 = Assert.IsType<RecordsPanel2>(Assert.Single(content.Controls.Cast<Control>()));
                 Assert.Equal(key, recordsPanel2.TableName);
                 Assert.Equal(DockStyle.Fill, recordsPanel2.Dock);
+                Assert.True(recordsPanel2.Width > 0);
 
                 Tile("tileTwentyTwo").RaiseClick();
                 Assert.Equal(key, Assert.IsType<RecordsEditorControl>(Assert.Single(content.Controls.Cast<Control>())).SourceName);
