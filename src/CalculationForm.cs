@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace App
@@ -312,8 +313,8 @@ namespace App
                 double second = Convert.ToDouble(SingletonHolder083.Apply(secondBox.Text, new[] { (char)Constants.Get(30804) }));
                 double third = Convert.ToDouble(SingletonHolder083.Apply(descriptionBox2.Text, new[] { (char)Constants.Get(30816) }));
                 double fourth = Convert.ToDouble(SingletonHolder083.Apply(fourthBox.Text, new[] { (char)Constants.Get(30828) }));
-                string sql = StringTable.Get(32558) + StringTable.Get(1710) + reportCombo.SelectedValue + StringTable.Get(1731) + third + StringTable.Get(1731) + first + StringTable.Get(1740);
-                sql = sql + StringTable.Get(1745) + second + StringTable.Get(1731) + fourth + StringTable.Get(1731) + noteBox.Text.Replace("'", "''") + StringTable.Get(1791);
+                string sql = StringTable.Get(32558) + StringTable.Get(1710) + reportCombo.SelectedValue + StringTable.Get(1731) + third.ToString(CultureInfo.InvariantCulture) + StringTable.Get(1731) + first.ToString(CultureInfo.InvariantCulture) + StringTable.Get(1740);
+                sql = sql + StringTable.Get(1745) + second.ToString(CultureInfo.InvariantCulture) + StringTable.Get(1731) + fourth.ToString(CultureInfo.InvariantCulture) + StringTable.Get(1731) + noteBox.Text.Replace("'", "''") + StringTable.Get(1791);
                 dataAccess.ExecuteNonQuery(sql);
                 endLabel.Text = StringTable.Get(1796);
                 ClearFields();
@@ -339,8 +340,8 @@ namespace App
                 double second = Convert.ToDouble(SingletonHolder083.Apply(secondBox.Text, new[] { (char)Constants.Get(30936) }));
                 double third = Convert.ToDouble(SingletonHolder083.Apply(descriptionBox2.Text, new[] { (char)Constants.Get(30948) }));
                 double fourth = Convert.ToDouble(SingletonHolder083.Apply(fourthBox.Text, new[] { (char)Constants.Get(30960) }));
-                string sql = StringTable.Get(32558) + StringTable.Get(1710) + reportCombo.SelectedValue + StringTable.Get(1731) + third + StringTable.Get(1731) + first + StringTable.Get(1740);
-                sql = sql + StringTable.Get(1745) + second + StringTable.Get(1731) + fourth + StringTable.Get(1731) + noteBox.Text.Replace("'", "''") + StringTable.Get(1791);
+                string sql = StringTable.Get(32558) + StringTable.Get(1710) + reportCombo.SelectedValue + StringTable.Get(1731) + third.ToString(CultureInfo.InvariantCulture) + StringTable.Get(1731) + first.ToString(CultureInfo.InvariantCulture) + StringTable.Get(1740);
+                sql = sql + StringTable.Get(1745) + second.ToString(CultureInfo.InvariantCulture) + StringTable.Get(1731) + fourth.ToString(CultureInfo.InvariantCulture) + StringTable.Get(1731) + noteBox.Text.Replace("'", "''") + StringTable.Get(1791);
                 dataAccess.ExecuteNonQuery(sql);
                 endLabel.Text = StringTable.Get(1796);
                 this.Close();
