@@ -135,8 +135,9 @@ namespace App
           this.errorBox.Text = "";
         }
       }
-      catch (Exception)
+      catch (Exception ex)
       {
+        MessageBox.Show(ex.Message);
       }
     }
 
