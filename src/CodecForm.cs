@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -116,7 +117,7 @@ namespace App
                     // statement. The timestamp is taken at the moment of booking.
                     string sql = string.Concat(new string[]{
                         sqlPrefix,StringTable.Get(1710),textKey.Text.Replace("'", "''"),
-                        StringTable.Get(1731),amount.ToString(),StringTable.Get(1731),
+                        StringTable.Get(1731),amount.ToString(CultureInfo.InvariantCulture),StringTable.Get(1731),
                         DateTime.Now.ToString(StringTable.Get(1752)),
                         StringTable.Get(1791)});
                     // Inputs are cleared only after the write succeeds, so a failed booking leaves
@@ -153,7 +154,7 @@ namespace App
                     string sqlPrefix=  StringTable.Get(96217);
                     string sql = string.Concat(new string[]{
                         sqlPrefix,StringTable.Get(1710),textKey.Text.Replace("'", "''"),
-                        StringTable.Get(1731),amount.ToString(),StringTable.Get(1731),
+                        StringTable.Get(1731),amount.ToString(CultureInfo.InvariantCulture),StringTable.Get(1731),
                         DateTime.Now.ToString(StringTable.Get(1752)),
                         StringTable.Get(1791)});
                     dataAccess.ExecuteNonQuery(sql);
