@@ -53,7 +53,7 @@ using System.Windows.Forms;
             for (int i = 0; i < resultsGrid.Rows.Count; i++)
             {
                 DataGridViewRow dr = resultsGrid.Rows[i];
-                string danghinh = dr.Cells[Constants.Get(65952)].Value.ToString();
+                string danghinh = Convert.ToString(dr.Cells[Constants.Get(65952)].Value);
                 if (dr.Cells[Constants.Get(65956)].Value != null)
                 {
                     isSelected = (bool)dr.Cells[Constants.Get(65960)].Value;
@@ -131,17 +131,20 @@ using System.Windows.Forms;
                 for (int i = 0; i < resultsGrid.Rows.Count; i++)
                 {
                     DataGridViewRow dr = resultsGrid.Rows[i];
-                    string check = dr.Cells[Constants.Get(66020)].Value.ToString();
+                    string check = Convert.ToString(dr.Cells[Constants.Get(66020)].Value);
                     if (dr.Cells[Constants.Get(66024)].Value != null)
                     {
                         isSelected = (bool)dr.Cells[Constants.Get(66028)].Value;
                         if (isSelected == true)
                         {
-                            // int.Parse throws on non-numeric text, and nothing in this method
-                            // catches it.
-                            int ngay = int.Parse(firstTextBox.Text.Trim());
-                            int thang = int.Parse(endDateBox.Text.Trim());
-                            int nam = int.Parse(noteBox.Text.Trim());
+                            // Non-numeric text in any date box is reported with the date message
+                            // and ends the duplicate check.
+                            int ngay, thang, nam;
+                            if (!int.TryParse(firstTextBox.Text.Trim(), out ngay) || !int.TryParse(endDateBox.Text.Trim(), out thang) || !int.TryParse(noteBox.Text.Trim(), out nam))
+                            {
+                                thongbao += StringTable.Get(54939);
+                                break;
+                            }
                             string sql = StringTable.Get(54984) + EscapeSql(check) + StringTable.Get(55095) + ngay.ToString() + StringTable.Get(55120) + thang.ToString() + StringTable.Get(55147) + nam.ToString() + StringTable.Get(648);
                             DataTable cauhoi = ReportRepository.GetDataTable(sql);
                             if (cauhoi.Rows.Count > 0)
