@@ -96,14 +96,15 @@ namespace App
                 DialogResult result = MessageBox.Show("Ban co chac chan muon xoa?", "Xac nhan", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
                 {
-                    for (int i = 0; i < dtgList.SelectedRows.Count; i++)
+                    object[] ids = dtgList.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).ToArray();
+                    for (int i = 0; i < ids.Length; i++)
                     {
                         try
                         {
                             // Single quotes in the ID are doubled so the value stays inside the
                             // quoted SQL literal. The ID is taken from column 0 of each selected
                             // row.
-                            string sql = string.Concat("DELETE FROM Options WHERE ID = '", dtgList.SelectedRows[i].Cells[0].Value.ToString().Replace("'", "''"), "'");
+                            string sql = string.Concat("DELETE FROM Options WHERE ID = '", ids[i].ToString().Replace("'", "''"), "'");
                             dataAccess.ExecuteUpdate(sql);
                             ShowInfo();
                             dataAccess.WriteLog(CommandText.ToString(), "Danh muc", " BD CHỈ RA");
