@@ -90,7 +90,7 @@ namespace App
                 {
                     string text = this.filePathBox.Text;
                     double amount = Convert.ToDouble(text.Trim(new char[] { (char)Constants.Get(68372) }));
-                    string query = string.Concat(StringTable.Get(56128), amount.ToString(), StringTable.Get(56199), DateTime.Now.ToString(StringTable.Get(2058)), StringTable.Get(1740));
+                    string query = string.Concat(StringTable.Get(56128), amount.ToString(System.Globalization.CultureInfo.InvariantCulture), StringTable.Get(56199), DateTime.Now.ToString(StringTable.Get(2058)), StringTable.Get(1740));
                     query = string.Concat(new string[]
                     {
                         query,
