@@ -268,8 +268,8 @@ namespace App
 				string text = StringTable.Get(20679);
 				DataTable dataTable = dataAccess.ExecuteQuery(text);
 				jobCombo.DataSource = dataTable;
-				jobCombo.DisplayMember = "MaCV";
-				jobCombo.ValueMember = "TenCV";
+				jobCombo.DisplayMember = "TenCV";
+				jobCombo.ValueMember = "MaCV";
 				jobCombo.SelectedIndex = Constants.GetInt32(46980);
 			}
 			catch (Exception ex)
