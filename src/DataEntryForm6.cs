@@ -62,9 +62,11 @@ namespace App
                 #region giai thuat load du lieu QuocGia into Combobox
                 var stlect = "Select MaThoiTiet,TenThoiTiet From ThoiTietMoaVang_BoMuoi Where Huy='0'";
                 var tbKQ = dataAccess.ExecuteSqlSdataTable(stlect);
+                var maDangChon = TypeSelector.SelectedValue;
                 TypeSelector.DataSource = tbKQ;
                 TypeSelector.DisplayMember = "TenThoiTiet";
                 TypeSelector.ValueMember = "MaThoiTiet";
+                if (maDangChon != null) TypeSelector.SelectedValue = maDangChon;
                 TypeSelector.DropDownWidth = 190;
                 #endregion
             }
@@ -124,9 +126,17 @@ namespace App
             }
             var stDo = pathTextBox.Text;
             var separators = new[] { '+' };
-            // Empty pieces count as 0, so "10+" sums to 10. Text that is not a number makes
-            // Convert.ToInt32 throw here, outside any try.
-            double lDo = TinhTongSoPhutThamGiaTrongNgay(stDo.Split(separators));
+            // Empty pieces count as 0, so "10+" sums to 10. Text that is not a number counts
+            // as 0 here and is reported below.
+            double lDo;
+            try
+            {
+                lDo = TinhTongSoPhutThamGiaTrongNgay(stDo.Split(separators));
+            }
+            catch (Exception)
+            {
+                lDo = 0;
+            }
             if (lDo <= 0)
             {
                 stSoPhutVang += "\nSố Phút Vắng không để trống hoặc có giá trị > 0.";
@@ -194,8 +204,8 @@ namespace App
         /// <summary>
         /// UseDefaults alternates on each TextChanged. Setting pathTextBox.Text below raises this
         /// handler again, and since the flag was just cleared, that nested call goes to the else
-        /// branch, which re-arms the flag and puts the caret at the end. For example, "10+5"
-        /// becomes "15".
+        /// branch, which re-arms the flag and puts the caret at the end. Text holding a '+' is
+        /// left as typed; "10+5" becomes "15" when the next '+' is typed.
         /// </summary>
         private void txtSoPhutVang_TextChanged(object sender, EventArgs e)
         {
@@ -206,8 +216,8 @@ namespace App
                     var stSoPhut = pathTextBox.Text;
                     if (string.IsNullOrEmpty(stSoPhut)) return;
                     var viTri = stSoPhut.LastIndexOf('+');
-                    // A trailing '+' is left alone so the user can still type the next term.
-                    if (viTri >= 0 && string.IsNullOrEmpty(stSoPhut.Substring(viTri + 1))) return;
+                    // Text with a '+' is left alone so the user can still finish the last term.
+                    if (viTri >= 0) return;
                     var separators = new[] { '+' };
                     double tong = TinhTongSoPhutThamGiaTrongNgay(pathTextBox.Text.Split(separators));
                     // This must be cleared before Text is assigned, or the nested TextChanged
@@ -228,8 +238,8 @@ namespace App
         }
 
         /// <summary>
-        /// Allows digits, control keys, and a single '+' only while none is present. Once the sum
-        /// collapses the text, the '+' is gone and another may be typed. Pasted text does not pass
+        /// Allows digits, control keys, and '+'. A '+' typed while one is present first collapses
+        /// the text to its sum, so a single '+' remains. Pasted text does not pass
         /// through here.
         /// </summary>
         private void txtSoPhutVang_KeyPress(object sender, KeyPressEventArgs e)
@@ -239,6 +249,21 @@ namespace App
             if (keyword)
             {
                 if (e.KeyChar == rd && pathTextBox.Text.IndexOf(rd.ToString()) == -1) return;
+                if (e.KeyChar == rd)
+                {
+                    try
+                    {
+                        pathTextBox.Text = TinhTongSoPhutThamGiaTrongNgay(pathTextBox.Text.Split(rd)).ToString("0");
+                        pathTextBox.Select(pathTextBox.TextLength, 0);
+                        return;
+                    }
+                    catch (Exception Loi)
+                    {
+                        MessageBox.Show(Loi.Message, "Loi!");
+                        e.Handled = true;
+                        return;
+                    }
+                }
                 MessageBox.Show("Không thể nhập kí tự khác số", "Thông Báo", MessageBoxButtons.OK);
                 e.Handled = true;
             }

@@ -185,7 +185,8 @@ namespace App.Tests
         [Fact]
         public void DataEntryForm6SavesSummedMinutes()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO thoitietmoavang_bomuoi (mathoitiet, tenthoitiet, huy) VALUES (@key, @tenthoitiet, @huy)",
+            dataAccess.ExecuteNonQuery("INSERT INTO thoitietmoavang_bomuoi (mathoitiet, tenthoitiet, huy) VALUES (@other, @nang, @huy), (@key, @tenthoitiet, @huy)",
+                new NpgsqlParameter("other", key + "a"), new NpgsqlParameter("nang", "Nắng"),
                 new NpgsqlParameter("key", key), new NpgsqlParameter("tenthoitiet", "Mưa"), new NpgsqlParameter("huy", "0"));
             try
             {
@@ -195,12 +196,15 @@ namespace App.Tests
                     form.CodeTextBox.Text = key;
                     form.Show();
                     Assert.Equal("Mưa", form.TypeSelector.Text);
+                    // Opening the list and leaving it keeps the record's weather type.
+                    Call(form, "cmbThoiTiet_DropDown", null, EventArgs.Empty);
+                    Assert.Equal("Mưa", form.TypeSelector.Text);
 
-                    foreach (string typed in new[] { "1", "10", "10+", "10+5" })
+                    foreach (char typed in "10+50")
                     {
-                        form.pathTextBox.Text = typed;
+                        form.pathTextBox.AppendText(typed.ToString());
                     }
-                    Assert.Equal("15", form.pathTextBox.Text);
+                    Assert.Equal("10+50", form.pathTextBox.Text);
                     form.NameTextBox.Text = "Bão's";
                     form.DateInput.Value = new DateTime(2024, 5, 6);
                     Field<ButtonX>(form, "submitButton").PerformClick();
@@ -210,13 +214,13 @@ namespace App.Tests
                 }
                 DataTable table = dataAccess.Query("SELECT tenthoitiet, sophutvang, lydo, tungay FROM thoitietmoavang_bomuoi WHERE mathoitiet = @key", new NpgsqlParameter("key", key));
                 Assert.Equal("Mưa", table.Rows[0]["tenthoitiet"]);
-                Assert.Equal("15", table.Rows[0]["sophutvang"]);
+                Assert.Equal("60", table.Rows[0]["sophutvang"]);
                 Assert.Equal("Bão's", table.Rows[0]["lydo"]);
                 Assert.Equal("2024-05-06", table.Rows[0]["tungay"]);
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM thoitietmoavang_bomuoi WHERE mathoitiet = @key", new NpgsqlParameter("key", key));
+                dataAccess.ExecuteNonQuery("DELETE FROM thoitietmoavang_bomuoi WHERE mathoitiet LIKE @pattern", new NpgsqlParameter("pattern", key + "%"));
             }
         }
 
