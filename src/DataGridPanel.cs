@@ -63,7 +63,7 @@ namespace App
             DataEntryForm6 ctr = new DataEntryForm6();
             try
             {
-                int dongdao = Convert.ToInt32(dataGridViewX1.CurrentRow.Index);
+                int dongdao = dataGridViewX1.CurrentRow != null ? Convert.ToInt32(dataGridViewX1.CurrentRow.Index) : -1;
                 // The first three cells fill code, name and path, in that order. If the grid has
                 // no rows, the dialog opens with its fields as they are.
                 if (dataGridViewX1.RowCount > 0)
