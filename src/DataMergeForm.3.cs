@@ -18,7 +18,7 @@ namespace App
             {
                 string sql = "SELECT TBLBAOCAOCHAMCONGTIEUTQML.IDBAOCAO, \r\n";
                 sql = sql + "TBLBAOCAOCHAMCONGTIEUTQML.IDTHOIGIAN, TBLBAOCAOCHAMCONGTIEUTQML.NGUOICAP\r\n";
-                sql = sql + "INTO NGAYTHAYTHEMPHEPFULL FROM TBLBAOCAOCHAMCONGTIEUTQML\r\n";
+                sql = sql + "FROM TBLBAOCAOCHAMCONGTIEUTQML\r\n";
                 // Single quotes in the typed code are doubled, so the value stays inside its
                 // quoted literal. For example, A'B becomes 'A''B'.
                 sql = String.Concat(sql, "WHERE TBLBAOCAOCHAMCONGTIEUTQML.IDPHONGBAN='", CodeTextBox.Text.Replace("'", "''"), "'\r\n");
