@@ -90,7 +90,7 @@ namespace App
                 string[] parts = new string[Constants.Get(81480)];
                 parts[Constants.Get(81484)] = sqlInsert;
                 parts[Constants.Get(81488)] = StringTable.Get(1710);
-                parts[Constants.Get(81492)] = Sentinel110.Call(keyLabel);
+                parts[Constants.Get(81492)] = Sentinel110.Call(keyLabel).Replace("'", "''");
                 parts[Constants.Get(81496)] = StringTable.Get(1731);
                 int fromIndex = Constants.Get(81500);
                 DateTime date = InstanceHolder049.Call(dateFrom);
@@ -109,22 +109,22 @@ namespace App
                 date = InstanceHolder065.Invoke();
                 parts[nowIndex] = SingletonHolder093.Invoke(ref date, StringTable.Get(2058));
                 parts[Constants.Get(81532)] = StringTable.Get(1731);
-                parts[Constants.Get(81536)] = _server;
+                parts[Constants.Get(81536)] = _server.Replace("'", "''");
                 parts[Constants.Get(81540)] = StringTable.Get(1731);
                 parts[Constants.Get(81544)] = ThistleHolder.Invoke(ref ayThoi);
                 parts[Constants.Get(81548)] = StringTable.Get(1731);
-                parts[Constants.Get(81552)] = _database;
+                parts[Constants.Get(81552)] = _database.Replace("'", "''");
                 parts[Constants.Get(81556)] = StringTable.Get(1731);
-                parts[Constants.Get(81560)] = _abc;
+                parts[Constants.Get(81560)] = _abc.Replace("'", "''");
                 parts[Constants.Get(81564)] = StringTable.Get(1740);
                 sqlInsert = LineJoiner.Invoke(parts);
 
                 object[] values = new object[Constants.Get(81568)];
                 values[Constants.Get(81572)] = sqlInsert;
                 values[Constants.Get(81576)] = StringTable.Get(1745);
-                values[Constants.Get(81580)] = __url;
+                values[Constants.Get(81580)] = __url.Replace("'", "''");
                 values[Constants.Get(81584)] = StringTable.Get(1731);
-                values[Constants.Get(81588)] = _a;
+                values[Constants.Get(81588)] = _a.Replace("'", "''");
                 values[Constants.Get(81592)] = StringTable.Get(1731);
                 values[Constants.Get(81596)] = ThistleHolder.Invoke(ref ed);
                 values[Constants.Get(81600)] = StringTable.Get(1731);
@@ -171,7 +171,7 @@ namespace App
                 parts[Constants.Get(81740)] = StringTable.Get(1745);
                 parts[Constants.Get(81744)] = ThistleHolder.Invoke(ref tmaxin);
                 parts[Constants.Get(81748)] = StringTable.Get(1731);
-                parts[Constants.Get(81752)] = SingletonHolder138.Call(TransID);
+                parts[Constants.Get(81752)] = SingletonHolder138.Call(TransID).Replace("'", "''");
                 parts[Constants.Get(81756)] = StringTable.Get(1731);
                 parts[Constants.Get(81760)] = ThistleHolder.Invoke(ref MaxVehicles);
                 parts[Constants.Get(81764)] = StringTable.Get(1731);
