@@ -7,7 +7,7 @@ namespace App
             try
             {
                 string cellValue = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultGrid)), Constants.GetInt(79324))));
-                string query = StaticHolder25.Execute(StringTable.Get(13997), cellValue, StringTable.Get(12531));
+                string query = StaticHolder25.Execute(StringTable.Get(13997), EscapeSqlValue(cellValue), StringTable.Get(12531));
                 System.Data.DataTable table = dataAccess.GetDataTable(query);
                 System.Data.DataRow row;
                 bool flag = (InstanceHolder016.Invoke(InstanceHolder078.Invoke(table)) > Constants.GetInt(79328) ? 1 : 0) == Constants.GetInt(79332);
@@ -38,7 +38,7 @@ namespace App
             try
             {
                 string cellValue = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultGrid)), Constants.GetInt(79352))));
-                string query = StaticHolder25.Execute(StringTable.Get(14172), cellValue, StringTable.Get(648));
+                string query = StaticHolder25.Execute(StringTable.Get(14172), EscapeSqlValue(cellValue), StringTable.Get(648));
                 System.Data.DataTable table = dataAccess.GetDataTable(query);
                 System.Data.DataRow row;
                 bool flag = (InstanceHolder016.Invoke(InstanceHolder078.Invoke(table)) > Constants.GetInt(79356) ? 1 : 0) == Constants.GetInt(79360);
@@ -74,7 +74,7 @@ namespace App
                 System.Data.DataRow row;
                 object[] parts = new object[Constants.GetInt(79384)];
                 parts[Constants.GetInt(79388)] = StringTable.Get(34536);
-                parts[Constants.GetInt(79392)] = cellValue;
+                parts[Constants.GetInt(79392)] = EscapeSqlValue(cellValue);
                 parts[Constants.GetInt(79396)] = StringTable.Get(16515);
                 parts[Constants.GetInt(79400)] = InstanceHolder049.Invoke(dateFrom);
                 parts[Constants.GetInt(79404)] = StringTable.Get(10648);
@@ -142,7 +142,7 @@ namespace App
             {
                 try
                 {
-                    query = InstanceHolder059.Execute(StringTable.Get(65542), Sentinel106.Invoke(categoryBox), StringTable.Get(648));
+                    query = InstanceHolder059.Execute(StringTable.Get(65542), EscapeSqlValue(Sentinel106.Invoke(categoryBox)), StringTable.Get(648));
                     table = dataAccess.GetDataTable(query);
                     string text = Sentinel110.Invoke(FifthValueBox);
                     char[] separators = new char[Constants.GetInt(79484)];
