@@ -93,7 +93,7 @@ namespace App
         private void CalculateSummary()
         {
             // statusBox is an input here. If LoadReport cleared it while other boxes have text,
-            // parsing throws and no sum is written.
+            // it counts as zero in the sum.
             bool flag = this.firstValueBox.Text == "" && this.fourthResultBox.Text == "" && this.FirstValueBox.Text == "" && this.SecondValueBox2.Text == "" && this.statusBox.Text == "";
             if (!flag)
             {
@@ -103,7 +103,7 @@ namespace App
                     double num2 = Convert.ToDouble(this.fourthResultBox.Text.Trim(new char[] { ' ' }));
                     double num3 = Convert.ToDouble(this.FirstValueBox.Text.Trim(new char[] { ' ' }));
                     double num4 = Convert.ToDouble(this.SecondValueBox2.Text.Trim(new char[] { ' ' }));
-                    double num5 = Convert.ToDouble(this.statusBox.Text.Trim(new char[] { ' ' }));
+                    double num5 = this.statusBox.Text.Trim(new char[] { ' ' }) == "" ? (double)0 : Convert.ToDouble(this.statusBox.Text.Trim(new char[] { ' ' }));
                     double num6 = (double)0;
                     // For example 1 + 2 + 3 + 4 + 5 = 15, rounded to 2 places.
                     num6 += Cls_XuLy_all.LamTronTheoSo(num + num2 + num3 + num4 + num5, 2);
