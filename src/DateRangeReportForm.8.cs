@@ -29,7 +29,7 @@ namespace App
 					var dotIndex = text.IndexOf('.');
 					if ( dotIndex >= 0 )
 					{
-						var decimals = text.Substring(dotIndex+1,2);
+						var decimals = text.Substring(dotIndex+1,Math.Min(2, text.Length-dotIndex-1));
 					}
 					var rawText = FirstValueBox2.Text;
 					var separators = new char[]{','};
@@ -72,7 +72,7 @@ namespace App
 					var dotIndex = text.IndexOf('.');
 					if ( dotIndex >= 0 )
 					{
-						var decimals = text.Substring(dotIndex+1,2);
+						var decimals = text.Substring(dotIndex+1,Math.Min(2, text.Length-dotIndex-1));
 					}
 					var rawText = SecondValueBox.Text;
 					var separators = new char[]{','};
@@ -110,7 +110,7 @@ namespace App
 					var dotIndex = text.IndexOf('.');
 					if ( dotIndex >= 0 )
 					{
-						var decimals = text.Substring(dotIndex+1,2);
+						var decimals = text.Substring(dotIndex+1,Math.Min(2, text.Length-dotIndex-1));
 					}
 					var rawText = ThirdValueBox2.Text;
 					var separators = new char[]{','};
@@ -148,7 +148,7 @@ namespace App
 					var dotIndex = text.IndexOf('.');
 					if ( dotIndex >= 0 )
 					{
-						var decimals = text.Substring(dotIndex+1,2);
+						var decimals = text.Substring(dotIndex+1,Math.Min(2, text.Length-dotIndex-1));
 					}
 					var rawText = FourthValueBox.Text;
 					var separators = new char[]{','};
@@ -184,7 +184,7 @@ namespace App
 					var dotIndex = text.IndexOf('.');
 					if ( dotIndex >= 0 )
 					{
-						var decimals = text.Substring(dotIndex+1,2);
+						var decimals = text.Substring(dotIndex+1,Math.Min(2, text.Length-dotIndex-1));
 					}
 					var rawText = FifthValueBox.Text;
 					var separators = new char[]{','};
@@ -225,7 +225,7 @@ namespace App
 					var dotIndex = text.IndexOf('.');
 					if ( dotIndex >= 0 )
 					{
-						var decimals = text.Substring(dotIndex+1,2);
+						var decimals = text.Substring(dotIndex+1,Math.Min(2, text.Length-dotIndex-1));
 					}
 					var rawText = SixthValueBox2.Text;
 					var separators = new char[]{','};
