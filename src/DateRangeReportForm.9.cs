@@ -23,10 +23,10 @@ namespace App
                   return;
                }
 
-               // Trailing zeros are dropped from the whole text, so "12.50" becomes "12.5"; the
+               // Trailing zeros are dropped from text that has a decimal point, so "12.50" becomes "12.5"; the
                // Val and ToString round trip then removes a dangling point.
                char[] CharTrimEnd = { '0' };
-               double Ty_le2 = Clib.Val(StrText.TrimEnd(CharTrimEnd));
+               double Ty_le2 = Clib.Val(StrText.Contains(".") ? StrText.TrimEnd(CharTrimEnd) : StrText);
                SettingFlag16 = false;
                Clib.Text_1(sixthRateBox, Clib.Val(Ty_le2.ToString()));
             }
