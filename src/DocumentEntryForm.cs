@@ -79,8 +79,7 @@ namespace App
 			{
 				string text = pageRangeTextBox.Text;
 				char[] trimChars = new char[] { (char)ConstantTable.GetInt32(26356) };
-				value = Convert.ToDouble(text.Trim(trimChars));
-				if (value <= ConstantTable.GetDouble(26360))
+				if (!double.TryParse(text.Trim(trimChars), out value) || value <= ConstantTable.GetDouble(26360))
 				{
 					message = message + ResourceStrings.GetString(4861);
 				}
