@@ -109,15 +109,25 @@ namespace App
             }
 
             // The amount check is reached even when the earlier empty check has already added its
-            // message, so an empty or unparsable box can lead to more than one message or an
-            // exception from the parse.
+            // message, so an empty or unparsable box can lead to more than one message.
             if ((StringComparer.Call(this.numberBox.Text, "") ? 1 : 0) != Constants.GetInt(4024))
             {
                 string text = this.numberBox.Text;
                 char[] separators = new char[Constants.GetInt(4028)];
                 separators[Constants.GetInt(4032)] = (char)Constants.GetInt(4036);
-                double amount = StaticHolder130.Call(SingletonHolder083.Invoke(text, separators));
-                if (amount <= Constants.GetDouble(4040))
+                try
+                {
+                    double amount = StaticHolder130.Call(SingletonHolder083.Invoke(text, separators));
+                    if (amount <= Constants.GetDouble(4040))
+                    {
+                        errors = errors + StringTable.Get(4861);
+                    }
+                }
+                catch (FormatException)
+                {
+                    errors = errors + StringTable.Get(4861);
+                }
+                catch (OverflowException)
                 {
                     errors = errors + StringTable.Get(4861);
                 }
@@ -255,7 +265,10 @@ namespace App
                     if ((separatorIndex == Constants.GetInt(4204) ? 1 : 0) == Constants.GetInt(4208))
                     {
                         string following = Sentinel034.Invoke(text, separatorIndex + Constants.GetInt(4212), Constants.GetInt(4216));
-                        BayHolder.Call(following);
+                        if ((BayHolder.Call(following) ? 1 : 0) != Constants.GetInt(4196))
+                        {
+                            return;
+                        }
                     }
 
                     // The text is read again instead of reusing the earlier value, so the parse
