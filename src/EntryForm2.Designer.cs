@@ -67,7 +67,10 @@ namespace App
                 string text = pagesTextBox.Text;
                 char[] trimChars = new char[1];
                 trimChars[0] = '.';
-                value = Convert.ToDouble(text.Trim(trimChars));
+                if (!double.TryParse(text.Trim(trimChars), out value))
+                {
+                    value = 0;
+                }
                 if (value <= 0)
                 {
                     errors = string.Concat(errors, "Ngày trả VT phải lớn hơn 0 ngày. ");
@@ -136,7 +139,7 @@ namespace App
                 if (IsEditing == false)
                 {
                     text = pagesTextBox.Text;
-                    if (string.IsNullOrEmpty(text))
+                    if (string.IsNullOrEmpty(text) || text.IndexOf('.') != -1)
                     {
                         return;
                     }
@@ -146,7 +149,8 @@ namespace App
                     trimChars[0] = '.';
                     amount = Convert.ToDouble(text.Trim(trimChars));
                     IsEditing = true;
-                    pagesTextBox.Text = amount.ToString("#,##0.00;(#,##0.00);0");
+                    pagesTextBox.Text = amount.ToString("#,##0;(#,##0);0");
+                    IsEditing = false;
                 }
                 else
                 {
@@ -268,11 +272,11 @@ namespace App
             //
             // dateInput
             //
-            dateInput.BackgroundStyle.Class = "yyyy-MM-dd";
+            dateInput.BackgroundStyle.Class = "DateTimeInputBackground";
             dateInput.BackgroundStyle.CornerType = eCornerType.Square;
             dateInput.ButtonDropDown.Shortcut = eShortcut.AltDown;
             dateInput.ButtonDropDown.Visible = true;
-            dateInput.CustomFormat = "Ngày...........";
+            dateInput.CustomFormat = "yyyy-MM-dd";
             dateInput.Format = eDateTimePickerFormat.Custom;
             dateInput.IsPopupCalendarOpen = false;
             dateInput.Location = new Point(149, 128);
@@ -395,6 +399,7 @@ namespace App
             Controls.Add(pagesTextBox);
             Controls.Add(submitButton);
             Controls.Add(codeTextBox);
+            filterPanel.SendToBack();
             FormBorderStyle = FormBorderStyle.None;
             MaximizeBox = false;
             Name = "Nhập Phiếu Trả VTT";

@@ -94,11 +94,16 @@ namespace App.Tests
             using (EntryForm2 form = new EntryForm2())
             {
                 form.Show();
-                form.pagesTextBox.Text = "1234";
-                Assert.Equal("1,234.00", form.pagesTextBox.Text);
+                foreach (char typed in "1234")
+                {
+                    form.pagesTextBox.AppendText(typed.ToString());
+                }
+                Assert.Equal("1,234", form.pagesTextBox.Text);
+                ButtonX submit = Field<ButtonX>(form, "submitButton");
+                Assert.Same(submit, TopmostAt(submit));
                 form.codeTextBox.Text = key;
                 form.authorTextBox.Text = "An";
-                Field<ButtonX>(form, "submitButton").PerformClick();
+                submit.PerformClick();
 
                 // Only the message text of the statement is given; PostgreSQL refuses it at its first word.
                 Assert.Single(boxes.Texts);
@@ -110,14 +115,14 @@ namespace App.Tests
         }
 
         [Fact]
-        public void EntryForm2ListsEmptyBoxesAndRefusesZero()
+        public void EntryForm2ListsEmptyBoxesAndRefusesAnEmptyNumber()
         {
             using (var boxes = new MessageBoxes())
             using (EntryForm2 form = new EntryForm2())
             {
                 form.Show();
                 Field<ButtonX>(form, "submitButton").PerformClick();
-                form.pagesTextBox.Text = "0";
+                form.pagesTextBox.Text = ".";
                 form.codeTextBox.Text = key;
                 Field<ButtonX>(form, "submitButton").PerformClick();
 
@@ -137,7 +142,7 @@ namespace App.Tests
             {
                 Assert.False(KeyHandled(form, "pagesTextBox_KeyPress", '3'));
                 Assert.False(KeyHandled(form, "pagesTextBox_KeyPress", '.'));
-                form.pagesTextBox.Text = "3";
+                form.pagesTextBox.Text = "3.5";
                 Assert.True(KeyHandled(form, "pagesTextBox_KeyPress", '.'));
                 Assert.True(KeyHandled(form, "pagesTextBox_KeyPress", 'x'));
                 Assert.Equal(2, boxes.Texts.Count);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -32,6 +33,15 @@ namespace App.Tests
             KeyPressEventArgs args = new KeyPressEventArgs(key);
             Call(owner, handler, null, args);
             return args.Handled;
+        }
+
+        /// <summary>
+        /// The control a click at the middle of the given one reaches: itself, unless a sibling
+        /// covers it.
+        /// </summary>
+        public static Control TopmostAt(Control control)
+        {
+            return control.Parent.GetChildAtPoint(new Point(control.Left + control.Width / 2, control.Top + control.Height / 2));
         }
 
         public static Form Host(Control control)
