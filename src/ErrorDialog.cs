@@ -432,8 +432,8 @@ double total = Convert.ToDouble(totalText.Trim((char)Constants.Get(25424)));
 // The statement is built by concatenation, so values reach SQL only through ToString() of the
 // parsed doubles or through text with each single quote doubled. Keep that doubling on every text
 // field added here.
-string statement = StringTable.Get(29404)+total.ToString()+StringTable.Get(29050)+amount.ToString()+StringTable.Get(1740);
-statement += StringTable.Get(29073)+date.ToString()+StringTable.Get(29090)+textReference.Text.Replace("'","''")+StringTable.Get(29111)+textCode.Text.Replace("'","''")+StringTable.Get(29477)+textNotes.Text.Replace("'","''")+StringTable.Get(648);
+string statement = StringTable.Get(29404)+total.ToString(System.Globalization.CultureInfo.InvariantCulture)+StringTable.Get(29050)+amount.ToString(System.Globalization.CultureInfo.InvariantCulture)+StringTable.Get(1740);
+statement += StringTable.Get(29073)+date.ToString(System.Globalization.CultureInfo.InvariantCulture)+StringTable.Get(29090)+textReference.Text.Replace("'","''")+StringTable.Get(29111)+textCode.Text.Replace("'","''")+StringTable.Get(29477)+textNotes.Text.Replace("'","''")+StringTable.Get(648);
 // Close runs only after ExecuteQuery returns. On any failure above, the form stays open with its
 // input, and the message is shown and then logged.
 dataAccess.ExecuteQuery(statement);
