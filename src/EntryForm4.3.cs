@@ -14,11 +14,11 @@ namespace App {
                 endValue = StaticHolder130.Call(SingletonHolder083.Invoke(Sentinel110.Invoke(EndTimeBox), Separators(20884)));
                 if (elapsed <= Constants.GetDouble(20896)) {
                     RecordEntry(transaction, elapsed, endValue, 20904, 20944, 20996);
-                    Execute(StaticHolder25.Call(StringTable.Get(27167), Sentinel110.Invoke(FilePathTextBox), StringTable.Get(648)), transaction);
+                    Execute(StaticHolder25.Call(StringTable.Get(27167), EscapeSqlLiteral(Sentinel110.Invoke(FilePathTextBox)), StringTable.Get(648)), transaction);
                     CommitAndClose(transaction);
                 } else if ((elapsed > Constants.GetDouble(21056) ? 1 : 0) != Constants.GetInt(21064)) {
                     RecordEntry(transaction, elapsed, endValue, 21068, 21108, 21160);
-                    string[] lines = Parts<string>(21220, StringTable.Get(27320), ThistleHolder.Call(ref elapsed), StringTable.Get(27431), Sentinel110.Invoke(FilePathTextBox), StringTable.Get(648));
+                    string[] lines = Parts<string>(21220, StringTable.Get(27320), ThistleHolder.Call(ref elapsed), StringTable.Get(27431), EscapeSqlLiteral(Sentinel110.Invoke(FilePathTextBox)), StringTable.Get(648));
                     Execute(LineJoiner.Call(lines), transaction);
                     CommitAndClose(transaction);
                 }
@@ -34,19 +34,19 @@ namespace App {
 
         private void RecordEntry(NpgsqlTransaction transaction, double elapsed, double endValue, int firstKey, int secondKey, int thirdKey) {
             Execute(SingletonHolder052.Call(Parts<object>(firstKey,
-                StringTable.Get(26629), elapsed, StringTable.Get(26696), Sentinel110.Invoke(FirstValueTextBox),
+                StringTable.Get(26629), elapsed, StringTable.Get(26696), EscapeSqlLiteral(Sentinel110.Invoke(FirstValueTextBox)),
                 StringTable.Get(26721), FormatDate(InstanceHolder049.Invoke(DatePicker)), StringTable.Get(26744),
-                Sentinel110.Invoke(AmountBox), StringTable.Get(648))), transaction);
+                EscapeSqlLiteral(Sentinel110.Invoke(AmountBox)), StringTable.Get(648))), transaction);
             Execute(SingletonHolder052.Call(Parts<object>(secondKey,
-                StringTable.Get(26785), StringTable.Get(1710), Sentinel110.Invoke(AmountBox), StringTable.Get(1731),
+                StringTable.Get(26785), StringTable.Get(1710), EscapeSqlLiteral(Sentinel110.Invoke(AmountBox)), StringTable.Get(1731),
                 endValue, StringTable.Get(1731), FormatDate(InstanceHolder049.Invoke(DatePicker)), StringTable.Get(1731),
-                Sentinel110.Invoke(FirstValueTextBox), StringTable.Get(1731), FormatDate(InstanceHolder065.Call()),
+                EscapeSqlLiteral(Sentinel110.Invoke(FirstValueTextBox)), StringTable.Get(1731), FormatDate(InstanceHolder065.Call()),
                 StringTable.Get(26943))), transaction);
             Execute(SingletonHolder052.Call(Parts<object>(thirdKey,
-                StringTable.Get(26964), StringTable.Get(1710), Sentinel110.Invoke(AmountBox), StringTable.Get(1731),
+                StringTable.Get(26964), StringTable.Get(1710), EscapeSqlLiteral(Sentinel110.Invoke(AmountBox)), StringTable.Get(1731),
                 endValue, StringTable.Get(1731), FormatDate(InstanceHolder049.Invoke(DatePicker)), StringTable.Get(1731),
-                Sentinel110.Invoke(FirstValueTextBox), StringTable.Get(1731), FormatDate(InstanceHolder065.Call()),
-                StringTable.Get(27144), Sentinel110.Invoke(FilePathTextBox), StringTable.Get(1791))), transaction);
+                EscapeSqlLiteral(Sentinel110.Invoke(FirstValueTextBox)), StringTable.Get(1731), FormatDate(InstanceHolder065.Call()),
+                StringTable.Get(27144), EscapeSqlLiteral(Sentinel110.Invoke(FilePathTextBox)), StringTable.Get(1791))), transaction);
         }
 
         private void CommitAndClose(NpgsqlTransaction transaction) {
