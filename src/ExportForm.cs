@@ -229,8 +229,8 @@ namespace App
 			}
 			try
 			{
-				double number = Microsoft.VisualBasic.Conversion.Val(this.SearchTextBox.Text.Trim());
-				string sql = StringTable.Get(57965) + number.ToString() + StringTable.Get(1740);
+				string name = this.SearchTextBox.Text.Trim().Replace("'", "''");
+				string sql = StringTable.Get(57965) + name + StringTable.Get(1740);
 				string[] parts = new string[8];
 				parts[0] = sql;
 				parts[1] = StringTable.Get(58024);
