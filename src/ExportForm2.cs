@@ -90,7 +90,6 @@ namespace App
 
         private void ComboBoxSource_SelectedIndexChanged(object e, EventArgs g)
         {
-            ReloadSourceList();
 
         }
 
