@@ -118,16 +118,15 @@ namespace App
             }
             // Each row is deleted by its own statement, and a failure on one row is shown and
             // logged without stopping the loop.
-            for (int i = 0; i < dataGrid.Rows.Count; i++)
+            for (int i = 0; i < dataGrid.SelectedRows.Count; i++)
             {
                 try
                 {
                     // Single quotes in the key are doubled so the value stays inside one quoted
                     // SQL literal built from the surrounding table strings.
-                    string query = string.Concat(StringTable.Get(35786), dataGrid.Rows[i].Cells[Constants.GetInt(39872)].Value.ToString().Replace("'", "''"), StringTable.Get(648));
+                    string query = string.Concat(StringTable.Get(35786), dataGrid.SelectedRows[i].Cells[Constants.GetInt(39872)].Value.ToString().Replace("'", "''"), StringTable.Get(648));
                     dataAccess.ExecuteNonQuery(query);
                     MessageBox.Show(StringTable.Get(35857));
-                    LoadData();
                 }
                 catch (Exception ex)
                 {
@@ -135,6 +134,7 @@ namespace App
                     dataAccess.WriteError(ex.ToString());
                 }
             }
+            LoadData();
         }
 
         private void ReloadButton_Click(object sender, EventArgs e)
