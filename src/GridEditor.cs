@@ -86,10 +86,14 @@ namespace App
 				System.Windows.Forms.DialogResult result = MessageBox.Show(StringTable.Get(465), StringTable.Get(544), MessageBoxButtons.YesNo);
 				if (result == DialogResult.Yes)
 				{
-					// Every row in the grid is visited, not only the selected ones; a failure on
+					// Every row in the grid is visited and only the selected ones are deleted; a failure on
 					// one row is shown and logged, then the loop moves to the next row.
 					for (int i = 0; i < this.dataGrid.Rows.Count; i++)
 					{
+						if (!this.dataGrid.Rows[i].Selected)
+						{
+							continue;
+						}
 						try
 						{
 							// Only single quotes in column 2 are doubled before the value is
@@ -97,9 +101,6 @@ namespace App
 							// string table.
 							string sql = StringTable.Get(76611) + this.dataGrid.Rows[i].Cells[2].Value.ToString().Replace("'", "''") + StringTable.Get(648);
 							this.dataAccess.ExecuteNonQuery(sql);
-							// The grid is reloaded after each row's delete, while the loop keeps
-							// reading Rows.Count and Rows[i] from the refreshed grid.
-							this.LoadData();
 						}
 						catch (Exception ex)
 						{
@@ -108,6 +109,8 @@ namespace App
 							this.dataAccess.WriteErrorLog(ex.Message);
 						}
 					}
+					// The grid is reloaded once, after the loop has visited every row.
+					this.LoadData();
 				}
 			}
 		}
