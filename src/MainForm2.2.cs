@@ -15,7 +15,7 @@ namespace App
 		{
 			// Clear removes whatever page is showing, so the panel only ever holds the page opened
 			// last.
-			this.contentPanel.Controls.Clear();
+			this.ClearContentPanel();
 			PageEditorControl pageEditorControl = new PageEditorControl();
 			pageEditorControl.TableName = this.Title;
 			pageEditorControl.Show();
@@ -26,7 +26,7 @@ namespace App
 
 		private void OpenSecondPage(object e, EventArgs g)
 		{
-			this.contentPanel.Controls.Clear();
+			this.ClearContentPanel();
 			RecordsPanel2 recordsPanel2 = new RecordsPanel2();
 			recordsPanel2.TableName = this.Title;
 			recordsPanel2.Show();
@@ -39,7 +39,7 @@ namespace App
 		/// </summary>
 		private void OpenThirdPage(object e, EventArgs g)
 		{
-			this.contentPanel.Controls.Clear();
+			this.ClearContentPanel();
 			RecordsPanel recordsPanel = new RecordsPanel();
 			recordsPanel.DataSourceName = this.Title;
 			recordsPanel.Show();
@@ -49,7 +49,7 @@ namespace App
 
 		private void OpenFourthPage(object e, EventArgs g)
 		{
-			this.contentPanel.Controls.Clear();
+			this.ClearContentPanel();
 			FourthPage fourthPage = new FourthPage();
 			fourthPage.TableName = this.Title;
 			fourthPage.Show();
@@ -59,7 +59,7 @@ namespace App
 
 		private void OpenFifthPage(object e, EventArgs g)
 		{
-			this.contentPanel.Controls.Clear();
+			this.ClearContentPanel();
 			RecordsEditorControl recordsEditorControl = new RecordsEditorControl();
 			recordsEditorControl.SourceName = this.Title;
 			recordsEditorControl.Show();
@@ -69,7 +69,7 @@ namespace App
 
 		private void OpenSixthPage(object e, EventArgs g)
 		{
-			this.contentPanel.Controls.Clear();
+			this.ClearContentPanel();
 			DataEditorControl dataEditorControl = new DataEditorControl();
 			dataEditorControl.CommandText = this.Title;
 			dataEditorControl.Show();
@@ -79,7 +79,7 @@ namespace App
 
 		private void OpenSeventhPage(object e, EventArgs g)
 		{
-			this.contentPanel.Controls.Clear();
+			this.ClearContentPanel();
 			DataGridForm dataGridForm = new DataGridForm();
 			dataGridForm.RecordId = this.Title;
 			dataGridForm.Show();
@@ -89,7 +89,7 @@ namespace App
 
 		private void OpenEighthPage(object e, EventArgs g)
 		{
-			this.contentPanel.Controls.Clear();
+			this.ClearContentPanel();
 			DataGridPanel dataGridPanel = new DataGridPanel();
 			dataGridPanel.SelectedKey = this.Title;
 			dataGridPanel.Show();
@@ -99,7 +99,7 @@ namespace App
 
 		private void OpenNinthPage(object e, EventArgs g)
 		{
-			this.contentPanel.Controls.Clear();
+			this.ClearContentPanel();
 			RecordGridControl4 recordGridControl4 = new RecordGridControl4();
 			recordGridControl4.RecordKey = this.Title;
 			recordGridControl4.Show();
@@ -109,7 +109,7 @@ namespace App
 
 		private void OpenTenthPage(object e, EventArgs g)
 		{
-			this.contentPanel.Controls.Clear();
+			this.ClearContentPanel();
 			TableEditorControl tableEditorControl = new TableEditorControl();
 			// The path is set both in the field and in the visible text box, so the page's state
 			// and its display start with the same value.
@@ -122,7 +122,7 @@ namespace App
 
 		private void OpenEleventhPage(object e, EventArgs g)
 		{
-			this.contentPanel.Controls.Clear();
+			this.ClearContentPanel();
 			PageListControl pageListControl = new PageListControl();
 			pageListControl.CurrentPageKey = this.Title;
 			pageListControl.Show();
@@ -132,7 +132,7 @@ namespace App
 
 		private void OpenTwelfthPage(object e, EventArgs g)
 		{
-			this.contentPanel.Controls.Clear();
+			this.ClearContentPanel();
 			GridEditorControl gridEditorControl = new GridEditorControl();
 			gridEditorControl.TableName = this.Title;
 			gridEditorControl.Show();
@@ -146,12 +146,23 @@ namespace App
 		/// </summary>
 		private void OpenThirteenthPage(object e, EventArgs g)
 		{
-			this.contentPanel.Controls.Clear();
+			this.ClearContentPanel();
 			PageEditorControl4 pageEditorControl4 = new PageEditorControl4();
 			pageEditorControl4.cacheKey = this.Title;
 			pageEditorControl4.Show();
 			pageEditorControl4.Dock = DockStyle.Fill;
 			this.contentPanel.Controls.Add(pageEditorControl4);
+		}
+
+		private void ClearContentPanel()
+		{
+			Control[] previous = new Control[this.contentPanel.Controls.Count];
+			this.contentPanel.Controls.CopyTo(previous, 0);
+			this.contentPanel.Controls.Clear();
+			foreach (Control control in previous)
+			{
+				control.Dispose();
+			}
 		}
 
 		protected override void Dispose(bool disposing)
