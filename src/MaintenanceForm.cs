@@ -184,7 +184,7 @@ namespace App
                     isChecked = (bool)row.Cells[Constants.GetInt(131332)].Value;
                     if (isChecked)
                     {
-                        string sql = StringTable.Get(87845) + code + StringTable.Get(21388) + typeCombo.SelectedValue + StringTable.Get(648);
+                        string sql = StringTable.Get(87845) + code.Replace("'", "''") + StringTable.Get(21388) + typeCombo.SelectedValue + StringTable.Get(648);
                         DateTime date = startDateInput.Value;
                         sql = sql + StringTable.Get(87960) + date.Year + StringTable.Get(87997) + date.Month
                             + StringTable.Get(88040) + date.Day + StringTable.Get(648);
@@ -219,7 +219,7 @@ namespace App
                         try
                         {
                             double value = double.Parse(numberBox.Text.Trim(new char[] { (char)Constants.GetInt(131460) }));
-                            string sql = StringTable.Get(88081) + code + StringTable.Get(1740);
+                            string sql = StringTable.Get(88081) + code.Replace("'", "''") + StringTable.Get(1740);
                             sql = sql + StringTable.Get(1745) + typeCombo.SelectedValue + StringTable.Get(1731)
                                 + value.ToString() + StringTable.Get(1731)
                                 + startDateInput.Value.ToString(StringTable.Get(2058)) + StringTable.Get(1731)
