@@ -154,6 +154,10 @@ namespace App
 			{
 				errors = (errors + "- Chưa nhập mã đơn vị\n");
 			}
+			if ((PathTextBox.Text == ""))
+			{
+				errors = (errors + "- Chưa nhập tên đơn vị mới\n");
+			}
 			if ((errors.Length > 0))
 			{
 				return errors;

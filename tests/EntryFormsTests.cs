@@ -112,7 +112,7 @@ namespace App.Tests
                 form.Show();
                 Field<ButtonX>(form, "submitButton").PerformClick();
 
-                Assert.Equal(new[] { "Làm lại: Làm lại\n- Chưa nhập mã đơn vị\n" }, boxes.Texts);
+                Assert.Equal(new[] { "Làm lại: Làm lại\n- Chưa nhập mã đơn vị\n- Chưa nhập tên đơn vị mới\n" }, boxes.Texts);
                 Assert.False(form.IsDisposed);
             }
         }
