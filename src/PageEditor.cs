@@ -255,6 +255,7 @@ namespace App
 						// re-reads Rows.Count from the refreshed grid on every pass.
 						do
 						{
+							int count = this.dataGrid.Rows.Count;
 							try
 							{
 								// Doubles backslashes and single quotes so the value fits inside a
@@ -272,7 +273,10 @@ namespace App
 								DialogResult dialogResult2 = MessageBox.Show(ex.Message, StringTable.Get(658));
 								dataAccess.WriteErrorLog(ex.Message);
 							}
-							num++;
+							if (this.dataGrid.Rows.Count >= count)
+							{
+								num++;
+							}
 						}
 						while (num < this.dataGrid.Rows.Count);
 					}
