@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -360,19 +361,19 @@ namespace App
                     double subtitle = Convert.ToDouble(SubtitleTextBox.Text.Trim(new char[] { (char)Constants.Value(71740) }));
                     double footer = Convert.ToDouble(FooterTextBox.Text.Trim(new char[] { (char)Constants.Value(71752) }));
                     double title = Convert.ToDouble(TitleTextBox.Text.Trim(new char[] { (char)Constants.Value(71764) }));
-                    // The numbers are written with ToString() under the current culture. The text
+                    // The numbers are written with ToString() under the invariant culture. The text
                     // fields are written with single quotes doubled, in the same way as LoadPages.
                     string sql = string.Concat(new string[]
                     {
-                        StringTable.Get(58276), footer.ToString(),
-                        StringTable.Get(29050), path.ToString(),
+                        StringTable.Get(58276), footer.ToString(CultureInfo.InvariantCulture),
+                        StringTable.Get(29050), path.ToString(CultureInfo.InvariantCulture),
                         StringTable.Get(1740)
                     });
                     sql = string.Concat(new string[]
                     {
                         sql,
-                        StringTable.Get(29073), subtitle.ToString(),
-                        StringTable.Get(29090), title.ToString(),
+                        StringTable.Get(29073), subtitle.ToString(CultureInfo.InvariantCulture),
+                        StringTable.Get(29090), title.ToString(CultureInfo.InvariantCulture),
                         StringTable.Get(29111), KeywordTextBox.Text.Replace("'", "''"),
                         StringTable.Get(58349), NameTextBox.Text.Replace("'", "''"),
                         StringTable.Get(648)
