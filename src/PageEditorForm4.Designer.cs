@@ -105,13 +105,13 @@ namespace App
 
             this.submitButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.submitButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Magenta;
-            this.submitButton.Location = new System.Drawing.Point(192, 270);
+            this.submitButton.Location = new System.Drawing.Point(62, 270);
             this.submitButton.Name = "buttonX2";
             this.submitButton.Size = new System.Drawing.Size(130, 48);
             this.submitButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.VS2005;
             this.submitButton.TabIndex = 25;
             this.submitButton.Text = "HỦY";
-            this.submitButton.Click += new System.EventHandler(this.submitButton_Click);
+            this.submitButton.Click += new System.EventHandler(this.cancelButton_Click);
 
             //------- Sự kiện KeyPress + LostFocus cho ô số giờ
             this.hoursTextBox.Border.Class = "TextBoxBorder";
@@ -394,6 +394,11 @@ namespace App
                 DialogResult result = MessageBox.Show(ex.ToString(), "Thông báo lỗi", MessageBoxButtons.OK);
                 dataAccess.WriteError(ex.ToString());
             }
+        }
+
+        private void cancelButton_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
 
         private void addButton_Click(object sender, EventArgs e)

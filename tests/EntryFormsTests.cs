@@ -309,7 +309,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void PageEditorForm4LogsBlockAndClears()
+        public void PageEditorForm4LogsBlockAndCloses()
         {
             using (var boxes = new MessageBoxes())
             using (PageEditorForm4 form = new PageEditorForm4())
@@ -319,13 +319,30 @@ namespace App.Tests
                 Field<TextBoxX>(form, "startTextBox").Text = "08:00";
                 Field<TextBoxX>(form, "endTextBox").Text = key;
                 Field<TextBoxX>(form, "durationTextBox").Text = "30";
+                Field<ButtonX>(form, "addButton").PerformClick();
+
+                Assert.Empty(boxes.Texts);
+                Assert.True(form.IsDisposed);
+                Assert.Contains("Chỉ số tạm dừng     : Điểm bắt đầu :08:00 - " + key + " - " + 2.5.ToString() + " - 30:", ErrorLog());
+            }
+        }
+
+        [Fact]
+        public void PageEditorForm4CancelClosesWithoutLogging()
+        {
+            using (var boxes = new MessageBoxes())
+            using (PageEditorForm4 form = new PageEditorForm4())
+            {
+                form.Show();
+                Field<TextBoxX>(form, "hoursTextBox").Text = "2";
+                Field<TextBoxX>(form, "startTextBox").Text = "08:00";
+                Field<TextBoxX>(form, "endTextBox").Text = key;
+                Field<TextBoxX>(form, "durationTextBox").Text = "30";
                 Field<ButtonX>(form, "submitButton").PerformClick();
 
                 Assert.Empty(boxes.Texts);
-                Assert.Equal("Đã thêm Blocks", Field<LabelX>(form, "endLabel").Text);
-                Assert.Equal("", Field<TextBoxX>(form, "hoursTextBox").Text);
-                Assert.Equal("", Field<TextBoxX>(form, "endTextBox").Text);
-                Assert.Contains("Chỉ số tạm dừng     : Điểm bắt đầu :08:00 - " + key + " - " + 2.5.ToString() + " - 30:", ErrorLog());
+                Assert.True(form.IsDisposed);
+                Assert.DoesNotContain(key, ErrorLog());
             }
         }
 
@@ -357,7 +374,7 @@ namespace App.Tests
                 Field<TextBoxX>(form, "startTextBox").Text = "08:00";
                 Field<TextBoxX>(form, "endTextBox").Text = "09:00";
                 Field<TextBoxX>(form, "durationTextBox").Text = "30";
-                Field<ButtonX>(form, "submitButton").PerformClick();
+                Field<ButtonX>(form, "addButton").PerformClick();
 
                 Assert.Single(boxes.Texts);
                 Assert.StartsWith("Thông báo lỗi: System.FormatException", boxes.Texts[0]);
