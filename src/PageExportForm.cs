@@ -196,6 +196,10 @@ if(flag)
 // should not be reformatted yet.
 tail=Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(text,index+Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(124884),Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(124888));
 flag=BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(tail);
+if(!flag)
+{
+return;
+}
 }
 string rawText=Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(textPageNumber);
 char[] separators=new char[Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(124892)];
