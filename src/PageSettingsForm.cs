@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
@@ -566,14 +567,14 @@ namespace App
                                   + StringTable.Get(1710)
                                   + EscapeSql(Convert.ToString(reportCombo.SelectedValue))
                                   + StringTable.Get(1731)
-                                  + descriptionValue.ToString()
+                                  + descriptionValue.ToString(CultureInfo.InvariantCulture)
                                   + StringTable.Get(1731)
-                                  + nameValue.ToString()
+                                  + nameValue.ToString(CultureInfo.InvariantCulture)
                                   + StringTable.Get(1740)
                                   + StringTable.Get(1745)
-                                  + pathValue.ToString()
+                                  + pathValue.ToString(CultureInfo.InvariantCulture)
                                   + StringTable.Get(1731)
-                                  + valueValue.ToString()
+                                  + valueValue.ToString(CultureInfo.InvariantCulture)
                                   + StringTable.Get(1731)
                                   + EscapeSql(keyBox.Text)
                                   + StringTable.Get(1791);
@@ -610,14 +611,14 @@ namespace App
                                   + StringTable.Get(1710)
                                   + EscapeSql(Convert.ToString(reportCombo.SelectedValue))
                                   + StringTable.Get(1731)
-                                  + descriptionValue.ToString()
+                                  + descriptionValue.ToString(CultureInfo.InvariantCulture)
                                   + StringTable.Get(1731)
-                                  + nameValue.ToString()
+                                  + nameValue.ToString(CultureInfo.InvariantCulture)
                                   + StringTable.Get(1740)
                                   + StringTable.Get(1745)
-                                  + pathValue.ToString()
+                                  + pathValue.ToString(CultureInfo.InvariantCulture)
                                   + StringTable.Get(1731)
-                                  + valueValue.ToString()
+                                  + valueValue.ToString(CultureInfo.InvariantCulture)
                                   + StringTable.Get(1731)
                                   + EscapeSql(keyBox.Text)
                                   + StringTable.Get(1791);
