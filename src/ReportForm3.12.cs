@@ -24,16 +24,16 @@ namespace App
 			}
 			try
 			{
-				string divisorText = Sentinel110.GetText(this.divisorBox);
+				string divisorText = Sentinel110.GetText(this.divisorBox).Replace("'", "''");
 				string codeText = Sentinel110.GetText(this.codeBox);
 				char[] ch = new char[1];
 				ch[0] = ' ';
 				double codeValue = 
 					StaticHolder130.ToDouble(SingletonHolder083.Strip(codeText, ch));
 				string inputText = Sentinel110.GetText(this.inputBox);
-				string pendingText = Sentinel110.GetText(this.pendingCountBox);
-				string approvedText = Sentinel110.GetText(this.approvedCountBox);
-				string subtotalText = Sentinel110.GetText(this.txtSubtotal);
+				string pendingText = Sentinel110.GetText(this.pendingCountBox).Replace("'", "''");
+				string approvedText = Sentinel110.GetText(this.approvedCountBox).Replace("'", "''");
+				string subtotalText = Sentinel110.GetText(this.txtSubtotal).Replace("'", "''");
 				string secondInputText = Sentinel110.GetText(this.secondInputBox);
 				ch = new char[1];
 				ch[0] = '/';
@@ -112,7 +112,7 @@ namespace App
 				{
 					text3,
 					StringTable.Get(1710),
-					Sentinel110.GetText(this.keyLabel),
+					Sentinel110.GetText(this.keyLabel).Replace("'", "''"),
 					StringTable.Get(1731),
 					SingletonHolder093.Format(ref fromValue, StringTable.Get(2058)),
 					StringTable.Get(1731),
