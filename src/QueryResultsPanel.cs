@@ -106,7 +106,7 @@ namespace App
             rx2.Style = eDotNetBarStyle.Windows7;
             rx2.TabIndex = 7;
             rx2.Text = "&Chỉnh Sửa";
-            rx2.Click += new EventHandler(this.deleteButton_Click);
+            rx2.Click += new EventHandler(this.addButton_Click);
             ButtonX rx3 = this.editButton;
             rx3.AccessibleRole = AccessibleRole.PushButton;
             rx3.ColorTable = eButtonColor.BlueOrb;
@@ -126,7 +126,7 @@ namespace App
             rx4.Style = eDotNetBarStyle.Windows7;
             rx4.TabIndex = 12;
             rx4.Text = "&Xóa";
-            rx4.Click += new EventHandler(this.addButton_Click);
+            rx4.Click += new EventHandler(this.deleteButton_Click);
             this.grid.AllowUserToAddRows = false;
             this.grid.AllowUserToDeleteRows = false;
             this.grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.ColumnHeader;
@@ -161,7 +161,7 @@ namespace App
             style3.SelectionForeColor = SystemColors.ControlText;
             style3.WrapMode = DataGridViewTriState.False;
             this.grid.RowHeadersDefaultCellStyle = style3;
-            this.grid.SelectionMode = DataGridViewSelectionMode.CellSelect;
+            this.grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.grid.Size = new Size(0x31c, 0x17f);
             this.grid.TabIndex = 5;
             base.AutoScaleDimensions = new SizeF(6f, 13f);
@@ -213,7 +213,7 @@ namespace App
             // The action is logged before the dialog opens, so it is recorded even if the user
             // cancels.
             AppointmentForm form = new AppointmentForm();
-            this.dataAccess.LogAction(this.tableName, "Lưu", "&Xóa");
+            this.dataAccess.LogAction(this.tableName, "Lưu", "&Chỉnh Sửa");
             DialogResult result = form.ShowDialog();
             // Reload after the modal form closes so any rows it saved appear.
             this.LoadData();
@@ -276,7 +276,7 @@ namespace App
                             string strSQL = string.Concat("delete from CT_MMAY_HCD_INT where MACC='", this.grid.SelectedRows[i].Cells[0].Value.ToString().Replace("'", "''"), "'");
                             this.dataAccess.ExecuteNonQuery(strSQL);
                             this.LoadData();
-                            this.dataAccess.LogAction(this.tableName, "Lưu", "&Chỉnh Sửa");
+                            this.dataAccess.LogAction(this.tableName, "Lưu", "&Xóa");
                         }
                         catch (Exception exception)
                         {
