@@ -312,7 +312,7 @@ namespace App
         {
             try
             {
-                string query = StringTable.Get(33742) + KeyTextBox.Text + StringTable.Get(648);
+                string query = StringTable.Get(33742) + KeyTextBox.Text.Replace("'", "''") + StringTable.Get(648);
                 DataTable table = dataAccess.GetDataTable(query);
                 ItemComboBox.DataSource = table;
                 ItemComboBox.DisplayMember = StringTable.Get(33687);
@@ -350,7 +350,7 @@ namespace App
         {
             try
             {
-                dataAccess.ExecuteReader(StringTable.Get(34020) + KeyTextBox.Text + StringTable.Get(648), DateInput, Constants.GetInt32(33064));
+                dataAccess.ExecuteReader(StringTable.Get(34020) + KeyTextBox.Text.Replace("'", "''") + StringTable.Get(648), DateInput, Constants.GetInt32(33064));
             }
             catch (Exception)
             {
@@ -409,7 +409,7 @@ namespace App
                         + StringTable.Get(34210)
                         + active
                         + StringTable.Get(34237)
-                        + KeyTextBox.Text
+                        + KeyTextBox.Text.Replace("'", "''")
                         + StringTable.Get(648);
                     dataAccess.ExecuteNonQuery(query);
                     Close();
