@@ -69,7 +69,7 @@ namespace App
             char[] delimiterChars = new char[Constants.GetInt(50468)];
             delimiterChars[Constants.GetInt(50472)] = (char)Constants.GetInt(50476);
 
-            value_time_end = Convert.ToDouble(s_time_end.Split(delimiterChars));
+            double.TryParse(s_time_end.Trim(delimiterChars), out value_time_end);
             res = !(value_time_end <= Constants.GetDouble(50480));
             if (!res)
             {
@@ -116,7 +116,7 @@ namespace App
                     String s_time_end = this.numberBox.Text;
                     char[] delimiterChars = new char[Constants.GetInt(50524)];
                     delimiterChars[Constants.GetInt(50528)] = (char)Constants.GetInt(50532);
-                    value_end = Convert.ToDouble(s_time_end.Split(delimiterChars));
+                    value_end = Convert.ToDouble(s_time_end.Trim(delimiterChars));
                     isLocked = Constants.GetInt(50536) != 0;
                     this.numberBox.Text = value_end.ToString(StringTable.Get(1322));
                 }
@@ -166,7 +166,7 @@ namespace App
                 String query;
                 char[] delimiterChars = new char[Constants.GetInt(50592)];
                 delimiterChars[Constants.GetInt(50596)] = (char)Constants.GetInt(50600);
-                value_time_end = Convert.ToDouble(s_time_end.Split(delimiterChars));
+                value_time_end = Convert.ToDouble(s_time_end.Trim(delimiterChars));
                 object[] objArray = new object[Constants.GetInt(50604)];
                 objArray[Constants.GetInt(50608)] = StringTable.Get(44462);
                 objArray[Constants.GetInt(50612)] = Convert.ToString(this.cmb_tlamviec.SelectedValue).Replace("'", "''");
@@ -207,7 +207,7 @@ namespace App
                 String query;
                 char[] delimiterChars = new char[Constants.GetInt(50676)];
                 delimiterChars[Constants.GetInt(50680)] = (char)Constants.GetInt(50684);
-                value_time_end = Convert.ToDouble(s_time_end.Split(delimiterChars));
+                value_time_end = Convert.ToDouble(s_time_end.Trim(delimiterChars));
                 object[] objArray = new object[Constants.GetInt(50688)];
                 objArray[Constants.GetInt(50692)] = StringTable.Get(44462);
                 objArray[Constants.GetInt(50696)] = Convert.ToString(this.cmb_tlamviec.SelectedValue).Replace("'", "''");
