@@ -172,7 +172,9 @@ CREATE TABLE IF NOT EXISTS ct_mmay_hcd_int (
 
 -- RecordGridControl
 CREATE TABLE IF NOT EXISTS chitieuthanhtich (
-    ma text
+    ma text,
+    ten text,
+    level int
 );
 
 -- RecordsControl: SELECT * is read by position: code, name, path.

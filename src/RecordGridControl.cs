@@ -29,7 +29,7 @@ namespace App
 		{
 			try
 			{
-				string sql = " ma";
+				string sql = "select ma";
 				sql = sql + ", ten";
 				sql = sql + ", level";
 				sql = sql + " from chitieuthanhtich order by level";
@@ -111,7 +111,6 @@ namespace App
 						{
 							string s2 = "delete from chitieuthanhtich where ma =" + Convert.ToString(grd.Rows[i].Cells[0].Value).Replace("'", "''") + "TheMazc";
 							dataAccess.ExecuteNonQuery(s2);
-							LoadData();
 							dataAccess.WriteLog(Convert.ToString(TableName), "đbaq", "Đóng");
 						}
 						catch(Exception ex)
@@ -121,6 +120,7 @@ namespace App
 						}
 						i = i + 1;
 					}
+					LoadData();
 				}
 			}
 		}

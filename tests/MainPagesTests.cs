@@ -168,15 +168,37 @@ namespace App.Tests
         }
 
         [Fact]
+        public void TargetsPageListsItsRowsByLevel()
+        {
+            dataAccess.ExecuteNonQuery("INSERT INTO chitieuthanhtich (ma, ten, level) VALUES (@key2, @name2, 2), (@key, @name, 1)",
+                new NpgsqlParameter("key", key), new NpgsqlParameter("name", "Chuyên cần"),
+                new NpgsqlParameter("key2", key + "b"), new NpgsqlParameter("name2", "Năng suất"));
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                using (RecordGridControl page = new RecordGridControl())
+                using (Form host = Host(page))
+                {
+                    DataGridViewX grid = Field<DataGridViewX>(page, "grd");
+                    Assert.Equal(new[] { "Chuyên cần", "Năng suất" }, grid.Rows.Cast<DataGridViewRow>()
+                        .Where(r => Convert.ToString(r.Cells[0].Value).StartsWith(key)).Select(r => (string)r.Cells[1].Value));
+                    Assert.Empty(boxes.Texts);
+                }
+            }
+            finally
+            {
+                dataAccess.ExecuteNonQuery("DELETE FROM chitieuthanhtich WHERE ma LIKE @pattern", new NpgsqlParameter("pattern", key + "%"));
+            }
+        }
+
+        [Fact]
         public void PagesWhoseListSqlIsRefusedShowAndLogTheError()
         {
-            // RecordGridControl's statement lacks its SELECT, RecordsEditorControl calls a stored
-            // procedure the SQL Server way, PageEditor quotes with MySQL backticks and
-            // DataEditorControl sends a bare column list.
+            // RecordsEditorControl calls a stored procedure the SQL Server way, PageEditor quotes
+            // with MySQL backticks and DataEditorControl sends a bare column list.
             // With the list empty, their delete buttons ask nothing.
             var pages = new (Func<Control> make, string delete)[]
             {
-                (() => new RecordGridControl(), "btnClose"),
                 (() => new RecordsEditorControl(), "btnDelete"),
                 (() => new PageEditor(), "deleteButton"),
                 (() => new DataEditorControl(), "btnEnd"),
