@@ -149,7 +149,7 @@ namespace App
             dataGridViewCellStyle9.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle9.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.recordsGrid.RowHeadersDefaultCellStyle = dataGridViewCellStyle9;
-            this.recordsGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.ColumnHeaderSelect;
+            this.recordsGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.recordsGrid.Size = new System.Drawing.Size(907, 342);
             this.recordsGrid.TabIndex = 2;
             // RecordGridControl3
