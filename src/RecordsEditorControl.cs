@@ -254,11 +254,12 @@ namespace App
                 bool flag2 = dialogResult == DialogResult.Yes;
                 if(flag2)
                 {
-                    // Deletes one call per listed row, reading the key from the first column. A
+                    // Deletes one call per selected row, reading the key from the first column. A
                     // failing row shows its error and the loop goes on with the next, so a partial
                     // delete is possible.
                     for(int i = 0; i < GridView_LoadBaoCao.Rows.Count; i++)
                     {
+                        if(!GridView_LoadBaoCao.Rows[i].Selected) continue;
                         try
                         {
                             // Doubling each single quote keeps a value that contains an apostrophe
