@@ -274,7 +274,7 @@ namespace App
                         {
                             // Doubling single quotes keeps a name containing ' inside the SQL
                             // string literal. For example, O'Hara becomes O''Hara.
-                            string command = "update IDANDNAME set NAME = '" + dataGridViewX1.Rows[rowIndex].Cells[1].Value.ToString().Replace("'", "''") + "' ";
+                            string command = "update IDANDNAME set NAME = '" + dataGridViewX1.Rows[rowIndex].Cells[1].Value.ToString().Replace("'", "''") + "' where ID = '" + dataGridViewX1.Rows[rowIndex].Cells[0].Value.ToString().Replace("'", "''") + "' ";
                             dataAccess.ExecuteNonQuery(command);
                             // LoadData rebinds the grid inside the loop. Later passes read rows
                             // from the refreshed table, and Rows.Count is checked again on each

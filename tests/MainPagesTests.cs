@@ -140,8 +140,9 @@ namespace App.Tests
         [Fact]
         public void NamesPageListsItsRowsAndSavesNamesWithQuotes()
         {
-            dataAccess.ExecuteNonQuery("INSERT INTO idandname (id, name, congtrinh) VALUES (@key, @name, @congtrinh)",
-                new NpgsqlParameter("key", key), new NpgsqlParameter("name", "O'Hara"), new NpgsqlParameter("congtrinh", ""));
+            dataAccess.ExecuteNonQuery("INSERT INTO idandname (id, name, congtrinh) VALUES (@key, @name, @congtrinh), (@key2, @name2, @congtrinh)",
+                new NpgsqlParameter("key", key), new NpgsqlParameter("name", "O'Hara"), new NpgsqlParameter("congtrinh", ""),
+                new NpgsqlParameter("key2", key + "b"), new NpgsqlParameter("name2", "Lan"));
             try
             {
                 using (MessageBoxes boxes = new MessageBoxes("OK"))
@@ -157,12 +158,13 @@ namespace App.Tests
                     Assert.Equal("Thong bao: Ban hay chon dòng dữ liệu muốn SuaẠ", boxes.Texts.First());
                     Assert.Single(boxes.Texts);
                     Assert.Equal("O'Hara", dataAccess.Query("SELECT name FROM idandname WHERE id = @key", new NpgsqlParameter("key", key)).Rows[0]["name"]);
+                    Assert.Equal("Lan", dataAccess.Query("SELECT name FROM idandname WHERE id = @key", new NpgsqlParameter("key", key + "b")).Rows[0]["name"]);
                     Assert.Contains(History().Rows.Cast<DataRow>(), r => (string)r["functionname"] == "ComboData" && (string)r["action"] == "Sửa");
                 }
             }
             finally
             {
-                dataAccess.ExecuteNonQuery("DELETE FROM idandname WHERE id = @key", new NpgsqlParameter("key", key));
+                dataAccess.ExecuteNonQuery("DELETE FROM idandname WHERE id LIKE @pattern", new NpgsqlParameter("pattern", key + "%"));
                 dataAccess.ExecuteNonQuery("DELETE FROM tbhistory WHERE objectname = @key", new NpgsqlParameter("key", key));
             }
         }
