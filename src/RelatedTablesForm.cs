@@ -46,23 +46,30 @@ namespace App
         
         private void OnCompareClick(object sender, System.EventArgs args)
         {
-            string firstQuery = StringTable.Get(15858);
-            firstQuery = TextJoiner.Call(firstQuery, StringTable.Get(16040));
-            firstQuery = TextJoiner.Call(firstQuery, StringTable.Get(16282));
-            firstQuery = TextJoiner.Call(firstQuery, StringTable.Get(39122));
-            firstQuery = TextJoiner.Call(firstQuery, StringTable.Get(39320));
-            // Both queries share their three middle fragments and differ only in the first and
-            // last, so a change to a shared fragment alters both results.
-            System.Data.DataTable firstTable = this.dataAccess.GetDataTable(firstQuery);
-            string secondQuery = StringTable.Get(39528);
-            secondQuery = TextJoiner.Call(secondQuery, StringTable.Get(16040));
-            secondQuery = TextJoiner.Call(secondQuery, StringTable.Get(16282));
-            secondQuery = TextJoiner.Call(secondQuery, StringTable.Get(39122));
-            secondQuery = TextJoiner.Call(secondQuery, StringTable.Get(39722));
-            System.Data.DataTable secondTable = this.dataAccess.GetDataTable(secondQuery);
-            // This handler has no try block, unlike the load path, so a failing query or relation
-            // rises from the click event without reaching the log.
-            GridBinder.Invoke(this.resultGrid, MergeTables(firstTable, secondTable));
+            try
+            {
+                string firstQuery = StringTable.Get(15858);
+                firstQuery = TextJoiner.Call(firstQuery, StringTable.Get(16040));
+                firstQuery = TextJoiner.Call(firstQuery, StringTable.Get(16282));
+                firstQuery = TextJoiner.Call(firstQuery, StringTable.Get(39122));
+                firstQuery = TextJoiner.Call(firstQuery, StringTable.Get(39320));
+                // Both queries share their three middle fragments and differ only in the first and
+                // last, so a change to a shared fragment alters both results.
+                System.Data.DataTable firstTable = this.dataAccess.GetDataTable(firstQuery);
+                string secondQuery = StringTable.Get(39528);
+                secondQuery = TextJoiner.Call(secondQuery, StringTable.Get(16040));
+                secondQuery = TextJoiner.Call(secondQuery, StringTable.Get(16282));
+                secondQuery = TextJoiner.Call(secondQuery, StringTable.Get(39122));
+                secondQuery = TextJoiner.Call(secondQuery, StringTable.Get(39722));
+                System.Data.DataTable secondTable = this.dataAccess.GetDataTable(secondQuery);
+                // As on the load path, a failing query or relation is shown and written to the log.
+                GridBinder.Invoke(this.resultGrid, MergeTables(firstTable, secondTable));
+            }
+            catch (System.Exception ex)
+            {
+                Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(267));
+                this.dataAccess.WriteLog(Sentinel035.Invoke(ex));
+            }
         }
         
         /// <summary>
