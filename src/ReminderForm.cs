@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -367,7 +368,7 @@ namespace App
                         StringTable.Get(1731),
                         so.ToString(),
                         StringTable.Get(1731),
-                        startDateInput.Value,
+                        startDateInput.Value.ToString(StringTable.Get(1752), CultureInfo.InvariantCulture),
                         StringTable.Get(1740)
                     });
                     ls_noidung_sql = ls_noidung_sql + StringTable.Get(1745) + DateTime.Now.ToString(StringTable.Get(1752)) + StringTable.Get(1791);
@@ -411,7 +412,7 @@ namespace App
                         StringTable.Get(1731),
                         so.ToString(),
                         StringTable.Get(1731),
-                        startDateInput.Value,
+                        startDateInput.Value.ToString(StringTable.Get(1752), CultureInfo.InvariantCulture),
                         StringTable.Get(1740)
                     });
                     ls_noidung_sql = ls_noidung_sql + StringTable.Get(1745) + DateTime.Now.ToString(StringTable.Get(1752)) + StringTable.Get(1791);
