@@ -411,9 +411,9 @@ MessageBox.Show(ex.Message, ResourceStrings.Get(1337));
 }
 private void ReportComboBox_TextChanged(object sender, System.EventArgs e)
 {
-// Rebinds the combo to the unfiltered list, replacing the DataSource set in LoadRecordTypes and
-// resetting the selection.
-LoadAllTypes();
+// Refreshes the value for the shown type, keeping the DataSource set in LoadRecordTypes and the
+// selection.
+LoadTypeValue();
 }
 private void submitButton_Click(object sender, System.EventArgs e)
 {
