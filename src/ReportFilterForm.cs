@@ -61,11 +61,11 @@ namespace App
             try
             {
                 string query = "Select LASTNAME,FIRSTNAME,BADGENUMBER,TIME,convert(datetime,TIME) as NGAY,DEPTNAME from TimeKeeperData where TIME >='2021-02-01' ";
-                // Both bounds use the same midnight value, so only records whose converted TIME is
-                // exactly that midnight match. The DateTime is turned into text with the current
-                // culture's format before SQL Server parses it.
-                query += " and convert(datetime,TIME) >= '" + dateInput.Value.Date + "'";
-                query += " and convert(datetime,TIME) <= '" + dateInput.Value.Date + "'";
+                // The range runs from the selected day's midnight up to, but not including, the next
+                // midnight. Dates are sent as yyyyMMdd text, which SQL Server reads the same way
+                // under any language setting.
+                query += " and convert(datetime,TIME) >= '" + dateInput.Value.Date.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "'";
+                query += " and convert(datetime,TIME) < '" + dateInput.Value.Date.AddDays(1).ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 // Quotes are doubled so a badge number containing an apostrophe stays inside the
                 // SQL string literal.
                 query += " and (BADGENUMBER='" + KeywordTextBox.Text.Replace("'", "''") + "')";
