@@ -19,14 +19,14 @@ namespace App
             }
             else try
             {
-                string baseAmount = BaseAmountBox.Text;
+                string baseAmount = BaseAmountBox.Text.Replace("'", "''");
                 string flag = FlagBox.Text;
 
                 double flagValue = double.Parse(flag.Trim(new char[] { ',' }));
                 string taxRate = TaxRateBox.Text;
-                string discount = DiscountBox.Text;
-                string rate2 = rateBox2.Text;
-                string result = ResultBox.Text;
+                string discount = DiscountBox.Text.Replace("'", "''");
+                string rate2 = rateBox2.Text.Replace("'", "''");
+                string result = ResultBox.Text.Replace("'", "''");
 
                 double total = double.Parse(TotalBox.Text.Trim(new char[] { ',' }));
                 double unitPrice = double.Parse(UnitPriceBox.Text.Trim(new char[] { ',' }));
@@ -44,14 +44,14 @@ namespace App
                 double amount2 = double.Parse(amountBox2.Text.Trim());
                 double result2 = double.Parse(resultBox2.Text.Trim());
                 double lineSix = double.Parse(LineSixBox.Text.Trim());
-                string balance = BalanceBox.Text;
+                string balance = BalanceBox.Text.Replace("'", "''");
                 double finalValue = double.Parse(FinalBox.Text.Trim(new char[] { ',' }));
 
                 string query = StringTable.Get(17699);
                 query = query + StringTable.Get(17919);
                 query = query + StringTable.Get(18159);
 
-                query = query + StringTable.Get(1710) + firstLabel.Text
+                query = query + StringTable.Get(1710) + firstLabel.Text.Replace("'", "''")
                     + StringTable.Get(1731) + endDate.Value.ToString(StringTable.Get(2058))
                     + StringTable.Get(1731) + startDate.Value.ToString(StringTable.Get(2058))
                     + StringTable.Get(1740);
