@@ -122,7 +122,7 @@ namespace App
         {
             try
             {
-                string query = InstanceHolder059.Call(StringTable.Get(72186), Sentinel106.Invoke(accountCombo), StringTable.Get(648));
+                string query = InstanceHolder059.Call(StringTable.Get(72186), Convert.ToString(Sentinel106.Invoke(accountCombo)).Replace("'", "''"), StringTable.Get(648));
                 DataTable table = dataAccess.GetTable(query);
 
                 if (!((InstanceHolder016.Invoke(InstanceHolder078.Invoke(table)) > Constants.Get(101604) ? 1 : 0) == Constants.Get(101608)))
