@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 namespace App
 {
@@ -8,7 +9,7 @@ namespace App
         private void RunFirstQuery (){
             try {
             	string MaCN = Convert.ToString(resultGrid.CurrentRow.Cells["MaCanBo"].Value);
-                object[] obj = { StringTable.Get(13158), MaCN, StringTable.Get(13450), endDate.Value, StringTable.Get(10648), startDate.Value, StringTable.Get(648) };
+                object[] obj = { StringTable.Get(13158), MaCN, StringTable.Get(13450), endDate.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(10648), startDate.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(648) };
                 string query = string.Concat(obj);
                 DataTable dt = dataAccess.GetDataTable(query);
                 if (Convert.ToInt32(dt.Rows.Count) > 0)
@@ -30,7 +31,7 @@ namespace App
         private void RunSecondQuery (){
             try {
             	string MaCN = Convert.ToString(resultGrid.CurrentRow.Cells["MaCanBo"].Value);
-                object[] obj = { StringTable.Get(13567), endDate.Value, StringTable.Get(10648), startDate.Value, StringTable.Get(13059), MaCN, StringTable.Get(648) };
+                object[] obj = { StringTable.Get(13567), endDate.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(10648), startDate.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(13059), MaCN, StringTable.Get(648) };
                 string query = string.Concat(obj);
                 DataTable dt = dataAccess.GetDataTable(query);
                 if (Convert.ToInt32(dt.Rows.Count) > 0)
@@ -52,7 +53,7 @@ namespace App
         private void RunThirdQuery (){
             try {
             	string MaCN = Convert.ToString(resultGrid.CurrentRow.Cells["MaCanBo"].Value);
-                object[] obj = { StringTable.Get(13773), endDate.Value, StringTable.Get(10648), startDate.Value, StringTable.Get(13059), MaCN, StringTable.Get(648) };
+                object[] obj = { StringTable.Get(13773), endDate.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(10648), startDate.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(13059), MaCN, StringTable.Get(648) };
                 string query = string.Concat(obj);
                 DataTable dt = dataAccess.GetDataTable(query);
                 if (Convert.ToInt32(dt.Rows.Count) > 0)
