@@ -8,7 +8,7 @@ namespace App {
 
 		private void LookupFirstValue() {
 			try {
-				string manv = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11608))));
+				string manv = EscapeSqlText(SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11608)))));
 				object[] parts = new object[Constants.Get(11612)];
 				parts[Constants.Get(11616)] = StringTable.Get(13158);
 				parts[Constants.Get(11620)] = manv;
@@ -41,7 +41,7 @@ namespace App {
 
 		private void LookupSecondValue() {
 			try {
-				string manv = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11668))));
+				string manv = EscapeSqlText(SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11668)))));
 				object[] parts = new object[Constants.Get(11672)];
 				parts[Constants.Get(11676)] = StringTable.Get(13567);
 				parts[Constants.Get(11680)] = InstanceHolder049.Invoke(endDate);
@@ -74,7 +74,7 @@ namespace App {
 
 		private void LookupThirdValue() {
 			try {
-				string manv = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11728))));
+				string manv = EscapeSqlText(SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11728)))));
 				object[] parts = new object[Constants.Get(11732)];
 				parts[Constants.Get(11736)] = StringTable.Get(13773);
 				parts[Constants.Get(11740)] = InstanceHolder049.Invoke(endDate);
@@ -107,7 +107,7 @@ namespace App {
 
 		private void LookupFourthValue() {
 			try {
-				string manv = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11788))));
+				string manv = EscapeSqlText(SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11788)))));
 				string strsql = StaticHolder25.Call(StringTable.Get(13997), manv, StringTable.Get(12531));
 				DataTable rpMonth = dataAccess.ExecuteQuery(strsql);
 
@@ -132,7 +132,7 @@ namespace App {
 
 		private void LookupFifthValue() {
 			try {
-				string manv = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11816))));
+				string manv = EscapeSqlText(SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11816)))));
 				string strsql = StaticHolder25.Call(StringTable.Get(14172), manv, StringTable.Get(648));
 				DataTable rpMonth = dataAccess.ExecuteQuery(strsql);
 
