@@ -22,21 +22,21 @@ namespace App {
                     }
                     int dotIndex = text.IndexOf('.');
                     if (dotIndex != -1) {
-                        // Throws when fewer than three characters follow the '.'. The catch below
-                        // then shows the message, and the field keeps its unformatted text.
-                        string decimals = text.Substring(dotIndex + 1, 3);
+                        // Takes at most three characters after the '.'.
+                        string decimals = text.Substring(dotIndex + 1, Math.Min(3, text.Length - dotIndex - 1));
                     }
                     var rawText = firstInput.Text;
                     var separators = new char[1];
                     separators[0] = ',';
-                    // Commas are stripped before converting, so "1,234" becomes 1234. The
-                    // conversion uses the current culture.
-                    double value = Convert.ToDouble(rawText.Replace(separators[0].ToString(), ""));
-                    // The flag must be set before Text is assigned: the assignment re-enters this
-                    // handler, which then takes the else branch.
-                    FirstEnabled = true;
+                    // Group separators of the current culture are stripped before converting, so
+                    // "1,234" becomes 1234. The conversion uses the current culture.
+                    double value = Convert.ToDouble(rawText.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, ""));
+                    // The flag must be set before Text is assigned: an assignment that changes the
+                    // text re-enters this handler, which then takes the else branch.
                     // "#,##0" keeps no decimals and rounds, so 1234567.6 is shown as "1,234,568".
-                    firstInput.Text = value.ToString("#,##0");
+                    string formatted = value.ToString("#,##0");
+                    FirstEnabled = formatted != firstInput.Text;
+                    firstInput.Text = formatted;
                 } else {
                     // This is the re-entrant call caused by the assignment above. It clears the
                     // flag so the next keystroke is reformatted, then puts the caret after the
@@ -62,14 +62,15 @@ namespace App {
                     }
                     int dotIndex = text.IndexOf('.');
                     if (dotIndex != -1) {
-                        string decimals = text.Substring(dotIndex + 1, 3);
+                        string decimals = text.Substring(dotIndex + 1, Math.Min(3, text.Length - dotIndex - 1));
                     }
                     var rawText = secondInput.Text;
                     var separators = new char[1];
                     separators[0] = ',';
-                    double value = Convert.ToDouble(rawText.Replace(separators[0].ToString(), ""));
-                    SecondEnabled = true;
-                    secondInput.Text = value.ToString("#,##0");
+                    double value = Convert.ToDouble(rawText.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, ""));
+                    string formatted = value.ToString("#,##0");
+                    SecondEnabled = formatted != secondInput.Text;
+                    secondInput.Text = formatted;
                 } else {
                     SecondEnabled = false;
                     secondInput.Select(secondInput.TextLength, 0);
@@ -94,14 +95,15 @@ namespace App {
                     }
                     int dotIndex = text.IndexOf('.');
                     if (dotIndex != -1) {
-                        string decimals = text.Substring(dotIndex + 1, 3);
+                        string decimals = text.Substring(dotIndex + 1, Math.Min(3, text.Length - dotIndex - 1));
                     }
                     var rawText = heightBox.Text;
                     var separators = new char[1];
                     separators[0] = ',';
-                    double value = Convert.ToDouble(rawText.Replace(separators[0].ToString(), ""));
-                    ThirdEnabled = true;
-                    heightBox.Text = value.ToString("#,##0");
+                    double value = Convert.ToDouble(rawText.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, ""));
+                    string formatted = value.ToString("#,##0");
+                    ThirdEnabled = formatted != heightBox.Text;
+                    heightBox.Text = formatted;
                 } else {
                     ThirdEnabled = false;
                     heightBox.Select(heightBox.TextLength, 0);
@@ -125,14 +127,15 @@ namespace App {
                     }
                     int dotIndex = text.IndexOf('.');
                     if (dotIndex != -1) {
-                        string decimals = text.Substring(dotIndex + 1, 3);
+                        string decimals = text.Substring(dotIndex + 1, Math.Min(3, text.Length - dotIndex - 1));
                     }
                     var rawText = fourthInput.Text;
                     var separators = new char[1];
                     separators[0] = ',';
-                    double value = Convert.ToDouble(rawText.Replace(separators[0].ToString(), ""));
-                    FourthEnabled = true;
-                    fourthInput.Text = value.ToString("#,##0");
+                    double value = Convert.ToDouble(rawText.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, ""));
+                    string formatted = value.ToString("#,##0");
+                    FourthEnabled = formatted != fourthInput.Text;
+                    fourthInput.Text = formatted;
                 } else {
                     FourthEnabled = false;
                     fourthInput.Select(fourthInput.TextLength, 0);
@@ -155,14 +158,15 @@ namespace App {
                     }
                     int dotIndex = text.IndexOf('.');
                     if (dotIndex != -1) {
-                        string decimals = text.Substring(dotIndex + 1, 3);
+                        string decimals = text.Substring(dotIndex + 1, Math.Min(3, text.Length - dotIndex - 1));
                     }
                     var rawText = fifthInput.Text;
                     var separators = new char[1];
                     separators[0] = ',';
-                    double value = Convert.ToDouble(rawText.Replace(separators[0].ToString(), ""));
-                    FifthEnabled = true;
-                    fifthInput.Text = value.ToString("#,##0");
+                    double value = Convert.ToDouble(rawText.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, ""));
+                    string formatted = value.ToString("#,##0");
+                    FifthEnabled = formatted != fifthInput.Text;
+                    fifthInput.Text = formatted;
                 } else {
                     FifthEnabled = false;
                     fifthInput.Select(fifthInput.TextLength, 0);
@@ -185,14 +189,15 @@ namespace App {
                     }
                     int dotIndex = text.IndexOf('.');
                     if (dotIndex != -1) {
-                        string decimals = text.Substring(dotIndex + 1, 3);
+                        string decimals = text.Substring(dotIndex + 1, Math.Min(3, text.Length - dotIndex - 1));
                     }
                     var rawText = amountBox.Text;
                     var separators = new char[1];
                     separators[0] = ',';
-                    double value = Convert.ToDouble(rawText.Replace(separators[0].ToString(), ""));
-                    SixthEnabled = true;
-                    amountBox.Text = value.ToString("#,##0");
+                    double value = Convert.ToDouble(rawText.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, ""));
+                    string formatted = value.ToString("#,##0");
+                    SixthEnabled = formatted != amountBox.Text;
+                    amountBox.Text = formatted;
                 } else {
                     SixthEnabled = false;
                     amountBox.Select(amountBox.TextLength, 0);
