@@ -26,9 +26,9 @@ namespace App
 					if (!(h.Trim() == ""))
 					{
 						i = (h.IndexOf(','));
-						// When there is no comma, i is -1 and this reads the first two characters,
-						// so a one-character entry throws and ends up in the message box.
-						if (!(i == 1))
+						// The two characters after a comma are read only when the entry has a comma
+						// followed by at least two characters.
+						if (i != -1 && h.Length >= i + 3)
 						{
 							j = (h.Substring(i + 1, 2));
 						}
@@ -75,7 +75,7 @@ namespace App
 					if (!(h.Trim() == ""))
 					{
 						i = (h.IndexOf(','));
-						if (!(i == 1))
+						if (i != -1 && h.Length >= i + 3)
 						{
 							j = (h.Substring(i + 1, 2));
 						}
@@ -118,7 +118,7 @@ namespace App
 					if (!(h.Trim() == ""))
 					{
 						i = (h.IndexOf(','));
-						if (!(i == 1))
+						if (i != -1 && h.Length >= i + 3)
 						{
 							j = (h.Substring(i + 1, 2));
 						}
