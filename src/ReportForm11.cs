@@ -500,7 +500,7 @@ namespace App {
         }
         private void LoadMachineValue() {
             try {
-                string sql = string.Format("DELETE Log WHERE MaMayChamCong='{0}' and DATEDIFF(DAY,Ngay,GETDATE())<={1}", ToSqlText(machineComboBox.SelectedValue), 0);
+                string sql = string.Format("SELECT ID FROM Log WHERE MaMayChamCong='{0}' and DATEDIFF(DAY,Ngay,GETDATE())<={1}", ToSqlText(machineComboBox.SelectedValue), 0);
                 System.Data.DataTable table = dataAccess.GetDataTable(sql);
                 // The first cell of the first returned row becomes the number text. With no rows
                 // the box is cleared.
@@ -593,7 +593,7 @@ namespace App {
                 // explicitly false are inserted.
                 for (int rowIndex = 0; rowIndex < this.resultGrid.Rows.Count; rowIndex += 1) {
                     System.Windows.Forms.DataGridViewRow row = this.resultGrid.Rows[rowIndex];
-                    string employeeId = System.Convert.ToString(row.Cells[0].Value);
+                    string employeeId = System.Convert.ToString(row.Cells[1].Value);
                     if (row.Cells[0].Value != null) {
                         this.rowChecked = (bool)row.Cells[0].Value;
                         if (!this.rowChecked) {
@@ -633,7 +633,7 @@ namespace App {
                 // clearing the input.
                 for (int rowIndex = 0; rowIndex < this.resultGrid.Rows.Count; rowIndex += 1) {
                     System.Windows.Forms.DataGridViewRow row = this.resultGrid.Rows[rowIndex];
-                    string employeeId = System.Convert.ToString(row.Cells[0].Value);
+                    string employeeId = System.Convert.ToString(row.Cells[1].Value);
                     if (row.Cells[0].Value != null) {
                         this.rowChecked = (bool)row.Cells[0].Value;
                         if (!this.rowChecked) {

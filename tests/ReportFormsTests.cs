@@ -367,7 +367,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void ClockLogDialogReportsTheDeleteStatementPostgreSqlRefuses()
+        public void ClockLogDialogReportsTheMachineQueryPostgreSqlRefuses()
         {
             MakeMachine();
             try
@@ -377,10 +377,10 @@ namespace App.Tests
                 {
                     form.Show();
 
-                    // "DELETE Log WHERE ... DATEDIFF(DAY,Ngay,GETDATE())" is SQL Server's dialect.
+                    // "SELECT ID FROM Log WHERE ... DATEDIFF(DAY,Ngay,GETDATE())" is SQL Server's dialect.
                     Assert.NotEmpty(boxes.Texts);
                     Assert.All(boxes.Texts, t => Assert.StartsWith("Thông báo: Npgsql.PostgresException", t));
-                    Assert.All(boxes.Texts, t => Assert.Contains("syntax error at or near \"Log\"", t));
+                    Assert.All(boxes.Texts, t => Assert.Contains("column \"day\" does not exist", t));
                     Assert.Equal("", Field<TextBoxX>(form, "numberBox").Text);
                 }
             }
@@ -414,12 +414,12 @@ namespace App.Tests
                     Assert.Equal("", Field<TextBoxX>(form, "numberBox").Text);
                 }
 
-                // MaNhanVien takes the tick cell's own value.
+                // MaNhanVien takes the row's first data column, the login name.
                 DataTable table = dataAccess.Query("SELECT manhanvien, loaimay, id, ngay FROM log WHERE mamaychamcong = @key", new NpgsqlParameter("key", key));
                 Assert.Equal(2, table.Rows.Count);
                 Assert.All(table.Rows.Cast<DataRow>(), r =>
                 {
-                    Assert.Equal("False", r["manhanvien"]);
+                    Assert.Equal(key, r["manhanvien"]);
                     Assert.Equal(0, r["loaimay"]);
                     Assert.Equal(4m, r["id"]);
                     Assert.Equal(new DateTime(2024, 4, 5, 7, 45, 0), r["ngay"]);
