@@ -104,7 +104,7 @@ namespace App
                 string sql = StaticHolder25.Call(
                     "select Avg(dbo.chi_tiet_xuat_kho.so_luong_xuat_kho) as soluongtra from  dbo.chi_tiet_xuat_kho, " +
                     "dbo.tra_vat_tu_noi_bo, dbo.phieu_xuat_kho WHERE dbo.chi_tiet_xuat_kho.so_phieu_xuat_kho = dbo.tra_vat_tu_noi_bo.so_phieu_xuat_kho " +
-                    "AND dbo.chi_tiet_xuat_kho.ma_so_tra_vat_tu = dbo.tra_vat_tu_noi_bo.ma_so_tra_vat_tu AND dbo.phieu_xuat_kho.loai_phieu_xuat =1 and chi_tiet_xuat_kho.so_phieu_xuat_kho ='", EscapeSqlLiteral(selectedId), "'");
+                    "AND dbo.chi_tiet_xuat_kho.ma_so_tra_vat_tu = dbo.tra_vat_tu_noi_bo.ma_so_tra_vat_tu AND dbo.phieu_xuat_kho.so_phieu_xuat_kho = dbo.chi_tiet_xuat_kho.so_phieu_xuat_kho AND dbo.phieu_xuat_kho.loai_phieu_xuat =1 and chi_tiet_xuat_kho.so_phieu_xuat_kho ='", EscapeSqlLiteral(selectedId), "'");
 
                 DataTable table = dataAccess.GetTable(sql);
 
@@ -146,7 +146,7 @@ namespace App
                 string sql = SingletonHolder052.Call(new object[] {
                     "SELECT Avg (dbo.chi_tiet_xuat_kho.so_luong_xuat_kho) as soluongtra from  dbo.chi_tiet_xuat_kho, dbo.tra_vat_tu_noi_bo, dbo.phieu_xuat_kho WHERE " +
                     "dbo.chi_tiet_xuat_kho.so_phieu_xuat_kho = dbo.tra_vat_tu_noi_bo.so_phieu_xuat_kho AND dbo.chi_tiet_xuat_kho.ma_so_tra_vat_tu = dbo.tra_vat_tu_noi_bo.ma_so_tra_vat_tu " +
-                    "AND dbo.phieu_xuat_kho.loai_phieu_xuat =1 and tra_vat_tu_noi_bo.ngay_tra >= '",
+                    "AND dbo.phieu_xuat_kho.so_phieu_xuat_kho = dbo.chi_tiet_xuat_kho.so_phieu_xuat_kho AND dbo.phieu_xuat_kho.loai_phieu_xuat =1 and tra_vat_tu_noi_bo.ngay_tra >= '",
                     InstanceHolder049.Invoke(startDate), "' and tra_vat_tu_noi_bo.ngay_tra <= '",
                     InstanceHolder049.Invoke(endDate), "' AND chi_tiet_xuat_kho.so_phieu_xuat_kho = '", EscapeSqlLiteral(selectedId), "'" });
 
@@ -186,7 +186,7 @@ namespace App
                 string selectedId = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(110184))));
                 // Only borrow rows whose trang_thai is 0 are selected, and each row carries the
                 // vat_tu columns joined through ma_so_vat_tu.
-                string sql = StaticHolder25.Call("select * from dbo.muon_vat_tu,dbo.vat_tu where dbo.muon_vat_tu.ma_so_vat_tu = dbo.vat_tu.ma_so_vat_tu and dbo.muon_vat_tu.trang_thai=0 and dbo.muon_vat_tu.ngay_muon > ='", EscapeSqlLiteral(selectedId), "'");
+                string sql = SingletonHolder052.Call(new object[] { "select * from dbo.muon_vat_tu,dbo.vat_tu where dbo.muon_vat_tu.ma_so_vat_tu = dbo.vat_tu.ma_so_vat_tu and dbo.muon_vat_tu.trang_thai=0 and dbo.muon_vat_tu.ngay_muon >= '", InstanceHolder049.Invoke(startDate), "'" });
 
                 DataTable table = dataAccess.GetTable(sql);
                 // Either branch rebinds the grid, so rows from a previous load never stay on
