@@ -2,7 +2,7 @@ namespace App {
     public sealed partial class ReportForm2 : DevComponents.DotNetBar.OfficeForm {
         private void LoadReport() {
             try {
-                string selectedKey = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultGrid)), Constants.GetInt(35572))));
+                string selectedKey = EscapeSqlText(SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultGrid)), Constants.GetInt(35572)))));
                 string headerQuery = StaticHolder25.Call(StringTable.Get(15666), selectedKey, StringTable.Get(648));
                 System.Data.DataTable headerTable = dataAccess.GetTable(headerQuery);
                 string detailQuery = StaticHolder25.Call(StringTable.Get(15666), selectedKey, StringTable.Get(648));
@@ -30,7 +30,7 @@ namespace App {
                     parts = new object[Constants.GetInt(35628)];
                     parts[Constants.GetInt(35632)] = query;
                     parts[Constants.GetInt(35636)] = StringTable.Get(17154);
-                    parts[Constants.GetInt(35640)] = Sentinel106.Invoke(filterCombo);
+                    parts[Constants.GetInt(35640)] = EscapeSqlText(Sentinel106.Invoke(filterCombo));
                     parts[Constants.GetInt(35644)] = StringTable.Get(1791);
                     query = SingletonHolder052.Call(parts);
                     System.Data.DataTable historyTable = dataAccess.GetTable(query);
@@ -43,6 +43,9 @@ namespace App {
                 System.Windows.Forms.DialogResult answer = Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(17010));
                 dataAccess.WriteLog(Sentinel035.Invoke(ex));
             }
+        }
+        private static string EscapeSqlText(object value) {
+            return System.Convert.ToString(value).Replace("'", "''");
         }
         private void ComputeTotals() {
             try {
