@@ -39,24 +39,24 @@ namespace App
                 double average = StaticHolder130.Invoke(SingletonHolder138.Invoke(averageTextBox.Text));
                 double reportName = StaticHolder130.Invoke(SingletonHolder138.Invoke(reportNameBox.Text));
                 double input = StaticHolder130.Invoke(SingletonHolder138.Invoke(inputTextBox.Text));
-                string discountRate = discountRateBox.Text;
+                string discountRate = discountRateBox.Text.Replace("'", "''");
                 double discount = StaticHolder130.Invoke(SingletonHolder083.Invoke(discountBox.Text, new char[] { (char)Constants.Get(35956) }));
 
                 string sql = StringTable.Get(17699);
                 sql = string.Concat(sql, StringTable.Get(17919));
                 sql = string.Concat(sql, StringTable.Get(18159));
-                sql = sql + StringTable.Get(1710) + detailTitleLabel.Text
+                sql = sql + StringTable.Get(1710) + detailTitleLabel.Text.Replace("'", "''")
                     + StringTable.Get(1731) + fromDate.Value.ToString(StringTable.Get(2058))
                     + StringTable.Get(1731) + toDate.Value.ToString(StringTable.Get(2058))
                     + StringTable.Get(1740);
                 sql = sql + StringTable.Get(1745) + InstanceHolder065.Invoke().ToString(StringTable.Get(2058))
-                    + StringTable.Get(1731) + firstValue
+                    + StringTable.Get(1731) + firstValue.Replace("'", "''")
                     + StringTable.Get(1731) + setting.ToString()
                     + StringTable.Get(1731) + invoiceDate
-                    + StringTable.Get(1731) + invoiceNo
+                    + StringTable.Get(1731) + invoiceNo.Replace("'", "''")
                     + StringTable.Get(1740);
-                sql = sql + StringTable.Get(1745) + paymentMethod
-                    + StringTable.Get(1731) + paymentNote
+                sql = sql + StringTable.Get(1745) + paymentMethod.Replace("'", "''")
+                    + StringTable.Get(1731) + paymentNote.Replace("'", "''")
                     + StringTable.Get(1731) + paymentDue.ToString()
                     + StringTable.Get(1731) + fourthResult.ToString()
                     + StringTable.Get(1731) + fifthResult
