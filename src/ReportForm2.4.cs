@@ -123,7 +123,7 @@ namespace App
             if (!check)
             {
                 try {
-                    strBHDV = InstanceHolder059.Call(StringTable.Get(34756), Sentinel106.Invoke(filterCombo), StringTable.Get(648));
+                    strBHDV = InstanceHolder059.Call(StringTable.Get(34756), Convert.ToString(Sentinel106.Invoke(filterCombo)).Replace("'", "''"), StringTable.Get(648));
                     tableBHDV = dataAccess.GetDataTable(strBHDV);
                     string valueText = Sentinel110.Invoke(customerCodeBox);
                     char[] separators = new char[Constants.GetInt32(33964)];
