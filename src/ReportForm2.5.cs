@@ -15,7 +15,7 @@ namespace App
                 // This throws when no row is selected, and the catch below reports it. Single
                 // quotes are doubled because the value is spliced into SQL text.
                 string userId = Convert.ToString(resultGrid.SelectedRows[0].Cells["ID"].Value).Replace("'", "''");
-                string sqlform = "Select * from DANGKYTAIKHOAN where USERID='" + userId + "' and MONTH(DANGKYNGAY)=" + fromDate.Value.Month + " AND YEAR(DANGKYNGAY)=" + toDate.Value.Year + "";
+                string sqlform = "Select * from DANGKYTAIKHOAN where USERID='" + userId + "' and MONTH(DANGKYNGAY)=" + fromDate.Value.Month + " AND YEAR(DANGKYNGAY)=" + fromDate.Value.Year + "";
                 DataTable table = dataAccess.ExecuteQueryDataTable(sqlform, CommandType.Text, null);
                 // Only the first matching row is used, even if several registrations fall in the
                 // month.
