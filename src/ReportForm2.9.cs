@@ -88,7 +88,7 @@ namespace App
                             summarySql = SingletonHolder052.Call(parts);
                             DataTable summary = dataAccess.GetDataTable(summarySql);
 
-                            string detailSql = StaticHolder25.Call(StringTable.Get(16764), Sentinel110.Invoke(reportStatusBox), StringTable.Get(16787));
+                            string detailSql = StaticHolder25.Call(StringTable.Get(16764), status.ToString(System.Globalization.CultureInfo.InvariantCulture), StringTable.Get(16787));
                             detailSql = TextJoiner.Call(detailSql, StringTable.Get(16040));
                             detailSql = TextJoiner.Call(detailSql, StringTable.Get(16282));
                             parts = new object[Constants.GetInt(35420)];
