@@ -36,7 +36,7 @@ namespace App
             {
                 if (firstInputDone == false)
                 {
-                    var text = codeBox.Text;
+                    var text = codeBox.Text.Replace(" VNĐ", "");
                     // This return leaves the whole method, so the flag stays false and, in the
                     // methods below, the total recalculation after the try block is skipped too.
                     if (text == "") return;
@@ -74,7 +74,7 @@ namespace App
             {
                 if (secondInputDone == false)
                 {
-                    var text = secondInputBox.Text;
+                    var text = secondInputBox.Text.Replace(" VNĐ", "");
                     if (text == "") return;
                     var dotIndex = text.IndexOf('.');
                     if (dotIndex != -1)
@@ -105,7 +105,7 @@ namespace App
             {
                 if (thirdInputDone == false)
                 {
-                    var text = rejectedCountBox.Text;
+                    var text = rejectedCountBox.Text.Replace(" VNĐ", "");
                     if (text == "") return;
                     var dotIndex = text.IndexOf('.');
                     if (dotIndex != -1)
@@ -134,7 +134,7 @@ namespace App
             {
                 if (fourthInputDone == false)
                 {
-                    var text = fourthInputBox.Text;
+                    var text = fourthInputBox.Text.Replace(" VNĐ", "");
                     if (text == "") return;
                     var dotIndex = text.IndexOf('.');
                     if (dotIndex != -1)
@@ -163,7 +163,7 @@ namespace App
             {
                 if (fifthInputDone == false)
                 {
-                    var text = fifthInputBox.Text;
+                    var text = fifthInputBox.Text.Replace(" VNĐ", "");
                     if (text == "") return;
                     var dotIndex = text.IndexOf('.');
                     if (dotIndex != -1)
@@ -194,7 +194,7 @@ namespace App
             {
                 if (sixthInputDone == false)
                 {
-                    var text = baseBox.Text;
+                    var text = baseBox.Text.Replace(" VNĐ", "");
                     if (text == "") return;
                     var dotIndex = text.IndexOf('.');
                     if (dotIndex != -1)
