@@ -19,7 +19,7 @@ namespace App {
                     var h = sourceTextBox.Text;
                     if(string.IsNullOrEmpty(h)) return;
                     var i = h.IndexOf(',');
-                    if(i != -1) {
+                    if(i != -1 && i + 1 < h.Length) {
                         var j = h.Substring(i + 1, 1);
                     }
                     var t = sourceTextBox.Text;
@@ -78,12 +78,12 @@ namespace App {
         }
         /// <summary>
         /// Fills toBox from the first row of the range query; no rows, or a flagged row, falls back
-        /// to the same fixed text. Any failure, including an empty grid selection, is shown and
+        /// to the same fixed text. Any failure is shown and
         /// logged rather than thrown.
         /// </summary>
         void LoadStartDateRow() {
             try {
-                string e = resultGrid.CurrentRow.Cells[0].Value.ToString();
+                string e = resultGrid.CurrentRow == null ? null : Convert.ToString(resultGrid.CurrentRow.Cells[0].Value);
                 var g = string.Concat(new object[] {StringTable.Get(71606), fromDate.Value, StringTable.Get(10648), toDate.Value, StringTable.Get(648)});
                 var h = dataService.GetDataTable(g);
                 if(h.Rows.Count > 0) {
@@ -105,7 +105,7 @@ namespace App {
         /// </summary>
         void LoadEndDateRow() {
             try {
-                string e = resultGrid.CurrentRow.Cells[0].Value.ToString();
+                string e = resultGrid.CurrentRow == null ? null : Convert.ToString(resultGrid.CurrentRow.Cells[0].Value);
                 var g = string.Concat(new object[] {StringTable.Get(71766), fromDate.Value, StringTable.Get(10648), toDate.Value, StringTable.Get(648)});
                 var h = dataService.GetDataTable(g);
                 if(h.Rows.Count > 0) {
@@ -155,7 +155,7 @@ namespace App {
                     var h = toBox.Text;
                     if(string.IsNullOrEmpty(h)) return;
                     var i = h.IndexOf(',');
-                    if(i != -1) {
+                    if(i != -1 && i + 1 < h.Length) {
                         var j = h.Substring(i + 1, 1);
                     }
                     var t = toBox.Text;
