@@ -59,7 +59,7 @@ namespace App
                     Query = Query + "<group start>" + summary.Replace("'", "''") + "<separator>" + firstResult.Replace("'", "''") + "<separator>" + secondValue.ToString() + "<separator>" + thirdValue.ToString() + "<separator>" + fourthValue + "<group end>";
                     Query = Query + "<group start>" + fifthValue.ToString() + "<separator>" + valueE.ToString() + "<separator>" + sixthValue.ToString() + "<separator>" + zeta.ToString() + "<separator>" + epsilon.ToString() + "<separator>" + delta.ToString() + "<group end>";
                     Query = Query + "<group start>" + gamma.ToString() + "<separator>" + beta.ToString() + "<separator>" + thirdResult.ToString() + "<separator>" + quantity + "<separator>" + actionCode.ToString() + "<group end>";
-                    Query = Query + "<group start>" + eta.ToString() + "<separator>" + flag.Trim().Replace("'", "''") + "<separator>" + fourthResult.ToString() + "<separator>" + DateTime.Now.ToString("dd-MM-yyyy hh-mm-ss") + "<values end>";
+                    Query = Query + "<group start>" + eta.ToString() + "<separator>" + flag.Trim().Replace("'", "''") + "<separator>" + fourthResult.ToString() + "<separator>" + DateTime.Now.ToString("dd-MM-yyyy HH-mm-ss") + "<values end>";
                     dataAccess.ExecuteCommand(Query);
 
                     DialogResult k = MessageBox.Show("<saved message>", "<saved caption>");
