@@ -21,7 +21,7 @@ namespace App
                 parts[Constants.GetValue(58728)] = StringTable.GetString(10648);
                 parts[Constants.GetValue(58732)] = InstanceHolder049.Invoke(this.dateFrom);
                 parts[Constants.GetValue(58736)] = StringTable.GetString(13059);
-                parts[Constants.GetValue(58740)] = cellValue;
+                parts[Constants.GetValue(58740)] = (cellValue ?? "").Replace("'", "''");
                 parts[Constants.GetValue(58744)] = StringTable.GetString(648);
                 query = SingletonHolder052.Call(parts);
                 table = this.dataAccess.ExecuteQuery(query);
@@ -58,7 +58,7 @@ namespace App
                 DataRow row;
                 object[] parts = new object[Constants.GetValue(58776)];
                 parts[Constants.GetValue(58780)] = StringTable.GetString(13158);
-                parts[Constants.GetValue(58784)] = cellValue;
+                parts[Constants.GetValue(58784)] = (cellValue ?? "").Replace("'", "''");
                 parts[Constants.GetValue(58788)] = StringTable.GetString(13450);
                 parts[Constants.GetValue(58792)] = InstanceHolder049.Invoke(this.dateTo);
                 parts[Constants.GetValue(58796)] = StringTable.GetString(10648);
@@ -103,7 +103,7 @@ namespace App
                 parts[Constants.GetValue(58848)] = StringTable.GetString(10648);
                 parts[Constants.GetValue(58852)] = InstanceHolder049.Invoke(this.dateFrom);
                 parts[Constants.GetValue(58856)] = StringTable.GetString(13059);
-                parts[Constants.GetValue(58860)] = cellValue;
+                parts[Constants.GetValue(58860)] = (cellValue ?? "").Replace("'", "''");
                 parts[Constants.GetValue(58864)] = StringTable.GetString(648);
                 query = SingletonHolder052.Call(parts);
                 table = this.dataAccess.ExecuteQuery(query);
@@ -144,7 +144,7 @@ namespace App
                 parts[Constants.GetValue(58908)] = StringTable.GetString(10648);
                 parts[Constants.GetValue(58912)] = InstanceHolder049.Invoke(this.dateFrom);
                 parts[Constants.GetValue(58916)] = StringTable.GetString(13059);
-                parts[Constants.GetValue(58920)] = cellValue;
+                parts[Constants.GetValue(58920)] = (cellValue ?? "").Replace("'", "''");
                 parts[Constants.GetValue(58924)] = StringTable.GetString(648);
                 query = SingletonHolder052.Call(parts);
                 table = this.dataAccess.ExecuteQuery(query);
