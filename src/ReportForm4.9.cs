@@ -43,7 +43,7 @@ namespace App
                             parts = new object[Constants.GetInt32(60432)];
                             parts[Constants.GetInt32(60436)] = allowanceQuery;
                             parts[Constants.GetInt32(60440)] = StringTable.Get(16562);
-                            parts[Constants.GetInt32(60444)] = Sentinel106.Invoke(categoryCombo);
+                            parts[Constants.GetInt32(60444)] = Convert.ToString(Sentinel106.Invoke(categoryCombo)).Replace("'", "''");
                             parts[Constants.GetInt32(60448)] = StringTable.Get(1791);
                             allowanceQuery = SingletonHolder052.Call(parts);
                             DataTable allowanceTable = dataAccess.GetTable(allowanceQuery);
@@ -64,7 +64,7 @@ namespace App
                             parts = new object[Constants.GetInt32(60488)];
                             parts[Constants.GetInt32(60492)] = extraQuery;
                             parts[Constants.GetInt32(60496)] = StringTable.Get(16562);
-                            parts[Constants.GetInt32(60500)] = Sentinel106.Invoke(categoryCombo);
+                            parts[Constants.GetInt32(60500)] = Convert.ToString(Sentinel106.Invoke(categoryCombo)).Replace("'", "''");
                             parts[Constants.GetInt32(60504)] = StringTable.Get(16957);
                             extraQuery = SingletonHolder052.Call(parts);
                             DataTable extraTable = dataAccess.GetTable(extraQuery);
@@ -89,7 +89,7 @@ namespace App
                             parts = new object[Constants.GetInt32(60544)];
                             parts[Constants.GetInt32(60548)] = allowanceQuery;
                             parts[Constants.GetInt32(60552)] = StringTable.Get(16562);
-                            parts[Constants.GetInt32(60556)] = Sentinel106.Invoke(categoryCombo);
+                            parts[Constants.GetInt32(60556)] = Convert.ToString(Sentinel106.Invoke(categoryCombo)).Replace("'", "''");
                             parts[Constants.GetInt32(60560)] = StringTable.Get(16957);
                             allowanceQuery = SingletonHolder052.Call(parts);
                             DataTable allowanceTable = dataAccess.GetTable(allowanceQuery);
@@ -176,7 +176,7 @@ namespace App
                     parts = new object[Constants.GetInt32(60660)];
                     parts[Constants.GetInt32(60664)] = historyQuery;
                     parts[Constants.GetInt32(60668)] = StringTable.Get(17154);
-                    parts[Constants.GetInt32(60672)] = Sentinel106.Invoke(categoryCombo);
+                    parts[Constants.GetInt32(60672)] = Convert.ToString(Sentinel106.Invoke(categoryCombo)).Replace("'", "''");
                     parts[Constants.GetInt32(60676)] = StringTable.Get(1791);
                     historyQuery = SingletonHolder052.Call(parts);
                     DataTable historyTable = dataAccess.GetTable(historyQuery);
