@@ -223,7 +223,7 @@ namespace App
                 if (this.isEditing == false)
                 {
                     string text = this.textFolder.Text;
-                    if (text.IsNumeric())
+                    if (text.IsNumeric() && text.TrimStart('0').Length > 0)
                     {
                         char[] trimChars = new char[]
                         {

@@ -304,16 +304,15 @@ namespace App.Tests
                 form.Show();
                 boxes.Texts.Clear();
                 form.textFolder.Text = "000";
+                // Nothing is left to reformat once the zeros are stripped, so "000" stays as typed.
+                Assert.Equal("000", form.textFolder.Text);
                 Field<ButtonX>(form, "submitButton").PerformClick();
                 form.textFolder.Text = "";
                 Field<ButtonX>(form, "submitButton").PerformClick();
 
-                // "000" is numeric, so the box reformats it, and the reformat fails on the empty text
-                // left after the zeros are stripped.
-                Assert.Equal(3, boxes.Texts.Count);
-                Assert.StartsWith("Error Connect: System.FormatException", boxes.Texts[0]);
-                Assert.Equal(": Error: \n Password not include 0\n", boxes.Texts[1]);
-                Assert.Equal(": Error: \n Please Input New Password or Input 9876543210 test\n Password not include 0\n", boxes.Texts[2]);
+                Assert.Equal(2, boxes.Texts.Count);
+                Assert.Equal(": Error: \n Password not include 0\n", boxes.Texts[0]);
+                Assert.Equal(": Error: \n Please Input New Password or Input 9876543210 test\n Password not include 0\n", boxes.Texts[1]);
             }
         }
 
