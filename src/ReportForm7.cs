@@ -109,10 +109,10 @@ namespace App
 		private string CheckExisting()
 		{
 			string text = "";
-			bool flag = !(this.numberBox.Text == "");
+			bool flag = this.numberBox.Text.Trim() == "";
 			if (flag)
 			{
-				text += ", or IDMaCB = '";
+				text += "Mời bạn nhập số\n";
 			}
 			for (int i = 0; i < this.resultGrid.Rows.Count; i++)
 			{

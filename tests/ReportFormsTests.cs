@@ -178,7 +178,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void ExamStatisticsDialogRefusesSaveOnceANumberIsTyped()
+        public void ExamStatisticsDialogAsksForTheNumberBeforeSaving()
         {
             using (MessageBoxes boxes = new MessageBoxes())
             using (ReportForm7 form = new ReportForm7())
@@ -186,16 +186,16 @@ namespace App.Tests
                 form.Show();
                 boxes.Texts.Clear();
 
-                // An empty box passes the check: with no rows there is nothing to write.
+                Field<ButtonX>(form, "saveAndCloseButton").PerformClick();
+                Assert.Equal("Thông báo!: Không thể ghi:\nMời bạn nhập số\n", Assert.Single(boxes.Texts));
+                Assert.False(form.IsDisposed);
+
+                // With a number the check passes: with no rows there is nothing to write.
+                boxes.Texts.Clear();
+                Field<TextBoxX>(form, "numberBox").Text = "5";
                 Field<ButtonX>(form, "submitButton").PerformClick();
                 Assert.Empty(boxes.Texts);
                 Assert.Equal("0", Field<LabelX>(form, "endLabel").Text);
-
-                Field<TextBoxX>(form, "numberBox").Text = "5";
-                Field<ButtonX>(form, "saveAndCloseButton").PerformClick();
-
-                Assert.Equal("Thông báo!: Không thể ghi:\n, or IDMaCB = '", Assert.Single(boxes.Texts));
-                Assert.False(form.IsDisposed);
             }
         }
 
