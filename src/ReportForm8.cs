@@ -278,7 +278,7 @@ namespace App
 			this.Name = "ReportForm8";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Khởi tạo tiền";
-			this.Activated += new System.EventHandler(this.FormActivated);
+			this.Shown += new System.EventHandler(this.FormActivated);
 			this.filterPanel.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.DateInput)).EndInit();
 			this.ResumeLayout(false);
@@ -292,8 +292,8 @@ namespace App
 			return Convert.ToString(value).Replace("'", "''");
 		}
 		/// <summary>
-		/// This runs on every activation, so the list and the default amount reload each time the
-		/// dialog regains focus.
+		/// This runs once, when the form is first shown, so the list and the default amount load
+		/// then and are not reloaded when the dialog regains focus.
 		/// </summary>
 		void FormActivated(object e, System.EventArgs g) {
 			LoadWageTypesByCode();
