@@ -209,9 +209,8 @@ namespace App
                 // CurrentRow is null when the grid has no rows, which throws here and lands in the
                 // catch below.
                 int rowIndex = this.grvAutoBox.CurrentRow.Index;
-                // With only one row shown, the dialog opens with empty inputs, even though that
-                // row is current.
-                if (this.grvAutoBox.RowCount > 1)
+                // The dialog inputs are filled from the current row.
+                if (this.grvAutoBox.RowCount > 0)
                 {
                     reportForm8.NameInput.Text = Convert.ToString(this.grvAutoBox.Rows[rowIndex].Cells[0].Value);
                     reportForm8.QueryInput.Text = Convert.ToString(this.grvAutoBox.Rows[rowIndex].Cells[1].Value);
