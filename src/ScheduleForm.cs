@@ -367,7 +367,7 @@ namespace App {
 
                 double i = System.Convert.ToDouble(z.Trim(new char[] { ',' }));
                 string j = ResourceStrings.Get(44306) + pageCountBox.Text.Replace("'", "''") + ResourceStrings.Get(44383) + i.ToString() + ResourceStrings.Get(1740);
-                j = j + ResourceStrings.Get(44410) + startDateInput.Value + ResourceStrings.Get(7086) + DateTime.Now.ToString(ResourceStrings.Get(1752)) + ResourceStrings.Get(44431) + titleBox.Text.Replace("'", "''") + ResourceStrings.Get(648);
+                j = j + ResourceStrings.Get(44410) + startDateInput.Value.ToString(ResourceStrings.Get(1752), System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.Get(7086) + DateTime.Now.ToString(ResourceStrings.Get(1752)) + ResourceStrings.Get(44431) + titleBox.Text.Replace("'", "''") + ResourceStrings.Get(648);
                 dataAccess.ExecuteNonQuery(j);
                 endLabel.Text = ResourceStrings.Get(2355);
                 this.Close();
