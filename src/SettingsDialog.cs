@@ -394,6 +394,11 @@ namespace App
             return StringTable.Get(1558);
         }
 
+        private static string EscapeSqlText(string value)
+        {
+            return (value ?? "").Replace("'", "''");
+        }
+
         private void submitButton_Click(object sender, EventArgs e)
         {
             string missing = GetMissingFields();
@@ -411,15 +416,15 @@ namespace App
                     double amount = Convert.ToDouble(text.Trim(separators));
                     string[] parts = new string[Constants.Get(136984)];
                     parts[Constants.Get(136988)] = StringTable.Get(95458);
-                    parts[Constants.Get(136992)] = textBoxAccount.Text;
+                    parts[Constants.Get(136992)] = EscapeSqlText(textBoxAccount.Text);
                     parts[Constants.Get(136996)] = StringTable.Get(95531);
-                    parts[Constants.Get(137000)] = textBoxPath.Text;
+                    parts[Constants.Get(137000)] = EscapeSqlText(textBoxPath.Text);
                     parts[Constants.Get(137004)] = StringTable.Get(95556);
                     parts[Constants.Get(137008)] = amount.ToString();
                     parts[Constants.Get(137012)] = StringTable.Get(95581);
-                    parts[Constants.Get(137016)] = textBoxDatabase.Text;
+                    parts[Constants.Get(137016)] = EscapeSqlText(textBoxDatabase.Text);
                     parts[Constants.Get(137020)] = StringTable.Get(95614);
-                    parts[Constants.Get(137024)] = textBoxCode.Text;
+                    parts[Constants.Get(137024)] = EscapeSqlText(textBoxCode.Text);
                     parts[Constants.Get(137028)] = StringTable.Get(648);
                     string sSQL = string.Concat(parts);
                     dataAccess.Execute(sSQL);
