@@ -275,6 +275,7 @@ namespace App
         string ValidateInputs()
         {
             string e = "";
+            if (reportCombo.SelectedIndex == -1) e += captionLabel1.Text + Environment.NewLine;
             if (Convert.ToString(descriptionBox2.Text) == "") e += StringTable.Get(5793);
             if (Convert.ToString(valueBox1.Text) == "") e += StringTable.Get(5860);
             if (Convert.ToString(valueBox2.Text) == "") e += StringTable.Get(5941);

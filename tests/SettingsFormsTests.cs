@@ -79,6 +79,15 @@ namespace App.Tests
                     Field<TextBoxX>(form, box).Text = "8";
                 }
 
+                // No report is chosen yet, so the save is refused before it reaches the database.
+                Field<ButtonX>(form, "submitButton").PerformClick();
+                Assert.Single(boxes.Texts);
+                Assert.DoesNotContain("42601", boxes.Texts[0]);
+                boxes.Texts.Clear();
+
+                ComboBoxEx reports = Field<ComboBoxEx>(form, "reportCombo");
+                reports.DataSource = new[] { key };
+                reports.SelectedIndex = 0;
                 Field<ButtonX>(form, "submitButton").PerformClick();
 
                 string error = Assert.Single(boxes.Texts);
