@@ -335,6 +335,7 @@ namespace App
             this.Controls.Add(this.textKey);
             this.Controls.Add(this.costButton);
             this.Controls.Add(this.submitButton);
+            this.filterPanel.SendToBack();
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;

@@ -289,6 +289,7 @@ namespace App{
             Controls.Add(titleLabel);
             Controls.Add(ValueTextBox);
             Controls.Add(submitButton);
+            filterPanel.SendToBack();
             FormBorderStyle = FormBorderStyle.FixedSingle;
             MaximizeBox = false;
             Name = "ThemTaiKhoanFrom";

@@ -214,6 +214,7 @@ Controls.Add(submitButton);
 Controls.Add(textTotal);
 Controls.Add(hintLabel);
 Controls.Add(textAmount);
+filterPanel.SendToBack();
 FormBorderStyle = FormBorderStyle.FixedDialog;
 MaximizeBox = false;
 Name = "frmConfigConnect";

@@ -133,6 +133,7 @@ namespace App
 			this.Controls.Add(this.filterPanel);
 			this.Controls.Add(this.PathTextBox);
 			this.Controls.Add(this.NameTextBox);
+			this.filterPanel.SendToBack();
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
 			this.Name = "frmCapNhatTen";

@@ -280,6 +280,7 @@ namespace App {
             this.Controls.Add(this.numberBox);
             this.Controls.Add(this.pageCountBox);
             this.Controls.Add(this.nameLabel);
+            this.filterPanel.SendToBack();
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;

@@ -79,6 +79,7 @@ namespace App.Tests
                 using (NameEntryForm form = new NameEntryForm())
                 {
                     form.Show();
+                    Assert.Same(form.PathTextBox, TopmostAt(form.PathTextBox));
                     form.NameTextBox.Text = "Xưởng O'Neil";
                     form.PathTextBox.Text = "c:\\a'b";
                     Field<ButtonX>(form, "submitButton").PerformClick();
@@ -129,7 +130,9 @@ namespace App.Tests
                     form.HostTextBox.Text = key;
                     form.PortTextBox.Text = "NV'01";
                     form.NameTextBox.Text = "Nguyễn Văn A";
-                    Field<ButtonX>(form, "submitButton").PerformClick();
+                    ButtonX submit = Field<ButtonX>(form, "submitButton");
+                    Assert.Same(submit, TopmostAt(submit));
+                    submit.PerformClick();
 
                     Assert.Empty(boxes.Texts);
                     Assert.True(form.IsDisposed);

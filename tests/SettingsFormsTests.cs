@@ -53,8 +53,10 @@ namespace App.Tests
                 form.Show();
                 form.numberBox.Text = "5";
                 form.pageCountBox.Text = "7";
+                ButtonX submit = Field<ButtonX>(form, "submitButton");
+                Assert.Same(submit, TopmostAt(submit));
 
-                Field<ButtonX>(form, "submitButton").PerformClick();
+                submit.PerformClick();
 
                 string error = Assert.Single(boxes.Texts);
                 Assert.StartsWith(": 42601: syntax error", error);
