@@ -27,7 +27,7 @@ namespace App
         {
             // The old view is removed first so the new one is the only child and can fill the
             // panel alone.
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             RecordGridControl2 recordGridControl2 = new RecordGridControl2();
             // The key goes in before ExportQueue.Invoke, so that call sees the view with its key
             // already set. Moving this line below it changes what that call gets.
@@ -42,7 +42,7 @@ namespace App
 
         private void OnItem2Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             RecordGridControl recordGridControl = new RecordGridControl();
             recordGridControl.TableName = SingletonHolder138.Invoke(this.Title);
             ExportQueue.Invoke(recordGridControl);
@@ -52,7 +52,7 @@ namespace App
 
         private void OnItem3Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             ReportGridPanel reportGridPanel = new ReportGridPanel();
             reportGridPanel.QueryText = SingletonHolder138.Invoke(this.Title);
             ExportQueue.Invoke(reportGridPanel);
@@ -62,7 +62,7 @@ namespace App
 
         private void OnItem4Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             // This editor and PageEditor take two values from the title, unlike the other views.
             RecordEditorControl recordEditorControl = new RecordEditorControl();
             recordEditorControl.SelectedKey = SingletonHolder138.Invoke(this.Title);
@@ -76,7 +76,7 @@ namespace App
 
         private void OnItem5Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             PageManagerControl pageManagerControl = new PageManagerControl();
             pageManagerControl.tableName = SingletonHolder138.Invoke(this.Title);
             ExportQueue.Invoke(pageManagerControl);
@@ -86,7 +86,7 @@ namespace App
 
         private void OnItem6Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             RecordsControl recordsControl = new RecordsControl();
             recordsControl.Title = SingletonHolder138.Invoke(this.Title);
             ExportQueue.Invoke(recordsControl);
@@ -96,7 +96,7 @@ namespace App
 
         private void OnItem7Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             QueryResultsPanel queryResultsPanel = new QueryResultsPanel();
             queryResultsPanel.tableName = SingletonHolder138.Invoke(this.Title);
             ExportQueue.Invoke(queryResultsPanel);
@@ -106,7 +106,7 @@ namespace App
 
         private void OnItem8Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             DataGridPanel2 dataGridPanel2 = new DataGridPanel2();
             dataGridPanel2.TableName = SingletonHolder138.Invoke(this.Title);
             ExportQueue.Invoke(dataGridPanel2);
@@ -131,7 +131,7 @@ namespace App
 
         private void OnItem10Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             // Like RecordEditorControl, this view receives the converted title twice: once as its
             // key and once as the path box text.
             PageEditor pageEditor = new PageEditor();
@@ -146,7 +146,7 @@ namespace App
 
         private void OnItem11Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             EntryEditorControl entryEditorControl = new EntryEditorControl();
             entryEditorControl.targetPath = SingletonHolder138.Invoke(this.Title);
             ExportQueue.Invoke(entryEditorControl);
@@ -156,7 +156,7 @@ namespace App
 
         private void OnItem12Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             RecordGridPanel recordGridPanel = new RecordGridPanel();
             recordGridPanel.FilePath = SingletonHolder138.Invoke(this.Title);
             ExportQueue.Invoke(recordGridPanel);
@@ -166,7 +166,7 @@ namespace App
 
         private void OnItem13Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             GridEditor gridEditor = new GridEditor();
             gridEditor.FilePath = SingletonHolder138.Invoke(this.Title);
             ExportQueue.Invoke(gridEditor);
@@ -176,7 +176,7 @@ namespace App
 
         private void OnItem14Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             QueryGridControl queryGridControl = new QueryGridControl();
             queryGridControl.TableName = SingletonHolder138.Invoke(this.Title);
             ExportQueue.Invoke(queryGridControl);
@@ -186,7 +186,7 @@ namespace App
 
         private void OnItem15Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             PageEditorControl2 pageEditorControl2 = new PageEditorControl2();
             pageEditorControl2.currentTableName = SingletonHolder138.Invoke(this.Title);
             ExportQueue.Invoke(pageEditorControl2);
@@ -196,7 +196,7 @@ namespace App
 
         private void OnItem16Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             RecordGridControl3 recordGridControl3 = new RecordGridControl3();
             recordGridControl3.tableName = SingletonHolder138.Invoke(this.Title);
             ExportQueue.Invoke(recordGridControl3);
@@ -206,7 +206,7 @@ namespace App
 
         private void OnItem17Click(object sender, EventArgs e)
         {
-            this.contentPanel.Controls.Clear();
+            this.ClearContentPanel();
             PageEditorControl3 pageEditorControl3 = new PageEditorControl3();
             pageEditorControl3.RecordKey = SingletonHolder138.Invoke(this.Title);
             ExportQueue.Invoke(pageEditorControl3);
