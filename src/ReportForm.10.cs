@@ -36,7 +36,7 @@ namespace App
                             array = new object[Constants.GetInt(103448)];
                             array[Constants.GetInt(103452)] = value;
                             array[Constants.GetInt(103456)] = StringTable.Get(16562);
-                            array[Constants.GetInt(103460)] = Sentinel106.Invoke(accountCombo);
+                            array[Constants.GetInt(103460)] = Convert.ToString(Sentinel106.Invoke(accountCombo)).Replace("'", "''");
                             array[Constants.GetInt(103464)] = StringTable.Get(1791);
                             obj = SingletonHolder052.Call(array);
                             DataTable dataTable2 = dataAccess.ExecuteQuery(obj);
@@ -58,7 +58,7 @@ namespace App
                             array = new object[Constants.GetInt(103504)];
                             array[Constants.GetInt(103508)] = value;
                             array[Constants.GetInt(103512)] = StringTable.Get(16562);
-                            array[Constants.GetInt(103516)] = Sentinel106.Invoke(accountCombo);
+                            array[Constants.GetInt(103516)] = Convert.ToString(Sentinel106.Invoke(accountCombo)).Replace("'", "''");
                             array[Constants.GetInt(103520)] = StringTable.Get(16957);
                             query2 = SingletonHolder052.Call(array);
                             DataTable dataTable3 = dataAccess.ExecuteQuery(query2);
@@ -85,7 +85,7 @@ namespace App
                             array = new object[Constants.GetInt(103560)];
                             array[Constants.GetInt(103564)] = value;
                             array[Constants.GetInt(103568)] = StringTable.Get(16562);
-                            array[Constants.GetInt(103572)] = Sentinel106.Invoke(accountCombo);
+                            array[Constants.GetInt(103572)] = Convert.ToString(Sentinel106.Invoke(accountCombo)).Replace("'", "''");
                             array[Constants.GetInt(103576)] = StringTable.Get(16957);
                             obj = SingletonHolder052.Call(array);
                             DataTable value2 = dataAccess.ExecuteQuery(obj);
@@ -162,7 +162,7 @@ namespace App
                     array = new object[Constants.GetInt(103676)];
                     array[Constants.GetInt(103680)] = value;
                     array[Constants.GetInt(103684)] = StringTable.Get(17154);
-                    array[Constants.GetInt(103688)] = Sentinel106.Invoke(accountCombo);
+                    array[Constants.GetInt(103688)] = Convert.ToString(Sentinel106.Invoke(accountCombo)).Replace("'", "''");
                     array[Constants.GetInt(103692)] = StringTable.Get(1791);
                     obj = SingletonHolder052.Call(array);
                     DataTable value2 = dataAccess.ExecuteQuery(obj);

@@ -39,7 +39,7 @@ namespace App
                 object[] parts = new object[Constants.Get(101268)];
                 parts[Constants.Get(101272)] = prefix;
                 parts[Constants.Get(101276)] = StringTable.Get(11009);
-                parts[Constants.Get(101280)] = Sentinel106.Invoke(accountCombo);
+                parts[Constants.Get(101280)] = Convert.ToString(Sentinel106.Invoke(accountCombo)).Replace("'", "''");
                 parts[Constants.Get(101284)] = StringTable.Get(648);
                 sql = SingletonHolder052.Call(parts);
                 DataTable table = dataAccess.GetTable(sql);
