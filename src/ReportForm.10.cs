@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 namespace App
 {
@@ -27,9 +28,9 @@ namespace App
                             array[Constants.GetInt(103420)] = StringTable.Get(16383);
                             array[Constants.GetInt(103424)] = text;
                             array[Constants.GetInt(103428)] = StringTable.Get(16515);
-                            array[Constants.GetInt(103432)] = InstanceHolder049.Invoke(endDate);
+                            array[Constants.GetInt(103432)] = InstanceHolder049.Invoke(endDate).ToString("s", CultureInfo.InvariantCulture);
                             array[Constants.GetInt(103436)] = StringTable.Get(10648);
-                            array[Constants.GetInt(103440)] = InstanceHolder049.Invoke(startDate);
+                            array[Constants.GetInt(103440)] = InstanceHolder049.Invoke(startDate).ToString("s", CultureInfo.InvariantCulture);
                             array[Constants.GetInt(103444)] = StringTable.Get(648);
                             obj = SingletonHolder052.Call(array);
                             value = obj;
@@ -49,9 +50,9 @@ namespace App
                             array[Constants.GetInt(103476)] = StringTable.Get(16383);
                             array[Constants.GetInt(103480)] = text;
                             array[Constants.GetInt(103484)] = StringTable.Get(16515);
-                            array[Constants.GetInt(103488)] = InstanceHolder049.Invoke(endDate);
+                            array[Constants.GetInt(103488)] = InstanceHolder049.Invoke(endDate).ToString("s", CultureInfo.InvariantCulture);
                             array[Constants.GetInt(103492)] = StringTable.Get(10648);
-                            array[Constants.GetInt(103496)] = InstanceHolder049.Invoke(startDate);
+                            array[Constants.GetInt(103496)] = InstanceHolder049.Invoke(startDate).ToString("s", CultureInfo.InvariantCulture);
                             array[Constants.GetInt(103500)] = StringTable.Get(648);
                             query2 = SingletonHolder052.Call(array);
                             value = query2;
@@ -76,9 +77,9 @@ namespace App
                             array[Constants.GetInt(103532)] = StringTable.Get(16383);
                             array[Constants.GetInt(103536)] = text;
                             array[Constants.GetInt(103540)] = StringTable.Get(16515);
-                            array[Constants.GetInt(103544)] = InstanceHolder049.Invoke(endDate);
+                            array[Constants.GetInt(103544)] = InstanceHolder049.Invoke(endDate).ToString("s", CultureInfo.InvariantCulture);
                             array[Constants.GetInt(103548)] = StringTable.Get(10648);
-                            array[Constants.GetInt(103552)] = InstanceHolder049.Invoke(startDate);
+                            array[Constants.GetInt(103552)] = InstanceHolder049.Invoke(startDate).ToString("s", CultureInfo.InvariantCulture);
                             array[Constants.GetInt(103556)] = StringTable.Get(648);
                             obj = SingletonHolder052.Call(array);
                             value = obj;
@@ -153,9 +154,9 @@ namespace App
                     array[Constants.GetInt(103648)] = StringTable.Get(16383);
                     array[Constants.GetInt(103652)] = text;
                     array[Constants.GetInt(103656)] = StringTable.Get(16515);
-                    array[Constants.GetInt(103660)] = InstanceHolder049.Invoke(endDate);
+                    array[Constants.GetInt(103660)] = InstanceHolder049.Invoke(endDate).ToString("s", CultureInfo.InvariantCulture);
                     array[Constants.GetInt(103664)] = StringTable.Get(10648);
-                    array[Constants.GetInt(103668)] = InstanceHolder049.Invoke(startDate);
+                    array[Constants.GetInt(103668)] = InstanceHolder049.Invoke(startDate).ToString("s", CultureInfo.InvariantCulture);
                     array[Constants.GetInt(103672)] = StringTable.Get(648);
                     obj = SingletonHolder052.Call(array);
                     value = obj;

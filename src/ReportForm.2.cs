@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace App
@@ -61,9 +62,9 @@ namespace App
                 DataRow row;
                 object[] parts = new object[Constants.Get(101292)];
                 parts[Constants.Get(101296)] = StringTable.Get(10502);
-                parts[Constants.Get(101300)] = InstanceHolder049.Invoke(endDate);
+                parts[Constants.Get(101300)] = InstanceHolder049.Invoke(endDate).ToString("s", CultureInfo.InvariantCulture);
                 parts[Constants.Get(101304)] = StringTable.Get(10648);
-                parts[Constants.Get(101308)] = InstanceHolder049.Invoke(startDate);
+                parts[Constants.Get(101308)] = InstanceHolder049.Invoke(startDate).ToString("s", CultureInfo.InvariantCulture);
                 parts[Constants.Get(101312)] = StringTable.Get(10663);
                 parts[Constants.Get(101316)] = selectedId;
                 parts[Constants.Get(101320)] = StringTable.Get(648);
@@ -163,9 +164,9 @@ namespace App
                 object[] parts = new object[Constants.Get(101408)];
                 parts[Constants.Get(101412)] = prefix;
                 parts[Constants.Get(101416)] = StringTable.Get(12071);
-                parts[Constants.Get(101420)] = InstanceHolder049.Invoke(endDate);
+                parts[Constants.Get(101420)] = InstanceHolder049.Invoke(endDate).ToString("s", CultureInfo.InvariantCulture);
                 parts[Constants.Get(101424)] = StringTable.Get(10648);
-                parts[Constants.Get(101428)] = InstanceHolder049.Invoke(startDate);
+                parts[Constants.Get(101428)] = InstanceHolder049.Invoke(startDate).ToString("s", CultureInfo.InvariantCulture);
                 parts[Constants.Get(101432)] = StringTable.Get(12118);
                 sql = SingletonHolder052.Call(parts);
                 table = dataAccess.GetTable(sql);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace App
@@ -17,9 +18,9 @@ namespace App
                 object[] parts = new object[Constants.Get(101464)];
                 parts[Constants.Get(101468)] = query;
                 parts[Constants.Get(101472)] = StringTable.Get(12071);
-                parts[Constants.Get(101476)] = InstanceHolder049.Invoke(endDate);
+                parts[Constants.Get(101476)] = InstanceHolder049.Invoke(endDate).ToString("s", CultureInfo.InvariantCulture);
                 parts[Constants.Get(101480)] = StringTable.Get(10648);
-                parts[Constants.Get(101484)] = InstanceHolder049.Invoke(startDate);
+                parts[Constants.Get(101484)] = InstanceHolder049.Invoke(startDate).ToString("s", CultureInfo.InvariantCulture);
                 parts[Constants.Get(101488)] = StringTable.Get(12263);
                 query = SingletonHolder052.Call(parts);
                 table = dataAccess.GetTable(query);
@@ -87,9 +88,9 @@ namespace App
                 DataRow row;
                 object[] parts = new object[Constants.Get(101548)];
                 parts[Constants.Get(101552)] = StringTable.Get(12662);
-                parts[Constants.Get(101556)] = InstanceHolder049.Invoke(endDate);
+                parts[Constants.Get(101556)] = InstanceHolder049.Invoke(endDate).ToString("s", CultureInfo.InvariantCulture);
                 parts[Constants.Get(101560)] = StringTable.Get(10648);
-                parts[Constants.Get(101564)] = InstanceHolder049.Invoke(startDate);
+                parts[Constants.Get(101564)] = InstanceHolder049.Invoke(startDate).ToString("s", CultureInfo.InvariantCulture);
                 parts[Constants.Get(101568)] = StringTable.Get(12798);
                 parts[Constants.Get(101572)] = employeeId;
                 parts[Constants.Get(101576)] = StringTable.Get(648);
@@ -150,9 +151,9 @@ namespace App
                 DataRow row;
                 object[] parts = new object[Constants.Get(101616)];
                 parts[Constants.Get(101620)] = StringTable.Get(12911);
-                parts[Constants.Get(101624)] = InstanceHolder049.Invoke(endDate);
+                parts[Constants.Get(101624)] = InstanceHolder049.Invoke(endDate).ToString("s", CultureInfo.InvariantCulture);
                 parts[Constants.Get(101628)] = StringTable.Get(10648);
-                parts[Constants.Get(101632)] = InstanceHolder049.Invoke(startDate);
+                parts[Constants.Get(101632)] = InstanceHolder049.Invoke(startDate).ToString("s", CultureInfo.InvariantCulture);
                 parts[Constants.Get(101636)] = StringTable.Get(13059);
                 parts[Constants.Get(101640)] = employeeId;
                 parts[Constants.Get(101644)] = StringTable.Get(648);

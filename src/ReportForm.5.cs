@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using Npgsql;
 using System.Data.OleDb;
@@ -8,7 +9,7 @@ namespace App{
 		private void LoadRecordCount()		{
 			try {
 				string code=resultGrid.CurrentRow.Cells[Constants.GetInt(101908)].Value.ToString();
-				string query=StringTable.Get(34536)+code.Replace("'", "''")+StringTable.Get(16515)+endDate.Value+StringTable.Get(10648)+startDate.Value+StringTable.Get(648);
+				string query=StringTable.Get(34536)+code.Replace("'", "''")+StringTable.Get(16515)+endDate.Value.ToString("s", CultureInfo.InvariantCulture)+StringTable.Get(10648)+startDate.Value.ToString("s", CultureInfo.InvariantCulture)+StringTable.Get(648);
 				System.Data.DataTable table=dataAccess.GetDataTable(query);
 				if(table.Rows.Count>0){
 					resultBox.Text=table.Rows[0][Constants.GetInt(101956)].ToString();
@@ -79,7 +80,7 @@ namespace App{
 		private void LoadDiscountCount()		{
 			try {
 				string code=resultGrid.CurrentRow.Cells[Constants.GetInt(102132)].Value.ToString();
-				string query=StringTable.Get(15175)+code.Replace("'", "''")+StringTable.Get(15307)+endDate.Value+StringTable.Get(10648)+startDate.Value+StringTable.Get(648);
+				string query=StringTable.Get(15175)+code.Replace("'", "''")+StringTable.Get(15307)+endDate.Value.ToString("s", CultureInfo.InvariantCulture)+StringTable.Get(10648)+startDate.Value.ToString("s", CultureInfo.InvariantCulture)+StringTable.Get(648);
 				System.Data.DataTable table=dataAccess.GetDataTable(query);
 				if(table.Rows.Count>0){
 					HandlingBox.Text=table.Rows[0][Constants.GetInt(102180)].ToString();
