@@ -10,7 +10,7 @@ namespace App
         {
             try
             {
-                string code = resultsGrid.CurrentRow.Cells[Constants.GetInt32(13212)].Value.ToString();
+                string code = EscapeSqlText(resultsGrid.CurrentRow.Cells[Constants.GetInt32(13212)].Value.ToString());
                 string checkSql = StringTable.GetString(15666) + code + StringTable.GetString(648);
                 DataTable checkTable = dataAccess.GetDataTable(checkSql);
 
@@ -98,7 +98,7 @@ namespace App
         {
             try
             {
-                string code = resultsGrid.CurrentRow.Cells[Constants.GetInt32(13448)].Value.ToString();
+                string code = EscapeSqlText(resultsGrid.CurrentRow.Cells[Constants.GetInt32(13448)].Value.ToString());
                 string firstSql = StringTable.GetString(15666) + code + StringTable.GetString(648);
                 DataTable firstTable = dataAccess.GetDataTable(firstSql);
                 string secondSql = StringTable.GetString(15666) + code + StringTable.GetString(648);

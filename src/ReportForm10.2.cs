@@ -19,7 +19,7 @@ namespace App
 
         void LoadKeyFilter() {
             try {
-                string selectedKey = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11208))));
+                string selectedKey = EscapeSqlText(SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11208)))));
                 object[] parts = new object[Constants.Get(11212)];
                 parts[Constants.Get(11216)] = StringTable.Get(10502);
                 parts[Constants.Get(11220)] = (object)InstanceHolder049.Invoke(endDate);
@@ -110,7 +110,7 @@ namespace App
 
         void LoadSubtotal() {
             try {
-                string selectedKey = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11320))));
+                string selectedKey = EscapeSqlText(SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11320)))));
                 string query = StaticHolder25.Call(StringTable.Get(11742), selectedKey, StringTable.Get(648));
                 System.Data.DataTable table = dataAccess.GetData(query);
                 bool condition = (InstanceHolder016.Invoke(InstanceHolder078.Invoke(table)) > Constants.Get(11324) ? 1 : 0) == Constants.Get(11328);
@@ -132,7 +132,7 @@ namespace App
 
         void LoadDiscount() {
             try {
-                string selectedKey = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11348))));
+                string selectedKey = EscapeSqlText(SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(resultsGrid)), Constants.Get(11348)))));
                 string query = StaticHolder25.Call(StringTable.Get(11941), selectedKey, StringTable.Get(648));
                 object[] parts = new object[Constants.Get(11352)];
                 parts[Constants.Get(11356)] = query;
