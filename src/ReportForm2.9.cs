@@ -83,7 +83,7 @@ namespace App
                             parts = new object[Constants.GetInt(35400)];
                             parts[Constants.GetInt(35404)] = summarySql;
                             parts[Constants.GetInt(35408)] = StringTable.Get(16562);
-                            parts[Constants.GetInt(35412)] = Sentinel106.Invoke(filterCombo);
+                            parts[Constants.GetInt(35412)] = Convert.ToString(Sentinel106.Invoke(filterCombo)).Replace("'", "''");
                             parts[Constants.GetInt(35416)] = StringTable.Get(1791);
                             summarySql = SingletonHolder052.Call(parts);
                             DataTable summary = dataAccess.GetDataTable(summarySql);
@@ -105,7 +105,7 @@ namespace App
                             parts = new object[Constants.GetInt(35456)];
                             parts[Constants.GetInt(35460)] = detailSql;
                             parts[Constants.GetInt(35464)] = StringTable.Get(16562);
-                            parts[Constants.GetInt(35468)] = Sentinel106.Invoke(filterCombo);
+                            parts[Constants.GetInt(35468)] = Convert.ToString(Sentinel106.Invoke(filterCombo)).Replace("'", "''");
                             parts[Constants.GetInt(35472)] = StringTable.Get(16957);
                             detailSql = SingletonHolder052.Call(parts);
                             DataTable detail = dataAccess.GetDataTable(detailSql);
@@ -132,7 +132,7 @@ namespace App
                             parts = new object[Constants.GetInt(35512)];
                             parts[Constants.GetInt(35516)] = detailSql;
                             parts[Constants.GetInt(35520)] = StringTable.Get(16562);
-                            parts[Constants.GetInt(35524)] = Sentinel106.Invoke(filterCombo);
+                            parts[Constants.GetInt(35524)] = Convert.ToString(Sentinel106.Invoke(filterCombo)).Replace("'", "''");
                             parts[Constants.GetInt(35528)] = StringTable.Get(16957);
                             detailSql = SingletonHolder052.Call(parts);
                             DataTable detail = dataAccess.GetDataTable(detailSql);

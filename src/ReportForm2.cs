@@ -211,7 +211,7 @@ namespace App
             try
             {
                 string sql = StringTable.Get(10805);
-                sql = string.Concat(new object[] { sql, StringTable.Get(11009), filterCombo.SelectedValue, StringTable.Get(648) });
+                sql = string.Concat(new object[] { sql, StringTable.Get(11009), Convert.ToString(filterCombo.SelectedValue).Replace("'", "''"), StringTable.Get(648) });
                 resultGrid.DataSource = dataAccess.GetDataTable(sql);
             }
             catch (Exception ex)
@@ -225,7 +225,7 @@ namespace App
         {
             try
             {
-                string sql = string.Concat(StringTable.Get(34266), filterCombo.SelectedValue, StringTable.Get(648));
+                string sql = string.Concat(StringTable.Get(34266), Convert.ToString(filterCombo.SelectedValue).Replace("'", "''"), StringTable.Get(648));
                 DataTable dt = dataAccess.GetDataTable(sql);
                 if (dt.Rows.Count > 0)
                 {
