@@ -131,7 +131,7 @@ namespace App
             {
                 try
                 {
-                    string sql = string.Concat(StringTable.Get(46566), categoryCombo.SelectedValue, StringTable.Get(648));
+                    string sql = string.Concat(StringTable.Get(46566), Convert.ToString(categoryCombo.SelectedValue).Replace("'", "''"), StringTable.Get(648));
                     DataTable table = dataAccess.GetDataTable(sql);
                     string text = secondValueBox.Text;
                     char[] separators = new char[] { (char)Constants.GetInt32(59136) };

@@ -92,7 +92,7 @@ namespace App
                 object[] parts = new object[Constants.Get(58372)];
                 parts[Constants.Get(58376)] = sSQL;
                 parts[Constants.Get(58380)] = StringTable.Get(11009);
-                parts[Constants.Get(58384)] = Sentinel106.Invoke(this.categoryCombo);
+                parts[Constants.Get(58384)] = Convert.ToString(Sentinel106.Invoke(this.categoryCombo)).Replace("'", "''");
                 parts[Constants.Get(58388)] = StringTable.Get(648);
                 sSQL = SingletonHolder052.Call(parts);
 
@@ -109,7 +109,7 @@ namespace App
         {
             try
             {
-                string sSQL = InstanceHolder059.Call(StringTable.Get(11219), Sentinel106.Invoke(this.categoryCombo), StringTable.Get(648));
+                string sSQL = InstanceHolder059.Call(StringTable.Get(11219), Convert.ToString(Sentinel106.Invoke(this.categoryCombo)).Replace("'", "''"), StringTable.Get(648));
 
                 DataTable dt = dataAccess.GetDataTable(sSQL);
                 if ((InstanceHolder016.Invoke(InstanceHolder078.Invoke(dt)) > Constants.Get(58392) ? 1 : 0) != Constants.Get(58396))
@@ -134,7 +134,7 @@ namespace App
         {
             try
             {
-                string sSQL = InstanceHolder059.Call(StringTable.Get(46302), Sentinel106.Invoke(this.categoryCombo), StringTable.Get(648));
+                string sSQL = InstanceHolder059.Call(StringTable.Get(46302), Convert.ToString(Sentinel106.Invoke(this.categoryCombo)).Replace("'", "''"), StringTable.Get(648));
 
                 DataTable dt = dataAccess.GetDataTable(sSQL);
                 if ((InstanceHolder016.Invoke(InstanceHolder078.Invoke(dt)) > Constants.Get(58416) ? 1 : 0) != Constants.Get(58420))
