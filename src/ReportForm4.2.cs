@@ -5,7 +5,7 @@ namespace App {
     public sealed partial class ReportForm4 : DevComponents.DotNetBar.OfficeForm {
         void RunSummaryQuery() {
             try {
-                string VEHICLE = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58512))));
+                string VEHICLE = (SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58512)))) ?? "").Replace("'", "''");
                 string sql_select_xe_den = StaticHolder25.Call(StringTable.Get(11941), VEHICLE, StringTable.Get(648));
                 object[] queryParts = new object[Constants.Get(58516)];
                 queryParts[Constants.Get(58520)] = sql_select_xe_den;
@@ -34,7 +34,7 @@ namespace App {
         }
         void RunDetailQuery() {
             try {
-                string VEHICLE = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58568))));
+                string VEHICLE = (SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58568)))) ?? "").Replace("'", "''");
                 string sql_select_xe_nang = StaticHolder25.Call(StringTable.Get(11941), VEHICLE, StringTable.Get(648));
                 object[] queryParts = new object[Constants.Get(58572)];
                 queryParts[Constants.Get(58576)] = sql_select_xe_nang;
@@ -63,7 +63,7 @@ namespace App {
         }
         void RunTotalQuery() {
             try {
-                string VEHICLE = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58624))));
+                string VEHICLE = (SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58624)))) ?? "").Replace("'", "''");
                 string sql_select_xe_lui = StaticHolder25.Call(StringTable.Get(12389), VEHICLE, StringTable.Get(12531));
                 DataTable table_xe_lui = dataAccess.GetDataTable(sql_select_xe_lui);
                 bool useDefault = (InstanceHolder016.Invoke(InstanceHolder078.Invoke(table_xe_lui)) > Constants.Get(58628) ? 1 : 0) == Constants.Get(58632);
@@ -84,7 +84,7 @@ namespace App {
         }
         void SaveNoteQuery() {
             try {
-                string VEHICLE = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58652))));
+                string VEHICLE = (SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58652)))) ?? "").Replace("'", "''");
                 object[] queryParts = new object[Constants.Get(58656)];
                 queryParts[Constants.Get(58660)] = StringTable.Get(12662);
                 queryParts[Constants.Get(58664)] = InstanceHolder049.Invoke(dateTo);

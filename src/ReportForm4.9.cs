@@ -13,7 +13,7 @@ namespace App
         {
             try
             {
-                string selectedCode = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.GetInt32(60368))));
+                string selectedCode = (SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.GetInt32(60368)))) ?? "").Replace("'", "''");
                 string checkQuery = StaticHolder25.Call(StringTable.Get(15666), selectedCode, StringTable.Get(648));
                 DataTable checkTable = dataAccess.GetTable(checkQuery);
                 bool skipByCount = (InstanceHolder016.Invoke(InstanceHolder078.Invoke(checkTable)) > Constants.GetInt32(60372) ? 1 : 0) == Constants.GetInt32(60376);
@@ -144,7 +144,7 @@ namespace App
         {
             try
             {
-                string selectedCode = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.GetInt32(60604))));
+                string selectedCode = (SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.GetInt32(60604)))) ?? "").Replace("'", "''");
                 string firstQuery = StaticHolder25.Call(StringTable.Get(15666), selectedCode, StringTable.Get(648));
                 DataTable firstTable = dataAccess.GetTable(firstQuery);
                 string secondQuery = StaticHolder25.Call(StringTable.Get(15666), selectedCode, StringTable.Get(648));

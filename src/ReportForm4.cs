@@ -25,7 +25,7 @@ namespace App
         {
             try
             {
-                string phongban = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58312))));
+                string phongban = (SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58312)))) ?? "").Replace("'", "''");
                 object[] parts = new object[Constants.Get(58316)];
                 parts[Constants.Get(58320)] = StringTable.Get(10502);
                 parts[Constants.Get(58324)] = InstanceHolder049.Invoke(dateTo);
@@ -157,7 +157,7 @@ namespace App
         {
             try
             {
-                string phongban = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58424))));
+                string phongban = (SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58424)))) ?? "").Replace("'", "''");
                 object[] parts = new object[Constants.Get(58428)];
                 parts[Constants.Get(58432)] = StringTable.Get(15175);
                 parts[Constants.Get(58436)] = phongban;
@@ -196,7 +196,7 @@ namespace App
         {
             try
             {
-                string phongban = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58484))));
+                string phongban = (SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(StaticHolder141.Invoke(dataGrid)), Constants.Get(58484)))) ?? "").Replace("'", "''");
                 string sSQL = StaticHolder25.Call(StringTable.Get(11742), phongban, StringTable.Get(648));
                 DataTable dt = dataAccess.GetDataTable(sSQL);
                 bool result = (InstanceHolder016.Invoke(InstanceHolder078.Invoke(dt)) > Constants.Get(58488) ? 1 : 0) == Constants.Get(58492);
