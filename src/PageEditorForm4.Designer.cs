@@ -11,7 +11,7 @@ namespace App
         private DevComponents.DotNetBar.ButtonX addButton;
         private DevComponents.DotNetBar.Controls.TextBoxX durationTextBox;
         private DevComponents.DotNetBar.Controls.TextBoxX endTextBox;
-        private DevComponents.DotNetBar.ButtonX submitButton;
+        private DevComponents.DotNetBar.ButtonX cancelButton;
         private DevComponents.DotNetBar.Controls.TextBoxX hoursTextBox;
         private DevComponents.DotNetBar.LabelX hintLabel;
         private DevComponents.DotNetBar.LabelX noteLabel;
@@ -52,7 +52,7 @@ namespace App
             this.addButton = new DevComponents.DotNetBar.ButtonX();
             this.durationTextBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.endTextBox = new DevComponents.DotNetBar.Controls.TextBoxX();
-            this.submitButton = new DevComponents.DotNetBar.ButtonX();
+            this.cancelButton = new DevComponents.DotNetBar.ButtonX();
             this.hoursTextBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.hintLabel = new DevComponents.DotNetBar.LabelX();
             this.noteLabel = new DevComponents.DotNetBar.LabelX();
@@ -103,15 +103,15 @@ namespace App
             this.endTextBox.TabIndex = 24;
             this.endTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(endTextBox_KeyPress);
 
-            this.submitButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.submitButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Magenta;
-            this.submitButton.Location = new System.Drawing.Point(62, 270);
-            this.submitButton.Name = "buttonX2";
-            this.submitButton.Size = new System.Drawing.Size(130, 48);
-            this.submitButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.VS2005;
-            this.submitButton.TabIndex = 25;
-            this.submitButton.Text = "HỦY";
-            this.submitButton.Click += new System.EventHandler(this.cancelButton_Click);
+            this.cancelButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cancelButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Magenta;
+            this.cancelButton.Location = new System.Drawing.Point(62, 270);
+            this.cancelButton.Name = "buttonX2";
+            this.cancelButton.Size = new System.Drawing.Size(130, 48);
+            this.cancelButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.VS2005;
+            this.cancelButton.TabIndex = 25;
+            this.cancelButton.Text = "HỦY";
+            this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
 
             //------- Sự kiện KeyPress + LostFocus cho ô số giờ
             this.hoursTextBox.Border.Class = "TextBoxBorder";
@@ -233,7 +233,7 @@ namespace App
             this.Controls.Add(this.addButton);
             this.Controls.Add(this.durationTextBox);
             this.Controls.Add(this.endTextBox);
-            this.Controls.Add(this.submitButton);
+            this.Controls.Add(this.cancelButton);
             this.Controls.Add(this.hoursTextBox);
             this.Controls.Add(this.hintLabel);
             this.Controls.Add(this.captionLabel);

@@ -16,9 +16,9 @@ namespace App
     {
         private GroupPanel filterPanel;
         private ButtonX refreshButton;
-        private ButtonX deleteButton;
-        private ButtonX editButton;
         private ButtonX addButton;
+        private ButtonX editButton;
+        private ButtonX deleteButton;
         private DataGridViewX grid;
         /// <summary>
         /// Passed as the table argument of every LogAction call; it is never assigned here, so the
@@ -49,9 +49,9 @@ namespace App
             DataGridViewCellStyle style3 = new DataGridViewCellStyle();
             this.filterPanel = new GroupPanel();
             this.refreshButton = new ButtonX();
-            this.deleteButton = new ButtonX();
-            this.editButton = new ButtonX();
             this.addButton = new ButtonX();
+            this.editButton = new ButtonX();
+            this.deleteButton = new ButtonX();
             this.grid = new DataGridViewX();
             this.filterPanel.SuspendLayout();
             ((ISupportInitialize)this.grid).BeginInit();
@@ -60,9 +60,9 @@ namespace App
             panel.CanvasColor = SystemColors.Control;
             panel.ColorSchemeStyle = eDotNetBarStyle.Office2007;
             panel.Controls.Add(this.refreshButton);
-            panel.Controls.Add(this.deleteButton);
-            panel.Controls.Add(this.editButton);
             panel.Controls.Add(this.addButton);
+            panel.Controls.Add(this.editButton);
+            panel.Controls.Add(this.deleteButton);
             panel.Dock = DockStyle.Fill;
             panel.Location = new Point(0, 0);
             panel.Name = "PanelItem";
@@ -97,7 +97,7 @@ namespace App
             x.TabIndex = 6;
             x.Text = "&Nhập";
             x.Click += new EventHandler(this.refreshButton_Click);
-            ButtonX rx2 = this.deleteButton;
+            ButtonX rx2 = this.addButton;
             rx2.AccessibleRole = AccessibleRole.PushButton;
             rx2.ColorTable = eButtonColor.BlueOrb;
             rx2.Location = new Point(0xf9, 0x191);
@@ -117,7 +117,7 @@ namespace App
             rx3.TabIndex = 8;
             rx3.Text = "Chi Tiết Hàng &Ngày";
             rx3.Click += new EventHandler(this.editButton_Click);
-            ButtonX rx4 = this.addButton;
+            ButtonX rx4 = this.deleteButton;
             rx4.AccessibleRole = AccessibleRole.PushButton;
             rx4.ColorTable = eButtonColor.BlueOrb;
             rx4.Location = new Point(0x210, 0x191);

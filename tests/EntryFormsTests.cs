@@ -341,7 +341,7 @@ namespace App.Tests
                 Field<TextBoxX>(form, "startTextBox").Text = "08:00";
                 Field<TextBoxX>(form, "endTextBox").Text = key;
                 Field<TextBoxX>(form, "durationTextBox").Text = "30";
-                Field<ButtonX>(form, "submitButton").PerformClick();
+                Field<ButtonX>(form, "cancelButton").PerformClick();
 
                 Assert.Empty(boxes.Texts);
                 Assert.True(form.IsDisposed);
