@@ -13,7 +13,7 @@ namespace App
         /// Predicate for keeping a group: true only when its row count is strictly greater than the
         /// threshold, so a group of exactly threshold rows is dropped.
         /// </summary>
-        private static bool HasEnoughRows(System.Linq.IGrouping<object, System.Data.DataRow> e) => System.Linq.Enumerable.Count<System.Data.DataRow>((System.Collections.Generic.IEnumerable<System.Data.DataRow>)e) > Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(19844);
+        private static bool HasEnoughRows(System.Linq.IGrouping<object, System.Data.DataRow> e) => System.Linq.Enumerable.Count<System.Data.DataRow>((System.Collections.Generic.IEnumerable<System.Data.DataRow>)e) > Constants.GetInt(19844);
 
         private sealed class GroupKeyContext
         {
@@ -26,7 +26,7 @@ namespace App
             /// <summary>
             /// Key reads the column named by GroupKey, which must be set before grouping.
             /// </summary>
-            public object GetKeyValue(System.Data.DataRow e) => Sentinel033.ce3d5820034b1ab0ebe951baa65cf0478(e, GroupKey);
+            public object GetKeyValue(System.Data.DataRow e) => Sentinel033.Invoke(e, GroupKey);
         }
 
         private sealed class ColumnFilterContext
@@ -42,7 +42,7 @@ namespace App
             /// The boolean read from Column becomes 1 or 0 before comparing, so only a threshold of
             /// 0 or 1 can ever match.
             /// </summary>
-            public bool MatchesKey(System.Data.DataRow e) => (SingletonHolder056.ce3d5820034b1ab0ebe951baa65cf0478(e, Column) ? 1 : 0) == Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(140880);
+            public bool MatchesKey(System.Data.DataRow e) => (SingletonHolder056.Invoke(e, Column) ? 1 : 0) == Constants.GetInt(140880);
         }
     }
 }

@@ -179,7 +179,7 @@ namespace App
             DataFilterForm h = new DataFilterForm();
             DialogResult i = h.ShowDialog();
             // This runs whatever the dialog returns, including Cancel.
-            this.dataAccess.c330cda68117f27617888ec8611b6a4a6(this.sourceName.ToString(), "[sp_BangLuong_LoadThongTin]", "?");
+            this.dataAccess.WriteLog(this.sourceName.ToString(), "[sp_BangLuong_LoadThongTin]", "?");
             this.LoadData();
         }
 
@@ -191,12 +191,12 @@ namespace App
             {
                 string tenSP = "[sp_BangLuong_LoadBangLuong]";
                 tenSP = string.Concat(tenSP, "");
-                this.dataGrid.DataSource = this.dataAccess.c88541c0a0d7aafd6f3fef3db76f86738(tenSP);
+                this.dataGrid.DataSource = this.dataAccess.GetDataTable(tenSP);
             }
             catch (Exception e)
             {
                 DialogResult result = MessageBox.Show(e.ToString(), "Thong bao");
-                this.dataAccess.c1c0f933af65af5ac6fda5a0e4c3bc153(e.ToString());
+                this.dataAccess.WriteLog(e.ToString());
             }
         }
 
@@ -231,13 +231,13 @@ namespace App
                         try
                         {
                             str2 = "[sp_BangLuong_Delete] " + ToSqlLiteral(keys[i]) + "";
-                            this.dataAccess.c07127e916a89d28661397f571bea129d(str2);
+                            this.dataAccess.ExecuteNonQuery(str2);
                             this.LoadData();
                         }
                         catch (Exception exception)
                         {
                             DialogResult result2 = MessageBox.Show(exception.ToString(), @"Thông báo  ");
-                            this.dataAccess.c1c0f933af65af5ac6fda5a0e4c3bc153(exception.ToString());
+                            this.dataAccess.WriteLog(exception.ToString());
                         }
                     }
                 }

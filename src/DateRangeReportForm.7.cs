@@ -21,16 +21,16 @@ namespace App
 					// When this check fails, the method returns from inside the try block.
 					// CalculateSummary is then skipped, so the summary keeps its previous figures
 					// and the flag stays false.
-					if (!BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(text))
+					if (!BayHolder.Invoke(text))
 					{
 						return;
 					}
-					int num = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(text, '-');
+					int num = SingletonHolder095.Invoke(text, '-');
 					if (num != 1)
 					{
-						string text2 = Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(text, num + 1, 4);
+						string text2 = Sentinel034.Invoke(text, num + 1, 4);
 					}
-					double result = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(FirstValueBox.Text, new char[1]
+					double result = StaticHolder130.Invoke(SingletonHolder083.Invoke(FirstValueBox.Text, new char[1]
 					{
 						'\u0001'
 					}));
@@ -39,21 +39,21 @@ namespace App
 					FirstEnabled2 = true;
 					// Writes the parsed value back with the "N3" format: a group separator and
 					// three decimals, so 1234.5 shows as "1,234.500" under an en-US culture.
-					TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(FirstValueBox, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref result, "N3"));
+					TextSetter.Invoke(FirstValueBox, Sentinel141.Call(ref result, "N3"));
 				}
 				else
 				{
 					// The flag is cleared before the reset call, so a failure in that call still
 					// leaves the next leave taking the formatting branch.
 					FirstEnabled2 = false;
-					InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(FirstValueBox, Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(FirstValueBox), 0);
+					InstanceHolder137.Invoke(FirstValueBox, Sentinel017.Invoke(FirstValueBox), 0);
 				}
 			}
 			catch (Exception ex)
 			{
 				// Any exception is shown to the user and then swallowed, so the handler never
 				// throws back into the focus change.
-				DialogResult dialogResult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), "");
+				DialogResult dialogResult = Sentinel099.Call(Sentinel035.Invoke(ex), "");
 			}
 			// Runs after either branch succeeds and after a caught error, but not after the early
 			// return above.
@@ -72,31 +72,31 @@ namespace App
 				if (!SecondEnabled2)
 				{
 					text = SecondValueBox2.Text;
-					if (!BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(text))
+					if (!BayHolder.Invoke(text))
 					{
 						return;
 					}
-					int num = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(text, '-');
+					int num = SingletonHolder095.Invoke(text, '-');
 					if (num != 1)
 					{
-						string text2 = Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(text, num + 1, 4);
+						string text2 = Sentinel034.Invoke(text, num + 1, 4);
 					}
-					double result = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(SecondValueBox2.Text, new char[1]
+					double result = StaticHolder130.Invoke(SingletonHolder083.Invoke(SecondValueBox2.Text, new char[1]
 					{
 						'\u0001'
 					}));
 					SecondEnabled2 = true;
-					TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(SecondValueBox2, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref result, "N3"));
+					TextSetter.Invoke(SecondValueBox2, Sentinel141.Call(ref result, "N3"));
 				}
 				else
 				{
 					SecondEnabled2 = false;
-					InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(SecondValueBox2, Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(SecondValueBox2), 0);
+					InstanceHolder137.Invoke(SecondValueBox2, Sentinel017.Invoke(SecondValueBox2), 0);
 				}
 			}
 			catch (Exception ex)
 			{
-				DialogResult dialogResult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), "");
+				DialogResult dialogResult = Sentinel099.Call(Sentinel035.Invoke(ex), "");
 			}
 			CalculateSummary();
 		}
@@ -114,31 +114,31 @@ namespace App
 				{
 					text = ThirdValueBox.Text;
 					// As in the other handlers, this early return also skips CalculateBalance.
-					if (!BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(text))
+					if (!BayHolder.Invoke(text))
 					{
 						return;
 					}
-					int num = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(text, '-');
+					int num = SingletonHolder095.Invoke(text, '-');
 					if (num != 1)
 					{
-						string text2 = Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(text, num + 1, 4);
+						string text2 = Sentinel034.Invoke(text, num + 1, 4);
 					}
-					double result = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(ThirdValueBox.Text, new char[1]
+					double result = StaticHolder130.Invoke(SingletonHolder083.Invoke(ThirdValueBox.Text, new char[1]
 					{
 						'\u0001'
 					}));
 					SettingFlag06 = true;
-					TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(ThirdValueBox, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref result, "N3"));
+					TextSetter.Invoke(ThirdValueBox, Sentinel141.Call(ref result, "N3"));
 				}
 				else
 				{
 					SettingFlag06 = false;
-					InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(ThirdValueBox, Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(ThirdValueBox), 0);
+					InstanceHolder137.Invoke(ThirdValueBox, Sentinel017.Invoke(ThirdValueBox), 0);
 				}
 			}
 			catch (Exception ex)
 			{
-				DialogResult dialogResult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), "");
+				DialogResult dialogResult = Sentinel099.Call(Sentinel035.Invoke(ex), "");
 			}
 			// Recalculation runs even when the value could not be reformatted, so the balance may
 			// be built from the box's unformatted text.
@@ -153,31 +153,31 @@ namespace App
 				if (!FourthEnabled2)
 				{
 					text = FourthValueBox2.Text;
-					if (!BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(text))
+					if (!BayHolder.Invoke(text))
 					{
 						return;
 					}
-					int num = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(text, '-');
+					int num = SingletonHolder095.Invoke(text, '-');
 					if (num != 1)
 					{
-						string text2 = Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(text, num + 1, 4);
+						string text2 = Sentinel034.Invoke(text, num + 1, 4);
 					}
-					double result = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(FourthValueBox2.Text, new char[1]
+					double result = StaticHolder130.Invoke(SingletonHolder083.Invoke(FourthValueBox2.Text, new char[1]
 					{
 						'\u0001'
 					}));
 					FourthEnabled2 = true;
-					TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(FourthValueBox2, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref result, "N3"));
+					TextSetter.Invoke(FourthValueBox2, Sentinel141.Call(ref result, "N3"));
 				}
 				else
 				{
 					FourthEnabled2 = false;
-					InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(FourthValueBox2, Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(FourthValueBox2), 0);
+					InstanceHolder137.Invoke(FourthValueBox2, Sentinel017.Invoke(FourthValueBox2), 0);
 				}
 			}
 			catch (Exception ex)
 			{
-				DialogResult dialogResult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), "");
+				DialogResult dialogResult = Sentinel099.Call(Sentinel035.Invoke(ex), "");
 			}
 			CalculateBalance();
 		}
@@ -190,31 +190,31 @@ namespace App
 				if (!FifthEnabled)
 				{
 					text = FifthValueBox2.Text;
-					if (!BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(text))
+					if (!BayHolder.Invoke(text))
 					{
 						return;
 					}
-					int num = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(text, '-');
+					int num = SingletonHolder095.Invoke(text, '-');
 					if (num != 1)
 					{
-						string text2 = Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(text, num + 1, 4);
+						string text2 = Sentinel034.Invoke(text, num + 1, 4);
 					}
-					double result = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(FifthValueBox2.Text, new char[1]
+					double result = StaticHolder130.Invoke(SingletonHolder083.Invoke(FifthValueBox2.Text, new char[1]
 					{
 						'\u0001'
 					}));
 					FifthEnabled = true;
-					TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(FifthValueBox2, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref result, "N3"));
+					TextSetter.Invoke(FifthValueBox2, Sentinel141.Call(ref result, "N3"));
 				}
 				else
 				{
 					FifthEnabled = false;
-					InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(FifthValueBox2, Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(FifthValueBox2), 0);
+					InstanceHolder137.Invoke(FifthValueBox2, Sentinel017.Invoke(FifthValueBox2), 0);
 				}
 			}
 			catch (Exception ex)
 			{
-				DialogResult dialogResult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), "");
+				DialogResult dialogResult = Sentinel099.Call(Sentinel035.Invoke(ex), "");
 			}
 			CalculateBalance();
 		}
@@ -227,31 +227,31 @@ namespace App
 				if (!SettingFlag09)
 				{
 					text = SixthValueBox.Text;
-					if (!BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(text))
+					if (!BayHolder.Invoke(text))
 					{
 						return;
 					}
-					int num = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(text, '-');
+					int num = SingletonHolder095.Invoke(text, '-');
 					if (num != 1)
 					{
-						string text2 = Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(text, num + 1, 4);
+						string text2 = Sentinel034.Invoke(text, num + 1, 4);
 					}
-					double result = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(SixthValueBox.Text, new char[1]
+					double result = StaticHolder130.Invoke(SingletonHolder083.Invoke(SixthValueBox.Text, new char[1]
 					{
 						'\u0001'
 					}));
 					SettingFlag09 = true;
-					TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(SixthValueBox, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref result, "N3"));
+					TextSetter.Invoke(SixthValueBox, Sentinel141.Call(ref result, "N3"));
 				}
 				else
 				{
 					SettingFlag09 = false;
-					InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(SixthValueBox, Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(SixthValueBox), 0);
+					InstanceHolder137.Invoke(SixthValueBox, Sentinel017.Invoke(SixthValueBox), 0);
 				}
 			}
 			catch (Exception ex)
 			{
-				DialogResult dialogResult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), "");
+				DialogResult dialogResult = Sentinel099.Call(Sentinel035.Invoke(ex), "");
 			}
 			CalculateBalance();
 		}

@@ -35,154 +35,154 @@ namespace App
       {
         // Only the designer container is released here; the base disposal runs in every case.
         if (components != null)
-          Sentinel040.ce3d5820034b1ab0ebe951baa65cf0478(components);
+          Sentinel040.Invoke(components);
       }
       base.Dispose(disposing);
     }
 
     private void InitializeComponent()
     {
-      DataGridViewCellStyle headerStyle = SingletonHolder103.c0c84da71e4995c109fbecfa2dd5d61f2();
-      DataGridViewCellStyle cellStyle = SingletonHolder103.c0c84da71e4995c109fbecfa2dd5d61f2();
-      DataGridViewCellStyle rowHeaderStyle = SingletonHolder103.c0c84da71e4995c109fbecfa2dd5d61f2();
-      filterPanel = BasaltHolder.c0c84da71e4995c109fbecfa2dd5d61f2();
-      refreshButton = StaticHolder124.c0c84da71e4995c109fbecfa2dd5d61f2();
-      deleteButton = StaticHolder124.c0c84da71e4995c109fbecfa2dd5d61f2();
-      editButton = StaticHolder124.c0c84da71e4995c109fbecfa2dd5d61f2();
-      addButton = StaticHolder124.c0c84da71e4995c109fbecfa2dd5d61f2();
-      dataGrid = QuinceHolder.c0c84da71e4995c109fbecfa2dd5d61f2();
-      LumenHolder.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel);
-      SingletonHolder139.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid);
-      LumenHolder.c0c84da71e4995c109fbecfa2dd5d61f2(this);
+      DataGridViewCellStyle headerStyle = SingletonHolder103.Invoke();
+      DataGridViewCellStyle cellStyle = SingletonHolder103.Invoke();
+      DataGridViewCellStyle rowHeaderStyle = SingletonHolder103.Invoke();
+      filterPanel = BasaltHolder.Invoke();
+      refreshButton = StaticHolder124.Invoke();
+      deleteButton = StaticHolder124.Invoke();
+      editButton = StaticHolder124.Invoke();
+      addButton = StaticHolder124.Invoke();
+      dataGrid = QuinceHolder.Invoke();
+      LumenHolder.Invoke(filterPanel);
+      SingletonHolder139.Invoke(dataGrid);
+      LumenHolder.Invoke(this);
 
       // filterPanel
-      InstanceHolder047.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel, StaticHolder53.c0c84da71e4995c109fbecfa2dd5d61f2());
-      StaticHolder39.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel, (eDotNetBarStyle)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68536));
-      ControlAdder.ce3d5820034b1ab0ebe951baa65cf0478(Sentinel029.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel), refreshButton);
-      ControlAdder.ce3d5820034b1ab0ebe951baa65cf0478(Sentinel029.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel), deleteButton);
-      ControlAdder.ce3d5820034b1ab0ebe951baa65cf0478(Sentinel029.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel), editButton);
-      ControlAdder.ce3d5820034b1ab0ebe951baa65cf0478(Sentinel029.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel), addButton);
-      GroveHolder.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel, (DockStyle)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68540));
-      StaticHolder117.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel, new Point(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68544), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68548)));
-      YewHolder.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(693));
-      SizeSetter.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel, new Size(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68552), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68556)));
+      InstanceHolder047.Invoke(filterPanel, StaticHolder53.Invoke());
+      StaticHolder39.Invoke(filterPanel, (eDotNetBarStyle)Constants.GetInt(68536));
+      ControlAdder.Invoke(Sentinel029.Invoke(filterPanel), refreshButton);
+      ControlAdder.Invoke(Sentinel029.Invoke(filterPanel), deleteButton);
+      ControlAdder.Invoke(Sentinel029.Invoke(filterPanel), editButton);
+      ControlAdder.Invoke(Sentinel029.Invoke(filterPanel), addButton);
+      GroveHolder.Invoke(filterPanel, (DockStyle)Constants.GetInt(68540));
+      StaticHolder117.Invoke(filterPanel, new Point(Constants.GetInt(68544), Constants.GetInt(68548)));
+      YewHolder.Invoke(filterPanel, StringTable.Get(693));
+      SizeSetter.Invoke(filterPanel, new Size(Constants.GetInt(68552), Constants.GetInt(68556)));
 
-      var panelStyle = NookHolder.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel);
-      InstanceHolder133.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, (eColorSchemePart)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68560));
-      InstanceHolder024.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68564));
-      Sentinel090.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, (eColorSchemePart)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68568));
-      InstanceHolder135.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, (eStyleBorderType)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68572));
-      BorderWidthSetter.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68576));
-      Sentinel136.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, (eColorSchemePart)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68580));
-      InstanceHolder110.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, (eStyleBorderType)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68584));
-      Sentinel114.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68588));
-      StaticHolder28.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, (eStyleBorderType)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68592));
-      PaddingSetter.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68596));
-      InstanceHolder126.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, (eStyleBorderType)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68600));
-      StaticHolder7.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68604));
-      ShadowSetter.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68608));
-      CornerSetter.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, (eCornerType)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68612));
-      TextAlignmentSetter.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, (eStyleTextAlignment)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68616));
-      TextColorSetter.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, (eColorSchemePart)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68620));
-      TextAlignSetter.ce3d5820034b1ab0ebe951baa65cf0478(panelStyle, (eStyleTextAlignment)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68624));
-      CornerSetter.ce3d5820034b1ab0ebe951baa65cf0478(CornerAccessor.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel), (eCornerType)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68628));
-      CornerSetter.ce3d5820034b1ab0ebe951baa65cf0478(InstanceHolder074.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel), (eCornerType)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68632));
-      Sentinel007.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68636));
+      var panelStyle = NookHolder.Invoke(filterPanel);
+      InstanceHolder133.Invoke(panelStyle, (eColorSchemePart)Constants.GetInt(68560));
+      InstanceHolder024.Invoke(panelStyle, Constants.GetInt(68564));
+      Sentinel090.Invoke(panelStyle, (eColorSchemePart)Constants.GetInt(68568));
+      InstanceHolder135.Invoke(panelStyle, (eStyleBorderType)Constants.GetInt(68572));
+      BorderWidthSetter.Invoke(panelStyle, Constants.GetInt(68576));
+      Sentinel136.Invoke(panelStyle, (eColorSchemePart)Constants.GetInt(68580));
+      InstanceHolder110.Invoke(panelStyle, (eStyleBorderType)Constants.GetInt(68584));
+      Sentinel114.Invoke(panelStyle, Constants.GetInt(68588));
+      StaticHolder28.Invoke(panelStyle, (eStyleBorderType)Constants.GetInt(68592));
+      PaddingSetter.Invoke(panelStyle, Constants.GetInt(68596));
+      InstanceHolder126.Invoke(panelStyle, (eStyleBorderType)Constants.GetInt(68600));
+      StaticHolder7.Invoke(panelStyle, Constants.GetInt(68604));
+      ShadowSetter.Invoke(panelStyle, Constants.GetInt(68608));
+      CornerSetter.Invoke(panelStyle, (eCornerType)Constants.GetInt(68612));
+      TextAlignmentSetter.Invoke(panelStyle, (eStyleTextAlignment)Constants.GetInt(68616));
+      TextColorSetter.Invoke(panelStyle, (eColorSchemePart)Constants.GetInt(68620));
+      TextAlignSetter.Invoke(panelStyle, (eStyleTextAlignment)Constants.GetInt(68624));
+      CornerSetter.Invoke(CornerAccessor.Invoke(filterPanel), (eCornerType)Constants.GetInt(68628));
+      CornerSetter.Invoke(InstanceHolder074.Invoke(filterPanel), (eCornerType)Constants.GetInt(68632));
+      Sentinel007.Invoke(filterPanel, Constants.GetInt(68636));
 
       // refreshButton
-      StaticHolder83.ce3d5820034b1ab0ebe951baa65cf0478(refreshButton, (AccessibleRole)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68640));
-      StaticHolder103.ce3d5820034b1ab0ebe951baa65cf0478(refreshButton, (eButtonColor)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68644));
-      StaticHolder117.ce3d5820034b1ab0ebe951baa65cf0478(refreshButton, new Point(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68648), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68652)));
-      YewHolder.ce3d5820034b1ab0ebe951baa65cf0478(refreshButton, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(716));
-      SizeSetter.ce3d5820034b1ab0ebe951baa65cf0478(refreshButton, new Size(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68656), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68660)));
-      InstanceHolder098.ce3d5820034b1ab0ebe951baa65cf0478(refreshButton, (eDotNetBarStyle)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68664));
-      Sentinel007.ce3d5820034b1ab0ebe951baa65cf0478(refreshButton, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68668));
-      TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(refreshButton, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(735));
-      SingletonHolder132.ce3d5820034b1ab0ebe951baa65cf0478(refreshButton, new EventHandler(refreshButton_Click));
+      StaticHolder83.Invoke(refreshButton, (AccessibleRole)Constants.GetInt(68640));
+      StaticHolder103.Invoke(refreshButton, (eButtonColor)Constants.GetInt(68644));
+      StaticHolder117.Invoke(refreshButton, new Point(Constants.GetInt(68648), Constants.GetInt(68652)));
+      YewHolder.Invoke(refreshButton, StringTable.Get(716));
+      SizeSetter.Invoke(refreshButton, new Size(Constants.GetInt(68656), Constants.GetInt(68660)));
+      InstanceHolder098.Invoke(refreshButton, (eDotNetBarStyle)Constants.GetInt(68664));
+      Sentinel007.Invoke(refreshButton, Constants.GetInt(68668));
+      TextSetter.Invoke(refreshButton, StringTable.Get(735));
+      SingletonHolder132.Invoke(refreshButton, new EventHandler(refreshButton_Click));
 
       // deleteButton
-      StaticHolder83.ce3d5820034b1ab0ebe951baa65cf0478(deleteButton, (AccessibleRole)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68672));
-      StaticHolder103.ce3d5820034b1ab0ebe951baa65cf0478(deleteButton, (eButtonColor)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68676));
-      StaticHolder117.ce3d5820034b1ab0ebe951baa65cf0478(deleteButton, new Point(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68680), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68684)));
-      YewHolder.ce3d5820034b1ab0ebe951baa65cf0478(deleteButton, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(750));
-      SizeSetter.ce3d5820034b1ab0ebe951baa65cf0478(deleteButton, new Size(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68688), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68692)));
-      InstanceHolder098.ce3d5820034b1ab0ebe951baa65cf0478(deleteButton, (eDotNetBarStyle)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68696));
-      Sentinel007.ce3d5820034b1ab0ebe951baa65cf0478(deleteButton, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68700));
-      TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(deleteButton, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(651));
-      SingletonHolder132.ce3d5820034b1ab0ebe951baa65cf0478(deleteButton, new EventHandler(deleteButton_Click));
+      StaticHolder83.Invoke(deleteButton, (AccessibleRole)Constants.GetInt(68672));
+      StaticHolder103.Invoke(deleteButton, (eButtonColor)Constants.GetInt(68676));
+      StaticHolder117.Invoke(deleteButton, new Point(Constants.GetInt(68680), Constants.GetInt(68684)));
+      YewHolder.Invoke(deleteButton, StringTable.Get(750));
+      SizeSetter.Invoke(deleteButton, new Size(Constants.GetInt(68688), Constants.GetInt(68692)));
+      InstanceHolder098.Invoke(deleteButton, (eDotNetBarStyle)Constants.GetInt(68696));
+      Sentinel007.Invoke(deleteButton, Constants.GetInt(68700));
+      TextSetter.Invoke(deleteButton, StringTable.Get(651));
+      SingletonHolder132.Invoke(deleteButton, new EventHandler(deleteButton_Click));
 
       // editButton
-      StaticHolder83.ce3d5820034b1ab0ebe951baa65cf0478(editButton, (AccessibleRole)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68704));
-      StaticHolder103.ce3d5820034b1ab0ebe951baa65cf0478(editButton, (eButtonColor)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68708));
-      StaticHolder117.ce3d5820034b1ab0ebe951baa65cf0478(editButton, new Point(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68712), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68716)));
-      YewHolder.ce3d5820034b1ab0ebe951baa65cf0478(editButton, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(763));
-      SizeSetter.ce3d5820034b1ab0ebe951baa65cf0478(editButton, new Size(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68720), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68724)));
-      InstanceHolder098.ce3d5820034b1ab0ebe951baa65cf0478(editButton, (eDotNetBarStyle)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68728));
-      Sentinel007.ce3d5820034b1ab0ebe951baa65cf0478(editButton, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68732));
-      TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(editButton, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(405));
-      SingletonHolder132.ce3d5820034b1ab0ebe951baa65cf0478(editButton, new EventHandler(editButton_Click));
+      StaticHolder83.Invoke(editButton, (AccessibleRole)Constants.GetInt(68704));
+      StaticHolder103.Invoke(editButton, (eButtonColor)Constants.GetInt(68708));
+      StaticHolder117.Invoke(editButton, new Point(Constants.GetInt(68712), Constants.GetInt(68716)));
+      YewHolder.Invoke(editButton, StringTable.Get(763));
+      SizeSetter.Invoke(editButton, new Size(Constants.GetInt(68720), Constants.GetInt(68724)));
+      InstanceHolder098.Invoke(editButton, (eDotNetBarStyle)Constants.GetInt(68728));
+      Sentinel007.Invoke(editButton, Constants.GetInt(68732));
+      TextSetter.Invoke(editButton, StringTable.Get(405));
+      SingletonHolder132.Invoke(editButton, new EventHandler(editButton_Click));
 
       // addButton
-      StaticHolder83.ce3d5820034b1ab0ebe951baa65cf0478(addButton, (AccessibleRole)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68736));
-      StaticHolder103.ce3d5820034b1ab0ebe951baa65cf0478(addButton, (eButtonColor)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68740));
-      StaticHolder117.ce3d5820034b1ab0ebe951baa65cf0478(addButton, new Point(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68744), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68748)));
-      YewHolder.ce3d5820034b1ab0ebe951baa65cf0478(addButton, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(776));
-      SizeSetter.ce3d5820034b1ab0ebe951baa65cf0478(addButton, new Size(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68752), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68756)));
-      InstanceHolder098.ce3d5820034b1ab0ebe951baa65cf0478(addButton, (eDotNetBarStyle)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68760));
-      Sentinel007.ce3d5820034b1ab0ebe951baa65cf0478(addButton, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68764));
-      TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(addButton, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(353));
-      SingletonHolder132.ce3d5820034b1ab0ebe951baa65cf0478(addButton, new EventHandler(addButton_Click));
+      StaticHolder83.Invoke(addButton, (AccessibleRole)Constants.GetInt(68736));
+      StaticHolder103.Invoke(addButton, (eButtonColor)Constants.GetInt(68740));
+      StaticHolder117.Invoke(addButton, new Point(Constants.GetInt(68744), Constants.GetInt(68748)));
+      YewHolder.Invoke(addButton, StringTable.Get(776));
+      SizeSetter.Invoke(addButton, new Size(Constants.GetInt(68752), Constants.GetInt(68756)));
+      InstanceHolder098.Invoke(addButton, (eDotNetBarStyle)Constants.GetInt(68760));
+      Sentinel007.Invoke(addButton, Constants.GetInt(68764));
+      TextSetter.Invoke(addButton, StringTable.Get(353));
+      SingletonHolder132.Invoke(addButton, new EventHandler(addButton_Click));
 
       // dataGrid
-      StaticHolder84.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68768) != 0);
-      AllowUserToDeleteRowsSetter.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68772) != 0);
-      Sentinel010.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, (DataGridViewAutoSizeColumnsMode)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68776));
-      Sentinel098.ce3d5820034b1ab0ebe951baa65cf0478(headerStyle, (DataGridViewContentAlignment)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68780));
-      StaticHolder91.ce3d5820034b1ab0ebe951baa65cf0478(headerStyle, StaticHolder53.c0c84da71e4995c109fbecfa2dd5d61f2());
-      SingletonHolder008.ce3d5820034b1ab0ebe951baa65cf0478(headerStyle, SingletonHolder114.c0c84da71e4995c109fbecfa2dd5d61f2(StringTable.c7b6ef031052e7d2e7835aa431efe2b69(791), Constants.cbd82f7015db62e61dcda0cac2168152b(68784), (FontStyle)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68788), (GraphicsUnit)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68792), (byte)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68796)));
-      SingletonHolder090.ce3d5820034b1ab0ebe951baa65cf0478(headerStyle, StaticHolder61.c0c84da71e4995c109fbecfa2dd5d61f2());
-      IsleHolder.ce3d5820034b1ab0ebe951baa65cf0478(headerStyle, StaticHolder137.c0c84da71e4995c109fbecfa2dd5d61f2());
-      SelectionForeColorSetter.ce3d5820034b1ab0ebe951baa65cf0478(headerStyle, StaticHolder61.c0c84da71e4995c109fbecfa2dd5d61f2());
-      SingletonHolder108.ce3d5820034b1ab0ebe951baa65cf0478(headerStyle, (DataGridViewTriState)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68800));
-      Sentinel046.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, headerStyle);
-      StaticHolder86.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, (DataGridViewColumnHeadersHeightSizeMode)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68804));
-      Sentinel098.ce3d5820034b1ab0ebe951baa65cf0478(cellStyle, (DataGridViewContentAlignment)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68808));
-      StaticHolder91.ce3d5820034b1ab0ebe951baa65cf0478(cellStyle, Sentinel091.c0c84da71e4995c109fbecfa2dd5d61f2());
-      SingletonHolder008.ce3d5820034b1ab0ebe951baa65cf0478(cellStyle, SingletonHolder114.c0c84da71e4995c109fbecfa2dd5d61f2(StringTable.c7b6ef031052e7d2e7835aa431efe2b69(791), Constants.cbd82f7015db62e61dcda0cac2168152b(68812), (FontStyle)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68816), (GraphicsUnit)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68820), (byte)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68824)));
-      SingletonHolder090.ce3d5820034b1ab0ebe951baa65cf0478(cellStyle, StaticHolder61.c0c84da71e4995c109fbecfa2dd5d61f2());
-      IsleHolder.ce3d5820034b1ab0ebe951baa65cf0478(cellStyle, StaticHolder137.c0c84da71e4995c109fbecfa2dd5d61f2());
-      SelectionForeColorSetter.ce3d5820034b1ab0ebe951baa65cf0478(cellStyle, StaticHolder61.c0c84da71e4995c109fbecfa2dd5d61f2());
-      SingletonHolder108.ce3d5820034b1ab0ebe951baa65cf0478(cellStyle, (DataGridViewTriState)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68828));
-      SingletonHolder027.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, cellStyle);
-      GroveHolder.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, (DockStyle)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68832));
-      InstanceHolder083.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68836) != 0);
-      Sentinel094.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, OrchardHolder.c0c84da71e4995c109fbecfa2dd5d61f2(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68840), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68844), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68848)));
-      StaticHolder117.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, new Point(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68852), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68856)));
-      YewHolder.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(832));
-      MoorHolder.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68860) != 0);
-      Sentinel098.ce3d5820034b1ab0ebe951baa65cf0478(rowHeaderStyle, (DataGridViewContentAlignment)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68864));
-      StaticHolder91.ce3d5820034b1ab0ebe951baa65cf0478(rowHeaderStyle, StaticHolder53.c0c84da71e4995c109fbecfa2dd5d61f2());
-      SingletonHolder008.ce3d5820034b1ab0ebe951baa65cf0478(rowHeaderStyle, SingletonHolder114.c0c84da71e4995c109fbecfa2dd5d61f2(StringTable.c7b6ef031052e7d2e7835aa431efe2b69(791), Constants.cbd82f7015db62e61dcda0cac2168152b(68868), (FontStyle)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68872), (GraphicsUnit)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68876), (byte)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68880)));
-      SingletonHolder090.ce3d5820034b1ab0ebe951baa65cf0478(rowHeaderStyle, StaticHolder61.c0c84da71e4995c109fbecfa2dd5d61f2());
-      IsleHolder.ce3d5820034b1ab0ebe951baa65cf0478(rowHeaderStyle, StaticHolder137.c0c84da71e4995c109fbecfa2dd5d61f2());
-      SelectionForeColorSetter.ce3d5820034b1ab0ebe951baa65cf0478(rowHeaderStyle, StaticHolder61.c0c84da71e4995c109fbecfa2dd5d61f2());
-      SingletonHolder108.ce3d5820034b1ab0ebe951baa65cf0478(rowHeaderStyle, (DataGridViewTriState)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68884));
-      EchoHolder.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, rowHeaderStyle);
-      SingletonHolder026.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, (DataGridViewSelectionMode)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68888));
-      SizeSetter.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, new Size(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68892), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68896)));
-      Sentinel007.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68900));
+      StaticHolder84.Invoke(dataGrid, Constants.GetInt(68768) != 0);
+      AllowUserToDeleteRowsSetter.Invoke(dataGrid, Constants.GetInt(68772) != 0);
+      Sentinel010.Invoke(dataGrid, (DataGridViewAutoSizeColumnsMode)Constants.GetInt(68776));
+      Sentinel098.Invoke(headerStyle, (DataGridViewContentAlignment)Constants.GetInt(68780));
+      StaticHolder91.Invoke(headerStyle, StaticHolder53.Invoke());
+      SingletonHolder008.Invoke(headerStyle, SingletonHolder114.Invoke(StringTable.Get(791), Constants.GetSingle(68784), (FontStyle)Constants.GetInt(68788), (GraphicsUnit)Constants.GetInt(68792), (byte)Constants.GetInt(68796)));
+      SingletonHolder090.Invoke(headerStyle, StaticHolder61.Invoke());
+      IsleHolder.Invoke(headerStyle, StaticHolder137.Invoke());
+      SelectionForeColorSetter.Invoke(headerStyle, StaticHolder61.Invoke());
+      SingletonHolder108.Invoke(headerStyle, (DataGridViewTriState)Constants.GetInt(68800));
+      Sentinel046.Invoke(dataGrid, headerStyle);
+      StaticHolder86.Invoke(dataGrid, (DataGridViewColumnHeadersHeightSizeMode)Constants.GetInt(68804));
+      Sentinel098.Invoke(cellStyle, (DataGridViewContentAlignment)Constants.GetInt(68808));
+      StaticHolder91.Invoke(cellStyle, Sentinel091.Call());
+      SingletonHolder008.Invoke(cellStyle, SingletonHolder114.Invoke(StringTable.Get(791), Constants.GetSingle(68812), (FontStyle)Constants.GetInt(68816), (GraphicsUnit)Constants.GetInt(68820), (byte)Constants.GetInt(68824)));
+      SingletonHolder090.Invoke(cellStyle, StaticHolder61.Invoke());
+      IsleHolder.Invoke(cellStyle, StaticHolder137.Invoke());
+      SelectionForeColorSetter.Invoke(cellStyle, StaticHolder61.Invoke());
+      SingletonHolder108.Invoke(cellStyle, (DataGridViewTriState)Constants.GetInt(68828));
+      SingletonHolder027.Invoke(dataGrid, cellStyle);
+      GroveHolder.Invoke(dataGrid, (DockStyle)Constants.GetInt(68832));
+      InstanceHolder083.Invoke(dataGrid, Constants.GetInt(68836) != 0);
+      Sentinel094.Invoke(dataGrid, OrchardHolder.Invoke(Constants.GetInt(68840), Constants.GetInt(68844), Constants.GetInt(68848)));
+      StaticHolder117.Invoke(dataGrid, new Point(Constants.GetInt(68852), Constants.GetInt(68856)));
+      YewHolder.Invoke(dataGrid, StringTable.Get(832));
+      MoorHolder.Invoke(dataGrid, Constants.GetInt(68860) != 0);
+      Sentinel098.Invoke(rowHeaderStyle, (DataGridViewContentAlignment)Constants.GetInt(68864));
+      StaticHolder91.Invoke(rowHeaderStyle, StaticHolder53.Invoke());
+      SingletonHolder008.Invoke(rowHeaderStyle, SingletonHolder114.Invoke(StringTable.Get(791), Constants.GetSingle(68868), (FontStyle)Constants.GetInt(68872), (GraphicsUnit)Constants.GetInt(68876), (byte)Constants.GetInt(68880)));
+      SingletonHolder090.Invoke(rowHeaderStyle, StaticHolder61.Invoke());
+      IsleHolder.Invoke(rowHeaderStyle, StaticHolder137.Invoke());
+      SelectionForeColorSetter.Invoke(rowHeaderStyle, StaticHolder61.Invoke());
+      SingletonHolder108.Invoke(rowHeaderStyle, (DataGridViewTriState)Constants.GetInt(68884));
+      EchoHolder.Invoke(dataGrid, rowHeaderStyle);
+      SingletonHolder026.Invoke(dataGrid, (DataGridViewSelectionMode)Constants.GetInt(68888));
+      SizeSetter.Invoke(dataGrid, new Size(Constants.GetInt(68892), Constants.GetInt(68896)));
+      Sentinel007.Invoke(dataGrid, Constants.GetInt(68900));
 
       // EntryEditorControl
-      Sentinel043.c0c84da71e4995c109fbecfa2dd5d61f2(this, new SizeF(Constants.cbd82f7015db62e61dcda0cac2168152b(68904), Constants.cbd82f7015db62e61dcda0cac2168152b(68908)));
-      AutoScaleModeSetter.c0c84da71e4995c109fbecfa2dd5d61f2(this, (AutoScaleMode)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68912));
-      ControlAdder.ce3d5820034b1ab0ebe951baa65cf0478(Sentinel029.c0c84da71e4995c109fbecfa2dd5d61f2(this), dataGrid);
-      ControlAdder.ce3d5820034b1ab0ebe951baa65cf0478(Sentinel029.c0c84da71e4995c109fbecfa2dd5d61f2(this), filterPanel);
-      YewHolder.c0c84da71e4995c109fbecfa2dd5d61f2(this, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(56292));
-      SizeSetter.c0c84da71e4995c109fbecfa2dd5d61f2(this, new Size(Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68916), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68920)));
-      SingletonHolder036.c0c84da71e4995c109fbecfa2dd5d61f2(this, new EventHandler(EntryEditorControl_Load));
-      InstanceHolder026.ce3d5820034b1ab0ebe951baa65cf0478(filterPanel, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68924) != 0);
-      InstanceHolder041.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid);
-      InstanceHolder026.c0c84da71e4995c109fbecfa2dd5d61f2(this, Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68928) != 0);
+      Sentinel043.Call(this, new SizeF(Constants.GetSingle(68904), Constants.GetSingle(68908)));
+      AutoScaleModeSetter.Call(this, (AutoScaleMode)Constants.GetInt(68912));
+      ControlAdder.Invoke(Sentinel029.Invoke(this), dataGrid);
+      ControlAdder.Invoke(Sentinel029.Invoke(this), filterPanel);
+      YewHolder.Invoke(this, StringTable.Get(56292));
+      SizeSetter.Invoke(this, new Size(Constants.GetInt(68916), Constants.GetInt(68920)));
+      SingletonHolder036.Call(this, new EventHandler(EntryEditorControl_Load));
+      InstanceHolder026.Invoke(filterPanel, Constants.GetInt(68924) != 0);
+      InstanceHolder041.Invoke(dataGrid);
+      InstanceHolder026.Invoke(this, Constants.GetInt(68928) != 0);
     }
 
     // Load du lieu tu CSDL vao grid
@@ -192,19 +192,19 @@ namespace App
       // data.
       try
       {
-        string sl = StringTable.c7b6ef031052e7d2e7835aa431efe2b69(56319);
+        string sl = StringTable.Get(56319);
         // The query is built from four text pieces joined in order; their order forms the
         // statement.
-        sl = TextJoiner.c0c84da71e4995c109fbecfa2dd5d61f2(sl, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(56481));
-        sl = TextJoiner.c0c84da71e4995c109fbecfa2dd5d61f2(sl, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(56635));
-        sl = TextJoiner.c0c84da71e4995c109fbecfa2dd5d61f2(sl, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(56752));
+        sl = TextJoiner.Call(sl, StringTable.Get(56481));
+        sl = TextJoiner.Call(sl, StringTable.Get(56635));
+        sl = TextJoiner.Call(sl, StringTable.Get(56752));
 
-        GridBinder.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid, dataAccess.c88541c0a0d7aafd6f3fef3db76f86738(sl));
+        GridBinder.Invoke(dataGrid, dataAccess.GetDataTable(sl));
       }
       catch (Exception ex)
       {
-        DialogResult rs = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(267));
-        dataAccess.c1c0f933af65af5ac6fda5a0e4c3bc153(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex));
+        DialogResult rs = Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(267));
+        dataAccess.WriteLog(Sentinel035.Invoke(ex));
       }
     }
 
@@ -213,9 +213,9 @@ namespace App
       RecordEditorForm f1 = new RecordEditorForm();
       // As in the edit handler, the action is logged and the grid reloaded whatever the dialog
       // returns.
-      DialogResult con = StaticHolder96.ce3d5820034b1ab0ebe951baa65cf0478(f1);
+      DialogResult con = StaticHolder96.Invoke(f1);
 
-      dataAccess.c330cda68117f27617888ec8611b6a4a6(SingletonHolder138.ce3d5820034b1ab0ebe951baa65cf0478(targetPath), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(56912), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(353));
+      dataAccess.WriteLog(SingletonHolder138.Invoke(targetPath), StringTable.Get(56912), StringTable.Get(353));
 
       LoadData();
     }
@@ -228,28 +228,28 @@ namespace App
       {
         // The index comes from one grid accessor, while the guard above checks the selection
         // collection, so the row that is read may differ from the selected rows.
-        int index = Sentinel068.ce3d5820034b1ab0ebe951baa65cf0478(StaticHolder29.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid));
+        int index = Sentinel068.Invoke(StaticHolder29.Invoke(dataGrid));
 
         // The fields are filled only when the selection count passes the threshold; otherwise the
         // form opens with empty fields.
-        if (Sentinel119.ce3d5820034b1ab0ebe951baa65cf0478(InstanceHolder120.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid)) > Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68932))
+        if (Sentinel119.Invoke(InstanceHolder120.Invoke(dataGrid)) > Constants.GetInt(68932))
         {
-          TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(f1.TitleTextBox, SingletonHolder138.ce3d5820034b1ab0ebe951baa65cf0478(InstanceHolder019.ce3d5820034b1ab0ebe951baa65cf0478(StaticHolder37.ce3d5820034b1ab0ebe951baa65cf0478(StaticHolder111.ce3d5820034b1ab0ebe951baa65cf0478(InstanceHolder002.ce3d5820034b1ab0ebe951baa65cf0478(SingletonHolder040.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid), index)), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68940)))));
-          TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(f1.NameTextBox, SingletonHolder138.ce3d5820034b1ab0ebe951baa65cf0478(InstanceHolder019.ce3d5820034b1ab0ebe951baa65cf0478(StaticHolder37.ce3d5820034b1ab0ebe951baa65cf0478(StaticHolder111.ce3d5820034b1ab0ebe951baa65cf0478(InstanceHolder002.ce3d5820034b1ab0ebe951baa65cf0478(SingletonHolder040.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid), index)), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68944)))));
-          TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(f1.ValueTextBox, SingletonHolder138.ce3d5820034b1ab0ebe951baa65cf0478(InstanceHolder019.ce3d5820034b1ab0ebe951baa65cf0478(StaticHolder37.ce3d5820034b1ab0ebe951baa65cf0478(StaticHolder111.ce3d5820034b1ab0ebe951baa65cf0478(InstanceHolder002.ce3d5820034b1ab0ebe951baa65cf0478(SingletonHolder040.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid), index)), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68948)))));
+          TextSetter.Invoke(f1.TitleTextBox, SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(InstanceHolder002.Invoke(SingletonHolder040.Invoke(dataGrid), index)), Constants.GetInt(68940)))));
+          TextSetter.Invoke(f1.NameTextBox, SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(InstanceHolder002.Invoke(SingletonHolder040.Invoke(dataGrid), index)), Constants.GetInt(68944)))));
+          TextSetter.Invoke(f1.ValueTextBox, SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(InstanceHolder002.Invoke(SingletonHolder040.Invoke(dataGrid), index)), Constants.GetInt(68948)))));
         }
         // The dialog result is not checked, so the action is logged and the grid reloaded even
         // when the form is cancelled.
-        DialogResult con = StaticHolder96.ce3d5820034b1ab0ebe951baa65cf0478(f1);
+        DialogResult con = StaticHolder96.Invoke(f1);
 
-        dataAccess.c330cda68117f27617888ec8611b6a4a6(SingletonHolder138.ce3d5820034b1ab0ebe951baa65cf0478(targetPath), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(56912), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(405));
+        dataAccess.WriteLog(SingletonHolder138.Invoke(targetPath), StringTable.Get(56912), StringTable.Get(405));
 
         LoadData();
       }
       catch (Exception ex)
       {
-        DialogResult rs = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(412));
-        dataAccess.c1c0f933af65af5ac6fda5a0e4c3bc153(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex));
+        DialogResult rs = Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(412));
+        dataAccess.WriteLog(Sentinel035.Invoke(ex));
       }
     }
 
@@ -269,15 +269,15 @@ namespace App
 
     private void deleteButton_Click(object e, System.EventArgs g)
     {
-      if (Sentinel119.ce3d5820034b1ab0ebe951baa65cf0478(InstanceHolder120.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid)) > Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68952))
+      if (Sentinel119.Invoke(InstanceHolder120.Invoke(dataGrid)) > Constants.GetInt(68952))
       {
-        DialogResult rs = Sentinel067.c0c84da71e4995c109fbecfa2dd5d61f2(StringTable.c7b6ef031052e7d2e7835aa431efe2b69(465), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(544), (MessageBoxButtons)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68960));
+        DialogResult rs = Sentinel067.Call(StringTable.Get(465), StringTable.Get(544), (MessageBoxButtons)Constants.GetInt(68960));
 
-        if (rs == (DialogResult)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68964))
+        if (rs == (DialogResult)Constants.GetInt(68964))
         {
           // The loop reads the selection count again on every pass, so the selection must not
           // change while rows are deleted.
-          for (int i = Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68972); i < Sentinel119.ce3d5820034b1ab0ebe951baa65cf0478(InstanceHolder120.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid)); i += Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68980))
+          for (int i = Constants.GetInt(68972); i < Sentinel119.Invoke(InstanceHolder120.Invoke(dataGrid)); i += Constants.GetInt(68980))
           {
             // Each row is tried on its own, so a failure on one row is shown and logged and the
             // loop goes on with the rest.
@@ -285,21 +285,21 @@ namespace App
             {
               // Only the text of the chosen column is read; quotes are doubled below so that a key
               // holding an apostrophe still ends up inside the SQL string literal.
-              string key = SingletonHolder138.ce3d5820034b1ab0ebe951baa65cf0478(InstanceHolder019.ce3d5820034b1ab0ebe951baa65cf0478(StaticHolder37.ce3d5820034b1ab0ebe951baa65cf0478(StaticHolder111.ce3d5820034b1ab0ebe951baa65cf0478(InstanceHolder022.ce3d5820034b1ab0ebe951baa65cf0478(InstanceHolder120.ce3d5820034b1ab0ebe951baa65cf0478(dataGrid), i)), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(68976))));
+              string key = SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(InstanceHolder022.Invoke(InstanceHolder120.Invoke(dataGrid), i)), Constants.GetInt(68976))));
               // The statement is built by joining three pieces around the escaped key, so a null
               // key is passed through as null rather than escaped.
-              string up = StaticHolder25.c0c84da71e4995c109fbecfa2dd5d61f2(StringTable.c7b6ef031052e7d2e7835aa431efe2b69(56953),
-                  key == null ? null : key.Replace("'", "''"), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(648));
+              string up = StaticHolder25.Invoke(StringTable.Get(56953),
+                  key == null ? null : key.Replace("'", "''"), StringTable.Get(648));
 
-              dataAccess.c07127e916a89d28661397f571bea129d(up);
+              dataAccess.ExecuteNonQuery(up);
             }
             catch (Exception ex)
             {
-              DialogResult rs1 = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(658));
+              DialogResult rs1 = Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(658));
               // On failure this logs the delete action for the target path, and the error text is
               // logged next; a successful delete writes no action entry here.
-              dataAccess.c330cda68117f27617888ec8611b6a4a6(SingletonHolder138.ce3d5820034b1ab0ebe951baa65cf0478(targetPath), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(56912), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(651));
-              dataAccess.c1c0f933af65af5ac6fda5a0e4c3bc153(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex));
+              dataAccess.WriteLog(SingletonHolder138.Invoke(targetPath), StringTable.Get(56912), StringTable.Get(651));
+              dataAccess.WriteLog(Sentinel035.Invoke(ex));
             }
           }
 

@@ -46,7 +46,7 @@ namespace App
         {
             try
             {
-                NpgsqlDataReader reader = dataAccess.ce5309b6b2da0ed0aeba214570eef8a4b(string.Concat(ResourceStrings.c7b6ef031052e7d2e7835aa431efe2b69(80747), authorTextBox.Text.Replace("'", "''"), ResourceStrings.c7b6ef031052e7d2e7835aa431efe2b69(648)), dateInput, ConstantTable.ce3f1e92a9bcc381bc9a2f8ad1badd369(119548));
+                NpgsqlDataReader reader = dataAccess.ExecuteReader(string.Concat(ResourceStrings.Get(80747), authorTextBox.Text.Replace("'", "''"), ResourceStrings.Get(648)), dateInput, ConstantTable.GetInt(119548));
             }
             catch (Exception)
             {
@@ -112,21 +112,21 @@ namespace App
                 command = string.Concat("Tra TB thiếu giờ cho NV:", codeTextBox.Text.Replace("'", "''"), ", đã trả VT: ", amount.ToString(), " trong Phiếu trả VTT: ", dateInput.Value, ". ");
                 string[] parts = new string[6];
                 parts[0] = command;
-                parts[1] = ResourceStrings.c7b6ef031052e7d2e7835aa431efe2b69(2301);
+                parts[1] = ResourceStrings.Get(2301);
                 DateTime now = DateTime.Now;
-                parts[2] = now.ToString(ResourceStrings.c7b6ef031052e7d2e7835aa431efe2b69(1752));
-                parts[3] = ResourceStrings.c7b6ef031052e7d2e7835aa431efe2b69(80991);
+                parts[2] = now.ToString(ResourceStrings.Get(1752));
+                parts[3] = ResourceStrings.Get(80991);
                 parts[4] = authorTextBox.Text.Replace("'", "''");
-                parts[5] = ResourceStrings.c7b6ef031052e7d2e7835aa431efe2b69(648);
+                parts[5] = ResourceStrings.Get(648);
                 command = string.Concat(parts);
-                dataAccess.c07127e916a89d28661397f571bea129d(command);
+                dataAccess.ExecuteNonQuery(command);
                 endLabel.Text = "Đã lưu vào CSDL.";
                 Close();
             }
             catch (Exception ex)
             {
                 DialogResult result = MessageBox.Show(ex.Message, "Lỗi");
-                dataAccess.c1c0f933af65af5ac6fda5a0e4c3bc153(ex.Message);
+                dataAccess.WriteLog(ex.Message);
             }
         }
 
@@ -244,7 +244,7 @@ namespace App
             startLabel.BackColor = Color.Transparent;
             startLabel.BackgroundStyle.CornerType = eCornerType.Square;
             startLabel.Dock = DockStyle.Left;
-            startLabel.ForeColor = InstanceHolder103.c0c84da71e4995c109fbecfa2dd5d61f2();
+            startLabel.ForeColor = InstanceHolder103.Invoke();
             startLabel.Location = new Point(0, 4);
             startLabel.Name = "labelX1";
             startLabel.Size = new Size(580, 23);
@@ -255,7 +255,7 @@ namespace App
             endLabel.BackColor = Color.Transparent;
             endLabel.BackgroundStyle.CornerType = eCornerType.Square;
             endLabel.Dock = DockStyle.Left;
-            endLabel.ForeColor = SingletonHolder064.c0c84da71e4995c109fbecfa2dd5d61f2();
+            endLabel.ForeColor = SingletonHolder064.Invoke();
             endLabel.Location = new Point(0, 221);
             endLabel.Name = "labelX6";
             endLabel.Size = new Size(580, 23);

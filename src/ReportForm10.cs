@@ -113,23 +113,23 @@ namespace App
 		/// before the constructor body, so every flag is already set when the setup call runs.
 		/// Because the flags are public, callers can still change them after construction.
 		/// </summary>
-		public bool FirstEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14184) != 0);
-		public bool SecondEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14188) != 0);
-		public bool ThirdEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14192) != 0);
-		public bool FourthEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14196) != 0);
-		public bool FifthEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14200) != 0);
-		public bool SixthEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14204) != 0);
-		public bool FirstValueEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14208) != 0);
-		public bool SecondValueEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14212) != 0);
-		public bool ThirdValueEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14216) != 0);
-		public bool FourthValueEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14220) != 0);
-		public bool FifthValueEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14224) != 0);
-		public bool SixthValueEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14228) != 0);
-		public bool SecondBoxEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14232) != 0);
-		public bool FirstBoxEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14236) != 0);
-		public bool ThirdBoxEnabled = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14240) != 0);
-		public bool LoadedFlag16 = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14244) != 0);
-		public bool LoadedFlag17 = (Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(14248) != 0);
+		public bool FirstEnabled = (Constants.GetInt(14184) != 0);
+		public bool SecondEnabled = (Constants.GetInt(14188) != 0);
+		public bool ThirdEnabled = (Constants.GetInt(14192) != 0);
+		public bool FourthEnabled = (Constants.GetInt(14196) != 0);
+		public bool FifthEnabled = (Constants.GetInt(14200) != 0);
+		public bool SixthEnabled = (Constants.GetInt(14204) != 0);
+		public bool FirstValueEnabled = (Constants.GetInt(14208) != 0);
+		public bool SecondValueEnabled = (Constants.GetInt(14212) != 0);
+		public bool ThirdValueEnabled = (Constants.GetInt(14216) != 0);
+		public bool FourthValueEnabled = (Constants.GetInt(14220) != 0);
+		public bool FifthValueEnabled = (Constants.GetInt(14224) != 0);
+		public bool SixthValueEnabled = (Constants.GetInt(14228) != 0);
+		public bool SecondBoxEnabled = (Constants.GetInt(14232) != 0);
+		public bool FirstBoxEnabled = (Constants.GetInt(14236) != 0);
+		public bool ThirdBoxEnabled = (Constants.GetInt(14240) != 0);
+		public bool LoadedFlag16 = (Constants.GetInt(14244) != 0);
+		public bool LoadedFlag17 = (Constants.GetInt(14248) != 0);
 		/// <summary>
 		/// The constructor body makes a single setup call. The controls declared above are still
 		/// null until that call assigns them, so nothing may touch them before it.
@@ -144,12 +144,12 @@ namespace App
 			// only if it is non-null. When disposing is false, the choice depends only on a
 			// looked-up value, and that value is cast to byte before the zero test, so only its
 			// low 8 bits count. For example, 256 becomes 0 and 257 becomes 1.
-			bool flag = !disposing ? (byte)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(7720) != 0 : components == null;
+			bool flag = !disposing ? (byte)Constants.GetInt(7720) != 0 : components == null;
 			if (!flag)
 			{
 				// This call runs only when flag is false, meaning that on the disposing path the
 				// container is never handed over as null.
-				Sentinel040.ce3d5820034b1ab0ebe951baa65cf0478(components);
+				Sentinel040.Invoke(components);
 			}
 			// This call runs on every path, after any container release. It receives the original
 			// disposing argument unchanged.

@@ -19,50 +19,50 @@ namespace App
             {
                 // The flag is compared as 0 or 1 against a looked-up constant, so which branch
                 // counts as "editing ends" depends only on that constant, not on the flag's name.
-                if ((AllowPrint ? 1 : 0) != Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34660))
+                if ((AllowPrint ? 1 : 0) != Constants.GetInt(34660))
                 {
-                    string text = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(fifthResultBox);
+                    string text = Sentinel110.Invoke(fifthResultBox);
                     // This return leaves the whole method, so the refresh call after the catch
                     // block does not run when this check stops processing.
-                    if ((BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(text) ? 1 : 0) != Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34664)) return;
+                    if ((BayHolder.Invoke(text) ? 1 : 0) != Constants.GetInt(34664)) return;
                     // The separator position feeds the check below. The offset and length given to
                     // the next call are taken relative to it.
-                    int separatorIndex = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(text, (char)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34668));
-                    if ((separatorIndex == Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34672) ? 1 : 0) == Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34676))
+                    int separatorIndex = SingletonHolder095.Invoke(text, (char)Constants.GetInt(34668));
+                    if ((separatorIndex == Constants.GetInt(34672) ? 1 : 0) == Constants.GetInt(34676))
                     {
-                        Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(text, separatorIndex + Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34680), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34684));
+                        Sentinel034.Invoke(text, separatorIndex + Constants.GetInt(34680), Constants.GetInt(34684));
                     }
                     // The box text is read again here, and that fresh read is what gets split and
                     // parsed.
-                    string current = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(fifthResultBox);
+                    string current = Sentinel110.Invoke(fifthResultBox);
                     // A single-element separator array is built for the split call below. Its
                     // size, index and character all come from the constants table.
-                    char[] separators = new char[Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34688)];
-                    separators[Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34692)] = (char)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34696);
+                    char[] separators = new char[Constants.GetInt(34688)];
+                    separators[Constants.GetInt(34692)] = (char)Constants.GetInt(34696);
                     // Parsing can throw on text that is not a number. The catch below turns that
                     // into a message box instead of letting it leave the event handler.
-                    double value = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(current, separators));
+                    double value = StaticHolder130.Invoke(SingletonHolder083.Invoke(current, separators));
                     // The flag is changed only after parsing succeeds. If parsing throws, the box
                     // keeps its earlier state.
-                    AllowPrint = Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34700) != 0;
+                    AllowPrint = Constants.GetInt(34700) != 0;
                     // The parsed value is written back with one fixed format string, so every box
                     // shows its number the same way.
-                    TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(fifthResultBox, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref value, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1322)));
+                    TextSetter.Invoke(fifthResultBox, Sentinel141.Call(ref value, StringTable.Get(1322)));
                 }
                 else
                 {
                     // This is the other direction of the toggle. The flag is set and the box is
                     // updated from its own current content, with no parsing, so no numeric error
                     // can arise here.
-                    AllowPrint = Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34704) != 0;
-                    InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(fifthResultBox, Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(fifthResultBox), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34708));
+                    AllowPrint = Constants.GetInt(34704) != 0;
+                    InstanceHolder137.Invoke(fifthResultBox, Sentinel017.Invoke(fifthResultBox), Constants.GetInt(34708));
                 }
             }
             catch (Exception ex)
             {
                 // Any failure in either branch ends up here. The dialog result is stored but never
                 // read, so the message is only informational.
-                DialogResult dresult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
+                DialogResult dresult = Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(1337));
             }
             // The refresh runs after both a successful pass and a caught error, but not after the
             // early return above.
@@ -77,32 +77,32 @@ namespace App
         {
             try
             {
-                if ((EnableFilters ? 1 : 0) != Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34712))
+                if ((EnableFilters ? 1 : 0) != Constants.GetInt(34712))
                 {
-                    string text = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(resultBox);
+                    string text = Sentinel110.Invoke(resultBox);
                     // This return also skips the refresh call at the end of the method.
-                    if ((BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(text) ? 1 : 0) != Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34716)) return;
-                    int separatorIndex = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(text, (char)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34720));
-                    if ((separatorIndex == Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34724) ? 1 : 0) == Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34728))
+                    if ((BayHolder.Invoke(text) ? 1 : 0) != Constants.GetInt(34716)) return;
+                    int separatorIndex = SingletonHolder095.Invoke(text, (char)Constants.GetInt(34720));
+                    if ((separatorIndex == Constants.GetInt(34724) ? 1 : 0) == Constants.GetInt(34728))
                     {
-                        Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(text, separatorIndex + Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34732), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34736));
+                        Sentinel034.Invoke(text, separatorIndex + Constants.GetInt(34732), Constants.GetInt(34736));
                     }
-                    string current = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(resultBox);
-                    char[] separators = new char[Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34740)];
-                    separators[Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34744)] = (char)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34748);
-                    double value = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(current, separators));
-                    EnableFilters = Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34752) != 0;
-                    TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(resultBox, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref value, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1322)));
+                    string current = Sentinel110.Invoke(resultBox);
+                    char[] separators = new char[Constants.GetInt(34740)];
+                    separators[Constants.GetInt(34744)] = (char)Constants.GetInt(34748);
+                    double value = StaticHolder130.Invoke(SingletonHolder083.Invoke(current, separators));
+                    EnableFilters = Constants.GetInt(34752) != 0;
+                    TextSetter.Invoke(resultBox, Sentinel141.Call(ref value, StringTable.Get(1322)));
                 }
                 else
                 {
-                    EnableFilters = Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34756) != 0;
-                    InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(resultBox, Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(resultBox), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34760));
+                    EnableFilters = Constants.GetInt(34756) != 0;
+                    InstanceHolder137.Invoke(resultBox, Sentinel017.Invoke(resultBox), Constants.GetInt(34760));
                 }
             }
             catch (Exception ex)
             {
-                DialogResult dresult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
+                DialogResult dresult = Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(1337));
             }
             // The first two handlers call this refresh method, and the remaining four call a
             // different one.
@@ -117,32 +117,32 @@ namespace App
         {
             try
             {
-                if ((ShowTotals ? 1 : 0) != Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34764))
+                if ((ShowTotals ? 1 : 0) != Constants.GetInt(34764))
                 {
-                    string text = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(notesBox);
+                    string text = Sentinel110.Invoke(notesBox);
                     // Returning here skips the refresh call at the end of the method.
-                    if ((BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(text) ? 1 : 0) != Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34768)) return;
-                    int separatorIndex = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(text, (char)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34772));
-                    if ((separatorIndex == Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34776) ? 1 : 0) == Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34780))
+                    if ((BayHolder.Invoke(text) ? 1 : 0) != Constants.GetInt(34768)) return;
+                    int separatorIndex = SingletonHolder095.Invoke(text, (char)Constants.GetInt(34772));
+                    if ((separatorIndex == Constants.GetInt(34776) ? 1 : 0) == Constants.GetInt(34780))
                     {
-                        Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(text, separatorIndex + Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34784), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34788));
+                        Sentinel034.Invoke(text, separatorIndex + Constants.GetInt(34784), Constants.GetInt(34788));
                     }
-                    string current = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(notesBox);
-                    char[] separators = new char[Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34792)];
-                    separators[Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34796)] = (char)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34800);
-                    double value = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(current, separators));
-                    ShowTotals = Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34804) != 0;
-                    TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(notesBox, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref value, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1322)));
+                    string current = Sentinel110.Invoke(notesBox);
+                    char[] separators = new char[Constants.GetInt(34792)];
+                    separators[Constants.GetInt(34796)] = (char)Constants.GetInt(34800);
+                    double value = StaticHolder130.Invoke(SingletonHolder083.Invoke(current, separators));
+                    ShowTotals = Constants.GetInt(34804) != 0;
+                    TextSetter.Invoke(notesBox, Sentinel141.Call(ref value, StringTable.Get(1322)));
                 }
                 else
                 {
-                    ShowTotals = Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34808) != 0;
-                    InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(notesBox, Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(notesBox), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34812));
+                    ShowTotals = Constants.GetInt(34808) != 0;
+                    InstanceHolder137.Invoke(notesBox, Sentinel017.Invoke(notesBox), Constants.GetInt(34812));
                 }
             }
             catch (Exception ex)
             {
-                DialogResult dresult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
+                DialogResult dresult = Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(1337));
             }
             // From this handler on, the refresh method differs from the one used by the first two
             // handlers.
@@ -156,32 +156,32 @@ namespace App
         {
             try
             {
-                if ((FourthChecked ? 1 : 0) != Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34816))
+                if ((FourthChecked ? 1 : 0) != Constants.GetInt(34816))
                 {
-                    string text = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(firstResultBox2);
+                    string text = Sentinel110.Invoke(firstResultBox2);
                     // Returning here skips the refresh call at the end of the method.
-                    if ((BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(text) ? 1 : 0) != Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34820)) return;
-                    int separatorIndex = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(text, (char)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34824));
-                    if ((separatorIndex == Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34828) ? 1 : 0) == Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34832))
+                    if ((BayHolder.Invoke(text) ? 1 : 0) != Constants.GetInt(34820)) return;
+                    int separatorIndex = SingletonHolder095.Invoke(text, (char)Constants.GetInt(34824));
+                    if ((separatorIndex == Constants.GetInt(34828) ? 1 : 0) == Constants.GetInt(34832))
                     {
-                        Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(text, separatorIndex + Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34836), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34840));
+                        Sentinel034.Invoke(text, separatorIndex + Constants.GetInt(34836), Constants.GetInt(34840));
                     }
-                    string current = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(firstResultBox2);
-                    char[] separators = new char[Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34844)];
-                    separators[Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34848)] = (char)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34852);
-                    double value = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(current, separators));
-                    FourthChecked = Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34856) != 0;
-                    TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(firstResultBox2, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref value, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1322)));
+                    string current = Sentinel110.Invoke(firstResultBox2);
+                    char[] separators = new char[Constants.GetInt(34844)];
+                    separators[Constants.GetInt(34848)] = (char)Constants.GetInt(34852);
+                    double value = StaticHolder130.Invoke(SingletonHolder083.Invoke(current, separators));
+                    FourthChecked = Constants.GetInt(34856) != 0;
+                    TextSetter.Invoke(firstResultBox2, Sentinel141.Call(ref value, StringTable.Get(1322)));
                 }
                 else
                 {
-                    FourthChecked = Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34860) != 0;
-                    InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(firstResultBox2, Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(firstResultBox2), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34864));
+                    FourthChecked = Constants.GetInt(34860) != 0;
+                    InstanceHolder137.Invoke(firstResultBox2, Sentinel017.Invoke(firstResultBox2), Constants.GetInt(34864));
                 }
             }
             catch (Exception ex)
             {
-                DialogResult dresult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
+                DialogResult dresult = Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(1337));
             }
             TINHPHANBO();
         }
@@ -194,32 +194,32 @@ namespace App
         {
             try
             {
-                if ((FifthChecked ? 1 : 0) != Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34868))
+                if ((FifthChecked ? 1 : 0) != Constants.GetInt(34868))
                 {
-                    string text = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(fifthBox);
+                    string text = Sentinel110.Invoke(fifthBox);
                     // Returning here skips the refresh call at the end of the method.
-                    if ((BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(text) ? 1 : 0) != Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34872)) return;
-                    int separatorIndex = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(text, (char)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34876));
-                    if ((separatorIndex == Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34880) ? 1 : 0) == Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34884))
+                    if ((BayHolder.Invoke(text) ? 1 : 0) != Constants.GetInt(34872)) return;
+                    int separatorIndex = SingletonHolder095.Invoke(text, (char)Constants.GetInt(34876));
+                    if ((separatorIndex == Constants.GetInt(34880) ? 1 : 0) == Constants.GetInt(34884))
                     {
-                        Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(text, separatorIndex + Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34888), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34892));
+                        Sentinel034.Invoke(text, separatorIndex + Constants.GetInt(34888), Constants.GetInt(34892));
                     }
-                    string current = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(fifthBox);
-                    char[] separators = new char[Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34896)];
-                    separators[Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34900)] = (char)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34904);
-                    double value = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(current, separators));
-                    FifthChecked = Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34908) != 0;
-                    TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(fifthBox, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref value, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1322)));
+                    string current = Sentinel110.Invoke(fifthBox);
+                    char[] separators = new char[Constants.GetInt(34896)];
+                    separators[Constants.GetInt(34900)] = (char)Constants.GetInt(34904);
+                    double value = StaticHolder130.Invoke(SingletonHolder083.Invoke(current, separators));
+                    FifthChecked = Constants.GetInt(34908) != 0;
+                    TextSetter.Invoke(fifthBox, Sentinel141.Call(ref value, StringTable.Get(1322)));
                 }
                 else
                 {
-                    FifthChecked = Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34912) != 0;
-                    InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(fifthBox, Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(fifthBox), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34916));
+                    FifthChecked = Constants.GetInt(34912) != 0;
+                    InstanceHolder137.Invoke(fifthBox, Sentinel017.Invoke(fifthBox), Constants.GetInt(34916));
                 }
             }
             catch (Exception ex)
             {
-                DialogResult dresult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
+                DialogResult dresult = Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(1337));
             }
             TINHPHANBO();
         }
@@ -232,34 +232,34 @@ namespace App
         {
             try
             {
-                if ((ShowCharts ? 1 : 0) != Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34920))
+                if ((ShowCharts ? 1 : 0) != Constants.GetInt(34920))
                 {
-                    string text = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(sixthBox);
+                    string text = Sentinel110.Invoke(sixthBox);
                     // Returning here skips the refresh call at the end of the method.
-                    if ((BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(text) ? 1 : 0) != Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34924)) return;
-                    int separatorIndex = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(text, (char)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34928));
-                    if ((separatorIndex == Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34932) ? 1 : 0) == Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34936))
+                    if ((BayHolder.Invoke(text) ? 1 : 0) != Constants.GetInt(34924)) return;
+                    int separatorIndex = SingletonHolder095.Invoke(text, (char)Constants.GetInt(34928));
+                    if ((separatorIndex == Constants.GetInt(34932) ? 1 : 0) == Constants.GetInt(34936))
                     {
-                        Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(text, separatorIndex + Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34940), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34944));
+                        Sentinel034.Invoke(text, separatorIndex + Constants.GetInt(34940), Constants.GetInt(34944));
                     }
-                    string current = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(sixthBox);
-                    char[] separators = new char[Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34948)];
-                    separators[Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34952)] = (char)Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34956);
-                    double value = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(current, separators));
+                    string current = Sentinel110.Invoke(sixthBox);
+                    char[] separators = new char[Constants.GetInt(34948)];
+                    separators[Constants.GetInt(34952)] = (char)Constants.GetInt(34956);
+                    double value = StaticHolder130.Invoke(SingletonHolder083.Invoke(current, separators));
                     // As in the other handlers, the flag changes only after a successful parse, so
                     // a failed entry leaves the box in its editing state.
-                    ShowCharts = Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34960) != 0;
-                    TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(sixthBox, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref value, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1322)));
+                    ShowCharts = Constants.GetInt(34960) != 0;
+                    TextSetter.Invoke(sixthBox, Sentinel141.Call(ref value, StringTable.Get(1322)));
                 }
                 else
                 {
-                    ShowCharts = Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34964) != 0;
-                    InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(sixthBox, Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(sixthBox), Constants.ce3f1e92a9bcc381bc9a2f8ad1badd369(34968));
+                    ShowCharts = Constants.GetInt(34964) != 0;
+                    InstanceHolder137.Invoke(sixthBox, Sentinel017.Invoke(sixthBox), Constants.GetInt(34968));
                 }
             }
             catch (Exception ex)
             {
-                DialogResult dresult = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
+                DialogResult dresult = Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(1337));
             }
             TINHPHANBO();
         }

@@ -18,10 +18,10 @@ namespace App
                 // flag is set.
                 if (true == optionOneEnabled)
                 {
-                    var cardText = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(fromBox);
-                    if (BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(cardText))
+                    var cardText = Sentinel110.Invoke(fromBox);
+                    if (BayHolder.Invoke(cardText))
                     {
-                        var separatorIndex = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(cardText, '|');
+                        var separatorIndex = SingletonHolder095.Invoke(cardText, '|');
                         // The separator must sit at index 14 or later, so the part before it has
                         // at least fourteen characters. A shorter prefix, or no separator at all,
                         // leaves the text as it is.
@@ -30,20 +30,20 @@ namespace App
                             // The thirteen characters right after the separator are taken here
                             // only to check that a code follows it. The number that gets formatted
                             // comes from the full box text read again below.
-                            var cardCode = Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(cardText,
+                            var cardCode = Sentinel034.Invoke(cardText,
                                 separatorIndex + 1, 13);
-                            if (BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(cardCode))
+                            if (BayHolder.Invoke(cardCode))
                             {
-                                String machid = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(fromBox);
+                                String machid = Sentinel110.Invoke(fromBox);
                                 char[] seperator = { '|' };
                                 // The box text is split on the same separator used in the index
                                 // check above, and the result is parsed into a double. Text that
                                 // will not parse raises an exception that the catch block below
                                 // handles.
-                                double macid = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(machid, seperator));
+                                double macid = StaticHolder130.Invoke(SingletonHolder083.Invoke(machid, seperator));
                                 // The parsed number is written back into the same box, formatted
                                 // with the pattern from string table entry 1322.
-                                TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(fromBox, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref macid, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1322)));
+                                TextSetter.Invoke(fromBox, Sentinel141.Call(ref macid, StringTable.Get(1322)));
                                 optionOneEnabled = true;
                             }
 
@@ -56,8 +56,8 @@ namespace App
                     optionOneEnabled = true;
                     // The whole current text of the box is selected, starting at offset 0 and
                     // running for the length read from the box.
-                    InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(fromBox,
-                        Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(fromBox), 0);
+                    InstanceHolder137.Invoke(fromBox,
+                        Sentinel017.Invoke(fromBox), 0);
 
                 }
 
@@ -67,8 +67,8 @@ namespace App
                 // Any failure while reading, parsing or formatting is shown to the user instead of
                 // being thrown. The recalculation after the try block still runs, so totals stay
                 // in step with whatever the box now holds.
-                DialogResult result = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(
-                    Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
+                DialogResult result = Sentinel099.Call(
+                    Sentinel035.Invoke(ex), StringTable.Get(1337));
             }
             // This runs outside the try block, so it runs on every exit path. An exception thrown
             // here is not caught by this handler.
@@ -83,20 +83,20 @@ namespace App
             {
                 if (true == optionTwoEnabled)
                 {
-                    var cardText = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(startBox);
-                    if (BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(cardText))
+                    var cardText = Sentinel110.Invoke(startBox);
+                    if (BayHolder.Invoke(cardText))
                     {
-                        var separatorIndex = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(cardText, '|');
+                        var separatorIndex = SingletonHolder095.Invoke(cardText, '|');
                         if (separatorIndex > 13)
                         {
-                            var cardCode = Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(cardText,
+                            var cardCode = Sentinel034.Invoke(cardText,
                                 separatorIndex + 1, 13);
-                            if (BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(cardCode))
+                            if (BayHolder.Invoke(cardCode))
                             {
-                                String machid = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(startBox);
+                                String machid = Sentinel110.Invoke(startBox);
                                 char[] seperator = { '|' };
-                                double macid = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(machid, seperator));
-                                TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(startBox, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref macid, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1322)));
+                                double macid = StaticHolder130.Invoke(SingletonHolder083.Invoke(machid, seperator));
+                                TextSetter.Invoke(startBox, Sentinel141.Call(ref macid, StringTable.Get(1322)));
                                 optionTwoEnabled = true;
 
                             }
@@ -107,15 +107,15 @@ namespace App
                 else
                 {
                     optionTwoEnabled = true;
-                    InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(startBox,
-                        Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(startBox), 0);
+                    InstanceHolder137.Invoke(startBox,
+                        Sentinel017.Invoke(startBox), 0);
 
                 }
             }
             catch (Exception ex)
             {
-                DialogResult result = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(
-                    Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
+                DialogResult result = Sentinel099.Call(
+                    Sentinel035.Invoke(ex), StringTable.Get(1337));
             }
             CalculateQuotient();
         }
@@ -129,20 +129,20 @@ namespace App
             {
                 if (true == optionThreeEnabled)
                 {
-                    var cardText = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(averageBox);
-                    if (BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(cardText))
+                    var cardText = Sentinel110.Invoke(averageBox);
+                    if (BayHolder.Invoke(cardText))
                     {
-                        var separatorIndex = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(cardText, '|');
+                        var separatorIndex = SingletonHolder095.Invoke(cardText, '|');
                         if (separatorIndex > 13)
                         {
-                            var cardCode = Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(cardText,
+                            var cardCode = Sentinel034.Invoke(cardText,
                                 separatorIndex + 1, 13);
-                            if (BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(cardCode))
+                            if (BayHolder.Invoke(cardCode))
                             {
-                                String machid = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(averageBox);
+                                String machid = Sentinel110.Invoke(averageBox);
                                 char[] seperator = { '|' };
-                                double macid = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(machid, seperator));
-                                TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(averageBox, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref macid, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1322)));
+                                double macid = StaticHolder130.Invoke(SingletonHolder083.Invoke(machid, seperator));
+                                TextSetter.Invoke(averageBox, Sentinel141.Call(ref macid, StringTable.Get(1322)));
                                 optionThreeEnabled = true;
                             }
                         }
@@ -153,15 +153,15 @@ namespace App
                 else
                 {
                     optionThreeEnabled = true;
-                    InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(averageBox,
-                        Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(averageBox), 0);
+                    InstanceHolder137.Invoke(averageBox,
+                        Sentinel017.Invoke(averageBox), 0);
 
                 }
             }
             catch (Exception ex)
             {
-                DialogResult result = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(
-                    Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
+                DialogResult result = Sentinel099.Call(
+                    Sentinel035.Invoke(ex), StringTable.Get(1337));
             }
             // The average box feeds the row summary, so that summary is what this handler
             // refreshes.
@@ -176,20 +176,20 @@ namespace App
             {
                 if (true == optionFourEnabled)
                 {
-                    var cardText = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(countBox);
-                    if (BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(cardText))
+                    var cardText = Sentinel110.Invoke(countBox);
+                    if (BayHolder.Invoke(cardText))
                     {
-                        var separatorIndex = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(cardText, '|');
+                        var separatorIndex = SingletonHolder095.Invoke(cardText, '|');
                         if (separatorIndex > 13)
                         {
-                            var cardCode = Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(cardText,
+                            var cardCode = Sentinel034.Invoke(cardText,
                                 separatorIndex + 1, 13);
-                            if (BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(cardCode))
+                            if (BayHolder.Invoke(cardCode))
                             {
-                                String machid = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(countBox);
+                                String machid = Sentinel110.Invoke(countBox);
                                 char[] seperator = { '|' };
-                                double macid = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(machid, seperator));
-                                TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(countBox, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref macid, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1322)));
+                                double macid = StaticHolder130.Invoke(SingletonHolder083.Invoke(machid, seperator));
+                                TextSetter.Invoke(countBox, Sentinel141.Call(ref macid, StringTable.Get(1322)));
                                 optionFourEnabled = true;
                             }
 
@@ -201,15 +201,15 @@ namespace App
                 else
                 {
                     optionFourEnabled = true;
-                    InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(countBox,
-                        Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(countBox), 0);
+                    InstanceHolder137.Invoke(countBox,
+                        Sentinel017.Invoke(countBox), 0);
 
                 }
             }
             catch (Exception ex)
             {
-                DialogResult result = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(
-                    Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
+                DialogResult result = Sentinel099.Call(
+                    Sentinel035.Invoke(ex), StringTable.Get(1337));
             }
             CalculateTotal();
         }
@@ -220,24 +220,24 @@ namespace App
         /// </summary>
         private void WireUpOptionEvents()
         {
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(codeBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(inputBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(pendingCountBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(approvedCountBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(sixthValueBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(secondInputBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(rejectedCountBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(fourthInputBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(countBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(statusBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(fifthInputBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(baseBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(secondValueBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(costBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(firstValueBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(fourthTextBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(checkBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(sourceTextBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
+            TextSetter.Invoke(codeBox, StringTable.Get(4914));
+            TextSetter.Invoke(inputBox, StringTable.Get(4914));
+            TextSetter.Invoke(pendingCountBox, StringTable.Get(4914));
+            TextSetter.Invoke(approvedCountBox, StringTable.Get(4914));
+            TextSetter.Invoke(sixthValueBox, StringTable.Get(4914));
+            TextSetter.Invoke(secondInputBox, StringTable.Get(4914));
+            TextSetter.Invoke(rejectedCountBox, StringTable.Get(4914));
+            TextSetter.Invoke(fourthInputBox, StringTable.Get(4914));
+            TextSetter.Invoke(countBox, StringTable.Get(4914));
+            TextSetter.Invoke(statusBox, StringTable.Get(4914));
+            TextSetter.Invoke(fifthInputBox, StringTable.Get(4914));
+            TextSetter.Invoke(baseBox, StringTable.Get(4914));
+            TextSetter.Invoke(secondValueBox, StringTable.Get(4914));
+            TextSetter.Invoke(costBox, StringTable.Get(4914));
+            TextSetter.Invoke(firstValueBox, StringTable.Get(4914));
+            TextSetter.Invoke(fourthTextBox, StringTable.Get(4914));
+            TextSetter.Invoke(checkBox, StringTable.Get(4914));
+            TextSetter.Invoke(sourceTextBox, StringTable.Get(4914));
         }
         /// <summary>
         /// Reset and apply both restore the defaults in exactly the same way.
@@ -256,10 +256,10 @@ namespace App
         /// </summary>
         private void AttachPanelEvents()
         {
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(toBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(fromBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(startBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
-            TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(averageBox, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(4914));
+            TextSetter.Invoke(toBox, StringTable.Get(4914));
+            TextSetter.Invoke(fromBox, StringTable.Get(4914));
+            TextSetter.Invoke(startBox, StringTable.Get(4914));
+            TextSetter.Invoke(averageBox, StringTable.Get(4914));
         }
         /// <summary>
         /// Same steps, applied to the status box. Afterwards the total is recalculated.
@@ -270,20 +270,20 @@ namespace App
             {
                 if (true == optionFiveEnabled)
                 {
-                    var cardText = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(statusBox);
-                    if (BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(cardText))
+                    var cardText = Sentinel110.Invoke(statusBox);
+                    if (BayHolder.Invoke(cardText))
                     {
-                        var separatorIndex = SingletonHolder095.ce3d5820034b1ab0ebe951baa65cf0478(cardText, '|');
+                        var separatorIndex = SingletonHolder095.Invoke(cardText, '|');
                         if (separatorIndex > 13)
                         {
-                            var cardCode = Sentinel034.ce3d5820034b1ab0ebe951baa65cf0478(cardText,
+                            var cardCode = Sentinel034.Invoke(cardText,
                                 separatorIndex + 1, 13);
-                            if (BayHolder.c0c84da71e4995c109fbecfa2dd5d61f2(cardCode))
+                            if (BayHolder.Invoke(cardCode))
                             {
-                                String machid = Sentinel110.ce3d5820034b1ab0ebe951baa65cf0478(statusBox);
+                                String machid = Sentinel110.Invoke(statusBox);
                                 char[] seperator = { '|' };
-                                double macid = StaticHolder130.c0c84da71e4995c109fbecfa2dd5d61f2(SingletonHolder083.ce3d5820034b1ab0ebe951baa65cf0478(machid, seperator));
-                                TextSetter.ce3d5820034b1ab0ebe951baa65cf0478(statusBox, Sentinel141.c0c84da71e4995c109fbecfa2dd5d61f2(ref macid, StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1322)));
+                                double macid = StaticHolder130.Invoke(SingletonHolder083.Invoke(machid, seperator));
+                                TextSetter.Invoke(statusBox, Sentinel141.Call(ref macid, StringTable.Get(1322)));
                                 optionFiveEnabled = true;
                             }
                         }
@@ -294,15 +294,15 @@ namespace App
                 else
                 {
                     optionFiveEnabled = true;
-                    InstanceHolder137.ce3d5820034b1ab0ebe951baa65cf0478(statusBox,
-                        Sentinel017.ce3d5820034b1ab0ebe951baa65cf0478(statusBox), 0);
+                    InstanceHolder137.Invoke(statusBox,
+                        Sentinel017.Invoke(statusBox), 0);
 
                 }
             }
             catch (Exception ex)
             {
-                DialogResult result = Sentinel099.c0c84da71e4995c109fbecfa2dd5d61f2(
-                    Sentinel035.ce3d5820034b1ab0ebe951baa65cf0478(ex), StringTable.c7b6ef031052e7d2e7835aa431efe2b69(1337));
+                DialogResult result = Sentinel099.Call(
+                    Sentinel035.Invoke(ex), StringTable.Get(1337));
             }
             CalculateTotal();
         }

@@ -35,7 +35,7 @@ namespace App
 
     internal static class LedgeHolder
     {
-        internal static bool c0c84da71e4995c109fbecfa2dd5d61f2(DateTime first, DateTime second) => first <= second;
+        internal static bool Invoke(DateTime first, DateTime second) => first <= second;
     }
 
     internal static class LarkHolder

@@ -28,7 +28,7 @@ namespace App
 
     internal static class InstanceHolder046
     {
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(TextBoxBase box, bool multiline) => box.Multiline = multiline;
+        internal static void Invoke(TextBoxBase box, bool multiline) => box.Multiline = multiline;
     }
 
     internal static class InstanceHolder047

@@ -54,7 +54,7 @@ namespace App
 
     internal static class SingletonHolder056
     {
-        internal static bool ce3d5820034b1ab0ebe951baa65cf0478(DataRow row, DataColumn column) => (bool)row[column];
+        internal static bool Invoke(DataRow row, DataColumn column) => (bool)row[column];
     }
 
     internal static class SingletonHolder058
