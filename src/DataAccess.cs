@@ -54,7 +54,6 @@ namespace App
         public DataTable Get_DataTables(string sql) => GetDataTable(sql);
         public DataTable SelectDatatable(string sql) => GetDataTable(sql);
         public DataTable SelectDataTable(string sql) => GetDataTable(sql);
-        public DataTable c88541c0a0d7aafd6f3fef3db76f86738(string sql) => GetDataTable(sql);
         public DataTable read_data_mssql(string sql) => GetDataTable(sql);
         public DataTable ReturnDataTable(string sql) => GetDataTable(sql);
         public DataTable fr_GetDataTable(string sql) => GetDataTable(sql);
@@ -87,7 +86,6 @@ namespace App
 
         public void Execute(string sql) => ExecuteNonQuery(sql);
         public void ExecuteCommand(string sql) => ExecuteNonQuery(sql);
-        public void c07127e916a89d28661397f571bea129d(string sql) => ExecuteNonQuery(sql);
         public void excute_query_mssql(string sql) => ExecuteNonQuery(sql);
         public void CommandExecute(string sql) => ExecuteNonQuery(sql);
         public void Connect(string sql) => ExecuteNonQuery(sql);
@@ -131,7 +129,6 @@ namespace App
         public NpgsqlDataReader FillDateInput(string sql, DateTimeInput dateInput, int column) => ExecuteReader(sql, dateInput, column);
         public NpgsqlDataReader GetDataReader(string sql, DateTimeInput dateInput, int column) => ExecuteReader(sql, dateInput, column);
         public NpgsqlDataReader LoadDateInput(string sql, DateTimeInput dateInput, int column) => ExecuteReader(sql, dateInput, column);
-        public NpgsqlDataReader ce5309b6b2da0ed0aeba214570eef8a4b(string sql, DateTimeInput dateInput, int column) => ExecuteReader(sql, dateInput, column);
         public NpgsqlDataReader ReadIntoDateInput(string sql, DateTimeInput dateInput, int column) => ExecuteReader(sql, dateInput, column);
 
         #endregion
@@ -146,7 +143,6 @@ namespace App
         public void LogError(string message) => WriteLog(message);
         public void WriteErrorLog(string message) => WriteLog(message);
         public void WriteError(string message) => WriteLog(message);
-        public void c1c0f933af65af5ac6fda5a0e4c3bc153(string message) => WriteLog(message);
         public void ErrorLog(string message) => WriteLog(message);
         public void XuLyLoi(string message) => WriteLog(message);
         public void showError(string message) => WriteLog(message);
@@ -187,7 +183,6 @@ namespace App
         public void LogAction(string objectName, string functionName, string action) => WriteLog(objectName, functionName, action);
         public void WriteHistory(string objectName, string functionName, string action) => WriteLog(objectName, functionName, action);
         public void SaveHistory(string objectName, string functionName, string action) => WriteLog(objectName, functionName, action);
-        public void c330cda68117f27617888ec8611b6a4a6(string objectName, string functionName, string action) => WriteLog(objectName, functionName, action);
         public void SetValue(string objectName, string functionName, string action) => WriteLog(objectName, functionName, action);
         public void Writ_Log_Action(string objectName, string functionName, string action) => WriteLog(objectName, functionName, action);
         public void WriteReportLog(string objectName, string functionName, string action) => WriteLog(objectName, functionName, action);

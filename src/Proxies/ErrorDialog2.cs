@@ -7,7 +7,5 @@ namespace App
         internal static DialogResult Invoke(string text) => MessageBox.Show(text);
 
         internal static DialogResult Call(string text) => Invoke(text);
-
-        internal static DialogResult c0c84da71e4995c109fbecfa2dd5d61f2(string text) => Invoke(text);
     }
 }

@@ -13,8 +13,6 @@ namespace App
         internal static ElementStyle Apply(GroupPanel panel) => Invoke(panel);
 
         internal static ElementStyle Apply(PanelControl panel) => panel.Style;
-
-        internal static ElementStyle ce3d5820034b1ab0ebe951baa65cf0478(GroupPanel panel) => Invoke(panel);
     }
 
     internal static class YewHolder
@@ -30,10 +28,6 @@ namespace App
         internal static void InvokeDirect(Control control, string name) => Invoke(control, name);
 
         internal static void Run(Control control, string name) => Invoke(control, name);
-
-        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(Control control, string name) => Invoke(control, name);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control control, string name) => Invoke(control, name);
     }
 
     internal static class BayHolder
@@ -45,8 +39,6 @@ namespace App
         internal static bool InvokeDirect(string text) => Invoke(text);
 
         internal static bool InvokeStatic(string text) => Invoke(text);
-
-        internal static bool c0c84da71e4995c109fbecfa2dd5d61f2(string text) => Invoke(text);
     }
 
     internal static class NovaHolder
@@ -54,8 +46,6 @@ namespace App
         internal static ElementStyle Invoke(TextBoxX box) => box.Border;
 
         internal static ElementStyle Apply(TextBoxX box) => Invoke(box);
-
-        internal static ElementStyle ce3d5820034b1ab0ebe951baa65cf0478(TextBoxX box) => Invoke(box);
     }
 
     internal static class ThistleHolder
@@ -73,8 +63,6 @@ namespace App
         internal static string InvokeStatic(ref double value) => Invoke(ref value);
 
         internal static string ToText(ref double value) => Invoke(ref value);
-
-        internal static string c0c84da71e4995c109fbecfa2dd5d61f2(ref double value) => Invoke(ref value);
     }
 
     internal static class GroveHolder
@@ -82,8 +70,6 @@ namespace App
         internal static void Invoke(Control control, DockStyle dock) => control.Dock = dock;
 
         internal static void Apply(Control control, DockStyle dock) => Invoke(control, dock);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control control, DockStyle dock) => Invoke(control, dock);
     }
 
     internal static class LumenHolder
@@ -97,10 +83,6 @@ namespace App
         internal static void Execute(Control control) => Invoke(control);
 
         internal static void InvokeDirect(Control control) => Invoke(control);
-
-        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(Control control) => Invoke(control);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control control) => Invoke(control);
     }
 
     internal static class GlenHolder
@@ -115,8 +97,6 @@ namespace App
         internal static void Invoke(DataGridViewCellStyle style, Color color) => style.SelectionBackColor = color;
 
         internal static void Apply(DataGridViewCellStyle style, Color color) => Invoke(style, color);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCellStyle style, Color color) => Invoke(style, color);
     }
 
     internal static class LichenHolder
@@ -126,7 +106,5 @@ namespace App
         internal static void Apply(KeyPressEventArgs e, bool handled) => Invoke(e, handled);
 
         internal static void InvokeInstance(KeyPressEventArgs e, bool handled) => Invoke(e, handled);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(KeyPressEventArgs e, bool handled) => Invoke(e, handled);
     }
 }

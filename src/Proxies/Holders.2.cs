@@ -22,8 +22,6 @@ namespace App
         internal static GroupPanel Execute() => Invoke();
 
         internal static GroupPanel InvokeDirect() => Invoke();
-
-        internal static GroupPanel c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
     }
 
     internal static class MesaHolder
@@ -44,8 +42,6 @@ namespace App
         internal static void InvokeDirect(Control control, Size size) => Invoke(control, size);
 
         internal static void Run(Control control, Size size) => Invoke(control, size);
-
-        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(Control control, Size size) => Invoke(control, size);
     }
 
     internal static class QuarryHolder
@@ -60,8 +56,6 @@ namespace App
         internal static Color Call(int red, int green, int blue) => Invoke(red, green, blue);
 
         internal static Color Execute(int red, int green, int blue) => Invoke(red, green, blue);
-
-        internal static Color c0c84da71e4995c109fbecfa2dd5d61f2(int red, int green, int blue) => Invoke(red, green, blue);
     }
 
     internal static class NettleHolder

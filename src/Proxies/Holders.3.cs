@@ -25,8 +25,6 @@ namespace App
         internal static void Invoke(DataGridView grid, DataGridViewCellStyle style) => grid.RowHeadersDefaultCellStyle = style;
 
         internal static void Apply(DataGridView grid, DataGridViewCellStyle style) => Invoke(grid, style);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid, DataGridViewCellStyle style) => Invoke(grid, style);
     }
 
     internal static class QuinceHolder
@@ -36,8 +34,6 @@ namespace App
         internal static DataGridViewX Call() => Invoke();
 
         internal static DataGridViewX Execute() => Invoke();
-
-        internal static DataGridViewX c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
     }
 
     internal static class MoorHolder
@@ -45,8 +41,6 @@ namespace App
         internal static void Invoke(DataGridView grid, bool value) => grid.ReadOnly = value;
 
         internal static void Apply(DataGridView grid, bool value) => Invoke(grid, value);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid, bool value) => Invoke(grid, value);
     }
 
     internal static class CoralHolder
@@ -54,8 +48,6 @@ namespace App
         internal static void Invoke(TextBox box, bool value) => box.UseSystemPasswordChar = value;
 
         internal static void Apply(TextBox box, bool value) => Invoke(box, value);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(TextBox box, bool value) => Invoke(box, value);
     }
 
     internal static class ZincHolder

@@ -14,8 +14,6 @@ namespace App
     internal static class InstanceHolder002
     {
         internal static DataGridViewRow Invoke(DataGridViewRowCollection rows, int index) => rows[index];
-
-        internal static DataGridViewRow ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewRowCollection rows, int index) => Invoke(rows, index);
     }
 
     internal static class InstanceHolder005
@@ -66,8 +64,6 @@ namespace App
         internal static object Call(DataGridViewCell cell) => Invoke(cell);
 
         internal static object InvokeInstance(DataGridViewCell cell) => Invoke(cell);
-
-        internal static object ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCell cell) => Invoke(cell);
     }
 
     internal static class InstanceHolder020

@@ -16,8 +16,6 @@ namespace App
         internal static DataGridViewRow Invoke(DataGridViewSelectedRowCollection rows, int index) => rows[index];
 
         internal static DataGridViewRow Apply(DataGridViewSelectedRowCollection rows, int index) => Invoke(rows, index);
-
-        internal static DataGridViewRow ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewSelectedRowCollection rows, int index) => Invoke(rows, index);
     }
 
     internal static class InstanceHolder024
@@ -25,8 +23,6 @@ namespace App
         internal static void Invoke(DevComponents.DotNetBar.ElementStyle style, int angle) => style.BackColorGradientAngle = angle;
 
         internal static void Apply(DevComponents.DotNetBar.ElementStyle style, int angle) => Invoke(style, angle);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.ElementStyle style, int angle) => Invoke(style, angle);
     }
 
     internal static class InstanceHolder026
@@ -42,10 +38,6 @@ namespace App
         internal static void InvokeDirect(Control control, bool performLayout) => Invoke(control, performLayout);
 
         internal static void Run(Control control, bool performLayout) => Invoke(control, performLayout);
-
-        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(Control control, bool performLayout) => Invoke(control, performLayout);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control control, bool performLayout) => Invoke(control, performLayout);
     }
 
     internal static class InstanceHolder027
@@ -78,8 +70,6 @@ namespace App
         internal static void Invoke(ISupportInitialize component) => component.EndInit();
 
         internal static void Apply(ISupportInitialize component) => Invoke(component);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ISupportInitialize component) => Invoke(component);
     }
 
     internal static class InstanceHolder042

@@ -22,8 +22,6 @@ namespace App
         internal static void InvokeDirect(Form form, FormStartPosition position) => Invoke(form, position);
 
         internal static void Run(Form form, FormStartPosition position) => Invoke(form, position);
-
-        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(Form form, FormStartPosition position) => Invoke(form, position);
     }
 
     internal static class InstanceHolder046
@@ -36,8 +34,6 @@ namespace App
         internal static void Invoke(DevComponents.DotNetBar.Controls.GroupPanel panel, Color color) => panel.CanvasColor = color;
 
         internal static void Apply(DevComponents.DotNetBar.Controls.GroupPanel panel, Color color) => Invoke(panel, color);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.Controls.GroupPanel panel, Color color) => Invoke(panel, color);
     }
 
     internal static class InstanceHolder048
@@ -54,8 +50,6 @@ namespace App
         internal static DateTime Call(DevComponents.Editors.DateTimeAdv.DateTimeInput input) => Invoke(input);
 
         internal static DateTime GetValue(DevComponents.Editors.DateTimeAdv.DateTimeInput input) => Invoke(input);
-
-        internal static DateTime ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.Editors.DateTimeAdv.DateTimeInput input) => Invoke(input);
     }
 
     internal static class InstanceHolder050
@@ -69,8 +63,6 @@ namespace App
         internal static double Execute(double value, int digits) => Invoke(value, digits);
 
         internal static double InvokeStatic(double value, int digits) => Invoke(value, digits);
-
-        internal static double c0c84da71e4995c109fbecfa2dd5d61f2(double value, int digits) => Invoke(value, digits);
     }
 
     internal static class InstanceHolder051

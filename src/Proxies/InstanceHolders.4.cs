@@ -24,8 +24,6 @@ namespace App
         internal static DateTime GetNow() => Invoke();
 
         internal static DateTime Run() => Invoke();
-
-        internal static DateTime c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
     }
 
     internal static class InstanceHolder066
@@ -48,8 +46,6 @@ namespace App
         internal static DevComponents.DotNetBar.ElementStyle Invoke(DevComponents.DotNetBar.PanelControl panel) => panel.StyleMouseOver;
 
         internal static DevComponents.DotNetBar.ElementStyle Apply(DevComponents.DotNetBar.PanelControl panel) => Invoke(panel);
-
-        internal static DevComponents.DotNetBar.ElementStyle ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.PanelControl panel) => Invoke(panel);
     }
 
     internal static class InstanceHolder075
@@ -59,8 +55,6 @@ namespace App
         internal static int Apply(string text, string value) => Invoke(text, value);
 
         internal static int InvokeInstance(string text, string value) => Invoke(text, value);
-
-        internal static int ce3d5820034b1ab0ebe951baa65cf0478(string text, string value) => Invoke(text, value);
     }
 
     internal static class InstanceHolder076

@@ -16,8 +16,6 @@ namespace App
         internal static void Invoke(DataGridView grid, bool value) => grid.EnableHeadersVisualStyles = value;
 
         internal static void Apply(DataGridView grid, bool value) => Invoke(grid, value);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid, bool value) => Invoke(grid, value);
     }
 
     internal static class InstanceHolder084

@@ -12,8 +12,6 @@ namespace App
         internal static void Invoke(DevComponents.Editors.DateTimeAdv.DateTimeInput input, DevComponents.DotNetBar.eDotNetBarStyle style) => input.Style = style;
 
         internal static void Apply(DevComponents.DotNetBar.ButtonX button, DevComponents.DotNetBar.eDotNetBarStyle style) => Invoke(button, style);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.ButtonX button, DevComponents.DotNetBar.eDotNetBarStyle style) => Invoke(button, style);
     }
 
     internal static class InstanceHolder099
@@ -39,8 +37,6 @@ namespace App
         internal static Color Run() => Invoke();
 
         internal static Color Value() => Invoke();
-
-        internal static Color c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
     }
 
     internal static class InstanceHolder104
@@ -63,8 +59,6 @@ namespace App
         internal static void Invoke(DevComponents.DotNetBar.ElementStyle style, DevComponents.DotNetBar.eStyleBorderType border) => style.BorderLeft = border;
 
         internal static void Apply(DevComponents.DotNetBar.ElementStyle style, DevComponents.DotNetBar.eStyleBorderType border) => Invoke(style, border);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.ElementStyle style, DevComponents.DotNetBar.eStyleBorderType border) => Invoke(style, border);
     }
 
     internal static class InstanceHolder111
@@ -72,8 +66,6 @@ namespace App
         internal static void Invoke(DevComponents.DotNetBar.ElementStyle style, string className) => style.Class = className;
 
         internal static void Apply(DevComponents.DotNetBar.ElementStyle style, string className) => Invoke(style, className);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.ElementStyle style, string className) => Invoke(style, className);
     }
 
     internal static class InstanceHolder113
@@ -81,8 +73,6 @@ namespace App
         internal static void Invoke(Timer timer, bool enabled) => timer.Enabled = enabled;
 
         internal static void Apply(Timer timer, bool enabled) => Invoke(timer, enabled);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Timer timer, bool enabled) => Invoke(timer, enabled);
     }
 
     internal static class InstanceHolder114

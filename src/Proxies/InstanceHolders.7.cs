@@ -13,8 +13,6 @@ namespace App
         internal static DataGridViewSelectedRowCollection Invoke(DataGridView grid) => grid.SelectedRows;
 
         internal static DataGridViewSelectedRowCollection Apply(DataGridView grid) => Invoke(grid);
-
-        internal static DataGridViewSelectedRowCollection ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid) => Invoke(grid);
     }
 
     internal static class InstanceHolder121
@@ -32,8 +30,6 @@ namespace App
         internal static void Invoke(DevComponents.DotNetBar.ElementStyle style, DevComponents.DotNetBar.eStyleBorderType border) => style.BorderTop = border;
 
         internal static void Apply(DevComponents.DotNetBar.ElementStyle style, DevComponents.DotNetBar.eStyleBorderType border) => Invoke(style, border);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.ElementStyle style, DevComponents.DotNetBar.eStyleBorderType border) => Invoke(style, border);
     }
 
     internal static class InstanceHolder132
@@ -46,8 +42,6 @@ namespace App
         internal static void Invoke(DevComponents.DotNetBar.ElementStyle style, DevComponents.DotNetBar.eColorSchemePart part) => style.BackColor2SchemePart = part;
 
         internal static void Apply(DevComponents.DotNetBar.ElementStyle style, DevComponents.DotNetBar.eColorSchemePart part) => Invoke(style, part);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.ElementStyle style, DevComponents.DotNetBar.eColorSchemePart part) => Invoke(style, part);
     }
 
     internal static class InstanceHolder135
@@ -55,8 +49,6 @@ namespace App
         internal static void Invoke(DevComponents.DotNetBar.ElementStyle style, DevComponents.DotNetBar.eStyleBorderType border) => style.BorderBottom = border;
 
         internal static void Apply(DevComponents.DotNetBar.ElementStyle style, DevComponents.DotNetBar.eStyleBorderType border) => Invoke(style, border);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.ElementStyle style, DevComponents.DotNetBar.eStyleBorderType border) => Invoke(style, border);
     }
 
     internal static class InstanceHolder136
@@ -71,7 +63,5 @@ namespace App
         internal static void Invoke(TextBoxBase box, int start, int length) => box.Select(start, length);
 
         internal static void Apply(TextBoxBase box, int start, int length) => Invoke(box, start, length);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(TextBoxBase box, int start, int length) => Invoke(box, start, length);
     }
 }

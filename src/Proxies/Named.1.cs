@@ -7,8 +7,6 @@ namespace App
         internal static void Invoke(Control.ControlCollection controls, Control control) => controls.Add(control);
 
         internal static void Apply(Control.ControlCollection controls, Control control) => Invoke(controls, control);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control.ControlCollection controls, Control control) => Invoke(controls, control);
     }
 
     internal static class TextJoiner
@@ -22,8 +20,6 @@ namespace App
         internal static string InvokeDirect(string first, string second) => Call(first, second);
 
         internal static string Run(string first, string second) => Call(first, second);
-
-        internal static string c0c84da71e4995c109fbecfa2dd5d61f2(string first, string second) => Call(first, second);
     }
 
     internal static class EmptyChecker
@@ -39,8 +35,6 @@ namespace App
         internal static bool InvokeDirect(string first, string second) => Call(first, second);
 
         internal static bool Run(string first, string second) => Call(first, second);
-
-        internal static bool c0c84da71e4995c109fbecfa2dd5d61f2(string first, string second) => Call(first, second);
     }
 
     internal static class GridBinder
@@ -48,8 +42,6 @@ namespace App
         internal static void Invoke(DataGridView grid, object dataSource) => grid.DataSource = dataSource;
 
         internal static void Apply(DataGridView grid, object dataSource) => Invoke(grid, dataSource);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid, object dataSource) => Invoke(grid, dataSource);
     }
 
     internal static class LineJoiner
@@ -61,8 +53,6 @@ namespace App
         internal static string Concat(string[] parts) => Invoke(parts);
 
         internal static string InvokeDirect(string[] parts) => Invoke(parts);
-
-        internal static string c0c84da71e4995c109fbecfa2dd5d61f2(string[] parts) => Invoke(parts);
     }
 
     internal static class ControlTextAccessor
@@ -84,8 +74,6 @@ namespace App
         internal static DevComponents.DotNetBar.ElementStyle Invoke(DevComponents.DotNetBar.PanelControl panel) => panel.StyleMouseDown;
 
         internal static DevComponents.DotNetBar.ElementStyle Apply(DevComponents.DotNetBar.PanelControl panel) => Invoke(panel);
-
-        internal static DevComponents.DotNetBar.ElementStyle ce3d5820034b1ab0ebe951baa65cf0478(DevComponents.DotNetBar.PanelControl panel) => Invoke(panel);
     }
 
     internal static class ButtonItemFactory
@@ -110,7 +98,5 @@ namespace App
         internal static bool InvokeStatic(string first, string second) => Call(first, second);
 
         internal static bool Run(string first, string second) => Call(first, second);
-
-        internal static bool c0c84da71e4995c109fbecfa2dd5d61f2(string first, string second) => Call(first, second);
     }
 }

@@ -8,8 +8,6 @@ namespace App
         internal static void Invoke(Control control, KeyPressEventHandler handler) => control.KeyPress += handler;
 
         internal static void Apply(Control control, KeyPressEventHandler handler) => Invoke(control, handler);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control control, KeyPressEventHandler handler) => Invoke(control, handler);
     }
 
     internal static class ColorSchemeAccessor

@@ -27,8 +27,6 @@ namespace App
         internal static void Invoke(Control control, int index) => control.TabIndex = index;
 
         internal static void Apply(Control control, int index) => Invoke(control, index);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control control, int index) => Invoke(control, index);
     }
 
     internal static class Sentinel010
@@ -36,8 +34,6 @@ namespace App
         internal static void Invoke(DataGridView grid, DataGridViewAutoSizeColumnsMode mode) => grid.AutoSizeColumnsMode = mode;
 
         internal static void Apply(DataGridView grid, DataGridViewAutoSizeColumnsMode mode) => Invoke(grid, mode);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid, DataGridViewAutoSizeColumnsMode mode) => Invoke(grid, mode);
     }
 
     internal static class Sentinel013
@@ -63,8 +59,6 @@ namespace App
     internal static class Sentinel017
     {
         internal static int Invoke(TextBoxBase box) => box.TextLength;
-
-        internal static int ce3d5820034b1ab0ebe951baa65cf0478(TextBoxBase box) => Invoke(box);
 
         internal static int Apply(TextBoxBase box) => Invoke(box);
     }

@@ -15,8 +15,6 @@ namespace App
         internal static LabelX Invoke() => Call();
 
         internal static LabelX InvokeDirect() => Call();
-
-        internal static LabelX c0c84da71e4995c109fbecfa2dd5d61f2() => Call();
     }
 
     internal static class Sentinel029
@@ -31,10 +29,6 @@ namespace App
 
         internal static Control.ControlCollection Apply(Control control) => Invoke(control);
 
-        internal static Control.ControlCollection c0c84da71e4995c109fbecfa2dd5d61f2(Control control) => Invoke(control);
-
-        internal static Control.ControlCollection ce3d5820034b1ab0ebe951baa65cf0478(Control control) => Invoke(control);
-
         internal static Control.ControlCollection Run(Control control) => Invoke(control);
     }
 
@@ -48,15 +42,11 @@ namespace App
         internal static object Invoke(DataRow row, string column) => row[column];
 
         internal static object Call(DataRow row, string column) => Invoke(row, column);
-
-        internal static object ce3d5820034b1ab0ebe951baa65cf0478(DataRow row, string column) => Invoke(row, column);
     }
 
     internal static class Sentinel034
     {
         internal static string Invoke(string text, int start, int length) => text.Substring(start, length);
-
-        internal static string ce3d5820034b1ab0ebe951baa65cf0478(string text, int start, int length) => Invoke(text, start, length);
 
         internal static string Apply(string text, int start, int length) => Invoke(text, start, length);
     }
@@ -64,8 +54,6 @@ namespace App
     internal static class Sentinel035
     {
         internal static string Invoke(Exception ex) => ex.Message;
-
-        internal static string ce3d5820034b1ab0ebe951baa65cf0478(Exception ex) => Invoke(ex);
 
         internal static string Apply(Exception ex) => Invoke(ex);
 
@@ -91,8 +79,6 @@ namespace App
         internal static void Invoke(IDisposable item) => item.Dispose();
 
         internal static void Apply(IDisposable item) => Invoke(item);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(IDisposable item) => Invoke(item);
 
         internal static void Dispose(IDisposable item) => Invoke(item);
 

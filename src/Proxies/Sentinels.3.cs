@@ -14,8 +14,6 @@ namespace App
         internal static void Call(ContainerControl control, SizeF dimensions) => control.AutoScaleDimensions = dimensions;
 
         internal static void Execute(ContainerControl control, SizeF dimensions) => Call(control, dimensions);
-
-        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(ContainerControl control, SizeF dimensions) => Call(control, dimensions);
     }
 
     internal static class Sentinel045
@@ -28,8 +26,6 @@ namespace App
         internal static void Invoke(DataGridView grid, DataGridViewCellStyle style) => grid.ColumnHeadersDefaultCellStyle = style;
 
         internal static void Apply(DataGridView grid, DataGridViewCellStyle style) => Invoke(grid, style);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid, DataGridViewCellStyle style) => Invoke(grid, style);
     }
 
     internal static class Sentinel047
@@ -48,8 +44,6 @@ namespace App
         internal static bool InvokeDirect(char c) => Call(c);
 
         internal static bool InvokeStatic(char c) => Call(c);
-
-        internal static bool c0c84da71e4995c109fbecfa2dd5d61f2(char c) => Call(c);
     }
 
     internal static class Sentinel050
@@ -61,8 +55,6 @@ namespace App
         internal static string InvokeDirect(ref char c) => Call(ref c);
 
         internal static string InvokeStatic(ref char c) => Call(ref c);
-
-        internal static string c0c84da71e4995c109fbecfa2dd5d61f2(ref char c) => Call(ref c);
     }
 
     internal static class Sentinel051

@@ -19,8 +19,6 @@ namespace App
         internal static void Invoke(Control control, Color color) => control.ForeColor = color;
 
         internal static void Apply(Control control, Color color) => Invoke(control, color);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control control, Color color) => Invoke(control, color);
     }
 
     internal static class Sentinel058
@@ -35,8 +33,6 @@ namespace App
         internal static void Invoke(Control control, EventHandler handler) => Apply(control, handler);
 
         internal static void Attach(Control control, EventHandler handler) => Apply(control, handler);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control control, EventHandler handler) => Apply(control, handler);
     }
 
     internal static class Sentinel065
@@ -54,16 +50,12 @@ namespace App
 
         internal static DialogResult InvokeStatic(string text, string caption, MessageBoxButtons buttons) => Call(text, caption, buttons);
 
-        internal static DialogResult c0c84da71e4995c109fbecfa2dd5d61f2(string text, string caption, MessageBoxButtons buttons) => Call(text, caption, buttons);
-
         internal static DialogResult Execute(string text, string caption, MessageBoxButtons buttons) => Call(text, caption, buttons);
     }
 
     internal static class Sentinel068
     {
         internal static int Invoke(DataGridViewRow row) => row.Index;
-
-        internal static int ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewRow row) => Invoke(row);
     }
 
     internal static class Sentinel070
@@ -73,7 +65,5 @@ namespace App
         internal static char Apply(KeyPressEventArgs e) => Invoke(e);
 
         internal static char InvokeInstance(KeyPressEventArgs e) => Invoke(e);
-
-        internal static char ce3d5820034b1ab0ebe951baa65cf0478(KeyPressEventArgs e) => Invoke(e);
     }
 }

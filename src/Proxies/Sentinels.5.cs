@@ -21,8 +21,6 @@ namespace App
         internal static Timer Call(IContainer container) => new Timer(container);
 
         internal static Timer Invoke(IContainer container) => Call(container);
-
-        internal static Timer c0c84da71e4995c109fbecfa2dd5d61f2(IContainer container) => Call(container);
     }
 
     internal static class Sentinel078
@@ -32,8 +30,6 @@ namespace App
         internal static int Apply(string text) => Invoke(text);
 
         internal static int GetLength(string text) => Invoke(text);
-
-        internal static int ce3d5820034b1ab0ebe951baa65cf0478(string text) => Invoke(text);
     }
 
     internal static class Sentinel087
@@ -45,8 +41,6 @@ namespace App
         internal static bool InvokeDirect(char c) => Call(c);
 
         internal static bool InvokeStatic(char c) => Call(c);
-
-        internal static bool c0c84da71e4995c109fbecfa2dd5d61f2(char c) => Call(c);
     }
 
     internal static class Sentinel090
@@ -54,8 +48,6 @@ namespace App
         internal static void Invoke(ElementStyle style, eColorSchemePart part) => style.BackColorSchemePart = part;
 
         internal static void Apply(ElementStyle style, eColorSchemePart part) => Invoke(style, part);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ElementStyle style, eColorSchemePart part) => Invoke(style, part);
     }
 
     internal static class Sentinel091
@@ -67,8 +59,6 @@ namespace App
         internal static Color Get() => Call();
 
         internal static Color Invoke() => Call();
-
-        internal static Color c0c84da71e4995c109fbecfa2dd5d61f2() => Call();
     }
 
     internal static class Sentinel094
@@ -76,8 +66,6 @@ namespace App
         internal static void Invoke(DataGridView grid, Color color) => grid.GridColor = color;
 
         internal static void Apply(DataGridView grid, Color color) => Invoke(grid, color);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid, Color color) => Invoke(grid, color);
     }
 
     internal static class Sentinel097
@@ -93,8 +81,6 @@ namespace App
         internal static Color Run() => Call();
 
         internal static Color Value() => Call();
-
-        internal static Color c0c84da71e4995c109fbecfa2dd5d61f2() => Call();
 
         internal static Color Execute() => Call();
     }

@@ -11,8 +11,6 @@ namespace App
         internal static void Invoke(DataGridViewCellStyle style, DataGridViewContentAlignment alignment) => style.Alignment = alignment;
 
         internal static void Apply(DataGridViewCellStyle style, DataGridViewContentAlignment alignment) => Invoke(style, alignment);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCellStyle style, DataGridViewContentAlignment alignment) => Invoke(style, alignment);
     }
 
     internal static class Sentinel099
@@ -20,8 +18,6 @@ namespace App
         internal static DialogResult Call(string text, string caption) => MessageBox.Show(text, caption);
 
         internal static DialogResult Invoke(string text, string caption) => Call(text, caption);
-
-        internal static DialogResult c0c84da71e4995c109fbecfa2dd5d61f2(string text, string caption) => Call(text, caption);
 
         internal static DialogResult Run(string text, string caption) => Call(text, caption);
 
@@ -51,8 +47,6 @@ namespace App
         internal static Container Call() => new Container();
 
         internal static Container Invoke() => Call();
-
-        internal static Container c0c84da71e4995c109fbecfa2dd5d61f2() => Call();
     }
 
     internal static class Sentinel105
@@ -79,8 +73,6 @@ namespace App
         internal static string Invoke(Control control) => control.Text;
 
         internal static string Apply(Control control) => Invoke(control);
-
-        internal static string ce3d5820034b1ab0ebe951baa65cf0478(Control control) => Invoke(control);
 
         internal static string Call(Control control) => Invoke(control);
 

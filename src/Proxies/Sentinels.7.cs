@@ -17,8 +17,6 @@ namespace App
         internal static void Invoke(OfficeForm form, bool value) => form.EnableGlass = value;
 
         internal static void Apply(OfficeForm form, bool value) => Invoke(form, value);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(OfficeForm form, bool value) => Invoke(form, value);
     }
 
     internal static class Sentinel114
@@ -26,8 +24,6 @@ namespace App
         internal static void Invoke(ElementStyle style, int width) => style.BorderLeftWidth = width;
 
         internal static void Apply(ElementStyle style, int width) => Invoke(style, width);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ElementStyle style, int width) => Invoke(style, width);
     }
 
     internal static class Sentinel115
@@ -50,8 +46,6 @@ namespace App
     internal static class Sentinel119
     {
         internal static int Invoke(DataGridViewSelectedRowCollection rows) => rows.Count;
-
-        internal static int ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewSelectedRowCollection rows) => Invoke(rows);
 
         internal static int Apply(DataGridViewSelectedRowCollection rows) => Invoke(rows);
     }

@@ -21,8 +21,6 @@ namespace App
     internal static class Sentinel131
     {
         internal static TimeSpan Invoke(DateTime first, DateTime second) => first - second;
-
-        internal static TimeSpan c0c84da71e4995c109fbecfa2dd5d61f2(DateTime first, DateTime second) => Invoke(first, second);
     }
 
     internal static class Sentinel133
@@ -40,8 +38,6 @@ namespace App
         internal static void Invoke(ElementStyle style, eColorSchemePart part) => style.BorderColorSchemePart = part;
 
         internal static void Apply(ElementStyle style, eColorSchemePart part) => Invoke(style, part);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ElementStyle style, eColorSchemePart part) => Invoke(style, part);
     }
 
     internal static class Sentinel139
@@ -57,8 +53,6 @@ namespace App
     internal static class Sentinel141
     {
         internal static string Call(ref double value, string format) => value.ToString(format);
-
-        internal static string c0c84da71e4995c109fbecfa2dd5d61f2(ref double value, string format) => Call(ref value, format);
 
         internal static string Invoke(ref double value, string format) => Call(ref value, format);
 

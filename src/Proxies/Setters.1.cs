@@ -13,8 +13,6 @@ namespace App
         internal static void Call(Control control, string text) => Invoke(control, text);
 
         internal static void InvokeInstance(Control control, string text) => Invoke(control, text);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control control, string text) => Invoke(control, text);
     }
 
     internal static class CornerSetter
@@ -22,8 +20,6 @@ namespace App
         internal static void Invoke(ElementStyle style, eCornerType corner) => style.CornerType = corner;
 
         internal static void Apply(ElementStyle style, eCornerType corner) => Invoke(style, corner);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ElementStyle style, eCornerType corner) => Invoke(style, corner);
     }
 
     internal static class SizeSetter
@@ -35,10 +31,6 @@ namespace App
         internal static void Call(Control control, Size size) => Invoke(control, size);
 
         internal static void Execute(Control control, Size size) => Invoke(control, size);
-
-        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(Control control, Size size) => Invoke(control, size);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control control, Size size) => Invoke(control, size);
     }
 
     internal static class FontSetter
@@ -46,8 +38,6 @@ namespace App
         internal static void Invoke(Control control, Color color) => control.BackColor = color;
 
         internal static void Apply(Control control, Color color) => Invoke(control, color);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control control, Color color) => Invoke(control, color);
     }
 
     internal static class SelectionForeColorSetter
@@ -55,8 +45,6 @@ namespace App
         internal static void Invoke(DataGridViewCellStyle style, Color color) => style.SelectionForeColor = color;
 
         internal static void Apply(DataGridViewCellStyle style, Color color) => Invoke(style, color);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCellStyle style, Color color) => Invoke(style, color);
     }
 
     internal static class PaddingSetter
@@ -64,8 +52,6 @@ namespace App
         internal static void Invoke(ElementStyle style, int width) => style.BorderRightWidth = width;
 
         internal static void Apply(ElementStyle style, int width) => Invoke(style, width);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ElementStyle style, int width) => Invoke(style, width);
 
         internal static void Apply(Control control, Padding padding) => control.Padding = padding;
     }
@@ -75,8 +61,6 @@ namespace App
         internal static void Invoke(ElementStyle style, eColorSchemePart part) => style.TextColorSchemePart = part;
 
         internal static void Apply(ElementStyle style, eColorSchemePart part) => Invoke(style, part);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ElementStyle style, eColorSchemePart part) => Invoke(style, part);
     }
 
     internal static class TextAlignmentSetter
@@ -84,8 +68,6 @@ namespace App
         internal static void Invoke(ElementStyle style, eStyleTextAlignment alignment) => style.TextAlignment = alignment;
 
         internal static void Apply(ElementStyle style, eStyleTextAlignment alignment) => Invoke(style, alignment);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ElementStyle style, eStyleTextAlignment alignment) => Invoke(style, alignment);
     }
 
     internal static class TextAlignSetter
@@ -93,8 +75,6 @@ namespace App
         internal static void Invoke(ElementStyle style, eStyleTextAlignment alignment) => style.TextLineAlignment = alignment;
 
         internal static void Apply(ElementStyle style, eStyleTextAlignment alignment) => Invoke(style, alignment);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ElementStyle style, eStyleTextAlignment alignment) => Invoke(style, alignment);
     }
 
     internal static class ShadowSetter
@@ -102,7 +82,5 @@ namespace App
         internal static void Invoke(ElementStyle style, int diameter) => style.CornerDiameter = diameter;
 
         internal static void Apply(ElementStyle style, int diameter) => Invoke(style, diameter);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ElementStyle style, int diameter) => Invoke(style, diameter);
     }
 }

@@ -11,8 +11,6 @@ namespace App
         internal static void Invoke(ElementStyle style, int width) => style.BorderBottomWidth = width;
 
         internal static void Apply(ElementStyle style, int width) => Invoke(style, width);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ElementStyle style, int width) => Invoke(style, width);
     }
 
     internal static class ImagePaddingSetter
@@ -29,8 +27,6 @@ namespace App
         internal static void Execute(Form form, bool value) => Invoke(form, value);
 
         internal static void InvokeDirect(Form form, bool value) => Invoke(form, value);
-
-        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(Form form, bool value) => Invoke(form, value);
     }
 
     internal static class BlackoutDatesSetter
@@ -45,8 +41,6 @@ namespace App
         internal static void Call(Form form, FormBorderStyle style) => Invoke(form, style);
 
         internal static void InvokeDirect(Form form, FormBorderStyle style) => Invoke(form, style);
-
-        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(Form form, FormBorderStyle style) => Invoke(form, style);
     }
 
     internal static class AllowUserToDeleteRowsSetter
@@ -54,8 +48,6 @@ namespace App
         internal static void Invoke(DataGridView grid, bool allow) => grid.AllowUserToDeleteRows = allow;
 
         internal static void Apply(DataGridView grid, bool allow) => Invoke(grid, allow);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid, bool allow) => Invoke(grid, allow);
     }
 
     internal static class TabIndexSetter

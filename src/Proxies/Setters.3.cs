@@ -10,8 +10,6 @@ namespace App
         internal static void Call(ContainerControl control, AutoScaleMode mode) => control.AutoScaleMode = mode;
 
         internal static void Execute(ContainerControl control, AutoScaleMode mode) => Call(control, mode);
-
-        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(ContainerControl control, AutoScaleMode mode) => Call(control, mode);
     }
 
     internal static class SelectCommandSetter

@@ -43,8 +43,6 @@ namespace App
         internal static void Invoke(DataGridViewCellStyle style, Font font) => style.Font = font;
 
         internal static void Apply(DataGridViewCellStyle style, Font font) => Invoke(style, font);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCellStyle style, Font font) => Invoke(style, font);
     }
 
     internal static class SingletonHolder009

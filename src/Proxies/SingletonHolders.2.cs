@@ -27,8 +27,6 @@ namespace App
         internal static void Invoke(DataGridView grid, DataGridViewSelectionMode mode) => grid.SelectionMode = mode;
 
         internal static void Apply(DataGridView grid, DataGridViewSelectionMode mode) => Invoke(grid, mode);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid, DataGridViewSelectionMode mode) => Invoke(grid, mode);
     }
 
     internal static class SingletonHolder027
@@ -36,8 +34,6 @@ namespace App
         internal static void Invoke(DataGridView grid, DataGridViewCellStyle style) => grid.DefaultCellStyle = style;
 
         internal static void Apply(DataGridView grid, DataGridViewCellStyle style) => Invoke(grid, style);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid, DataGridViewCellStyle style) => Invoke(grid, style);
     }
 
     internal static class SingletonHolder028
@@ -62,7 +58,5 @@ namespace App
         internal static void Call(UserControl control, EventHandler handler) => control.Load += handler;
 
         internal static void Execute(UserControl control, EventHandler handler) => Call(control, handler);
-
-        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(UserControl control, EventHandler handler) => Call(control, handler);
     }
 }

@@ -8,8 +8,6 @@ namespace App
     internal static class SingletonHolder040
     {
         internal static DataGridViewRowCollection Invoke(DataGridView grid) => grid.Rows;
-
-        internal static DataGridViewRowCollection ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid) => Invoke(grid);
     }
 
     internal static class SingletonHolder041

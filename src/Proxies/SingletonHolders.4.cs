@@ -42,8 +42,6 @@ namespace App
         internal static Color Run() => Invoke();
 
         internal static Color Value() => Invoke();
-
-        internal static Color c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
     }
 
     internal static class SingletonHolder065

@@ -52,8 +52,6 @@ namespace App
         internal static string InvokeInstance(string text, char[] trimChars) => Invoke(text, trimChars);
 
         internal static string Strip(string text, char[] trimChars) => Invoke(text, trimChars);
-
-        internal static string ce3d5820034b1ab0ebe951baa65cf0478(string text, char[] trimChars) => Invoke(text, trimChars);
     }
 
     internal static class SingletonHolder084

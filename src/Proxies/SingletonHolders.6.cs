@@ -26,8 +26,6 @@ namespace App
         internal static void Invoke(DataGridViewCellStyle style, Color color) => style.ForeColor = color;
 
         internal static void Apply(DataGridViewCellStyle style, Color color) => Invoke(style, color);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCellStyle style, Color color) => Invoke(style, color);
     }
 
     internal static class SingletonHolder093
@@ -37,8 +35,6 @@ namespace App
         internal static string Call(ref DateTime date, string format) => Invoke(ref date, format);
 
         internal static string Format(ref DateTime date, string format) => Invoke(ref date, format);
-
-        internal static string c0c84da71e4995c109fbecfa2dd5d61f2(ref DateTime date, string format) => Invoke(ref date, format);
     }
 
     internal static class SingletonHolder095
@@ -46,8 +42,6 @@ namespace App
         internal static int Invoke(string text, char value) => text.IndexOf(value);
 
         internal static int Apply(string text, char value) => Invoke(text, value);
-
-        internal static int ce3d5820034b1ab0ebe951baa65cf0478(string text, char value) => Invoke(text, value);
     }
 
     internal static class SingletonHolder096

@@ -15,8 +15,6 @@ namespace App
         internal static DataGridViewCellStyle Call() => Invoke();
 
         internal static DataGridViewCellStyle Execute() => Invoke();
-
-        internal static DataGridViewCellStyle c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
     }
 
     internal static class SingletonHolder108
@@ -24,8 +22,6 @@ namespace App
         internal static void Invoke(DataGridViewCellStyle style, DataGridViewTriState wrapMode) => style.WrapMode = wrapMode;
 
         internal static void Apply(DataGridViewCellStyle style, DataGridViewTriState wrapMode) => Invoke(style, wrapMode);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCellStyle style, DataGridViewTriState wrapMode) => Invoke(style, wrapMode);
     }
 
     internal static class SingletonHolder109
@@ -45,8 +41,6 @@ namespace App
         internal static Font Call(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet) => Invoke(familyName, emSize, style, unit, charSet);
 
         internal static Font Execute(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet) => Invoke(familyName, emSize, style, unit, charSet);
-
-        internal static Font c0c84da71e4995c109fbecfa2dd5d61f2(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet) => Invoke(familyName, emSize, style, unit, charSet);
     }
 
     internal static class SingletonHolder116
@@ -56,8 +50,6 @@ namespace App
         internal static void Call(Form form) => Invoke(form);
 
         internal static void InvokeDirect(Form form) => Invoke(form);
-
-        internal static void c0c84da71e4995c109fbecfa2dd5d61f2(Form form) => Invoke(form);
     }
 
     internal static class SingletonHolder120
@@ -69,8 +61,6 @@ namespace App
         internal static TextBoxX Execute() => Invoke();
 
         internal static TextBoxX InvokeDirect() => Invoke();
-
-        internal static TextBoxX c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
     }
 
     internal static class SingletonHolder126

@@ -27,8 +27,6 @@ namespace App
         internal static void Invoke(Control button, EventHandler handler) => button.Click += handler;
 
         internal static void Apply(Control button, EventHandler handler) => Invoke(button, handler);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control button, EventHandler handler) => Invoke(button, handler);
     }
 
     internal static class SingletonHolder134
@@ -54,8 +52,6 @@ namespace App
         internal static string InvokeInstance(object value) => Invoke(value);
 
         internal static string Normalize(object value) => Invoke(value);
-
-        internal static string ce3d5820034b1ab0ebe951baa65cf0478(object value) => Invoke(value);
     }
 
     internal static class SingletonHolder139
@@ -63,8 +59,6 @@ namespace App
         internal static void Invoke(ISupportInitialize component) => component.BeginInit();
 
         internal static void Apply(ISupportInitialize component) => Invoke(component);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ISupportInitialize component) => Invoke(component);
     }
 
     internal static class SingletonHolder140

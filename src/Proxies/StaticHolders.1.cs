@@ -13,8 +13,6 @@ namespace App
         internal static ElementStyle Invoke(CheckBoxX box) => box.BackgroundStyle;
 
         internal static ElementStyle Apply(LabelX label) => Invoke(label);
-
-        internal static ElementStyle ce3d5820034b1ab0ebe951baa65cf0478(LabelX label) => Invoke(label);
     }
 
     internal static class StaticHolder3
@@ -32,8 +30,6 @@ namespace App
         internal static void Invoke(ElementStyle style, int width) => style.BorderTopWidth = width;
 
         internal static void Apply(ElementStyle style, int width) => Invoke(style, width);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ElementStyle style, int width) => Invoke(style, width);
     }
 
     internal static class StaticHolder12
@@ -76,7 +72,5 @@ namespace App
         internal static string InvokeDirect(string first, string second, string third) => Invoke(first, second, third);
 
         internal static string Run(string first, string second, string third) => Invoke(first, second, third);
-
-        internal static string c0c84da71e4995c109fbecfa2dd5d61f2(string first, string second, string third) => Invoke(first, second, third);
     }
 }

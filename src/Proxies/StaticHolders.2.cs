@@ -23,15 +23,11 @@ namespace App
         internal static void Invoke(ElementStyle style, eStyleBorderType border) => style.BorderRight = border;
 
         internal static void Apply(ElementStyle style, eStyleBorderType border) => Invoke(style, border);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ElementStyle style, eStyleBorderType border) => Invoke(style, border);
     }
 
     internal static class StaticHolder29
     {
         internal static DataGridViewRow Invoke(DataGridView grid) => grid.CurrentRow;
-
-        internal static DataGridViewRow ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid) => Invoke(grid);
     }
 
     internal static class StaticHolder31
@@ -42,8 +38,6 @@ namespace App
     internal static class StaticHolder32
     {
         internal static double Invoke(ref TimeSpan span) => span.TotalDays;
-
-        internal static double c0c84da71e4995c109fbecfa2dd5d61f2(ref TimeSpan span) => Invoke(ref span);
     }
 
     internal static class StaticHolder33
@@ -65,8 +59,6 @@ namespace App
         internal static DataGridViewCell Call(DataGridViewCellCollection cells, int index) => Invoke(cells, index);
 
         internal static DataGridViewCell InvokeInstance(DataGridViewCellCollection cells, int index) => Invoke(cells, index);
-
-        internal static DataGridViewCell ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCellCollection cells, int index) => Invoke(cells, index);
     }
 
     internal static class StaticHolder39
@@ -74,7 +66,5 @@ namespace App
         internal static void Invoke(PanelControl panel, eDotNetBarStyle style) => panel.ColorSchemeStyle = style;
 
         internal static void Apply(PanelControl panel, eDotNetBarStyle style) => Invoke(panel, style);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(PanelControl panel, eDotNetBarStyle style) => Invoke(panel, style);
     }
 }

@@ -26,8 +26,6 @@ namespace App
     internal static class StaticHolder46
     {
         internal static bool Invoke(CheckBox box) => box.Checked;
-
-        internal static bool ce3d5820034b1ab0ebe951baa65cf0478(CheckBox box) => Invoke(box);
     }
 
     internal static class StaticHolder49
@@ -53,8 +51,6 @@ namespace App
         internal static Color InvokeDirect() => Invoke();
 
         internal static Color Run() => Invoke();
-
-        internal static Color c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
     }
 
     internal static class StaticHolder55

@@ -18,8 +18,6 @@ namespace App
         internal static DialogResult InvokeDirect(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Invoke(text, caption, buttons, icon);
 
         internal static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Invoke(text, caption, buttons, icon);
-
-        internal static DialogResult c0c84da71e4995c109fbecfa2dd5d61f2(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Invoke(text, caption, buttons, icon);
     }
 
     internal static class StaticHolder61
@@ -31,8 +29,6 @@ namespace App
         internal static Color Execute() => Invoke();
 
         internal static Color Get() => Invoke();
-
-        internal static Color c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
     }
 
     internal static class StaticHolder63

@@ -15,8 +15,6 @@ namespace App
         internal static void Invoke(Control control, AccessibleRole role) => control.AccessibleRole = role;
 
         internal static void Apply(Control control, AccessibleRole role) => Invoke(control, role);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control control, AccessibleRole role) => Invoke(control, role);
     }
 
     internal static class StaticHolder84
@@ -24,8 +22,6 @@ namespace App
         internal static void Invoke(DataGridView grid, bool allow) => grid.AllowUserToAddRows = allow;
 
         internal static void Apply(DataGridView grid, bool allow) => Invoke(grid, allow);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid, bool allow) => Invoke(grid, allow);
     }
 
     internal static class StaticHolder85
@@ -38,8 +34,6 @@ namespace App
         internal static void Invoke(DataGridView grid, DataGridViewColumnHeadersHeightSizeMode mode) => grid.ColumnHeadersHeightSizeMode = mode;
 
         internal static void Apply(DataGridView grid, DataGridViewColumnHeadersHeightSizeMode mode) => Invoke(grid, mode);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridView grid, DataGridViewColumnHeadersHeightSizeMode mode) => Invoke(grid, mode);
     }
 
     internal static class StaticHolder90
@@ -52,15 +46,11 @@ namespace App
         internal static void Invoke(DataGridViewCellStyle style, Color color) => style.BackColor = color;
 
         internal static void Apply(DataGridViewCellStyle style, Color color) => Invoke(style, color);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewCellStyle style, Color color) => Invoke(style, color);
     }
 
     internal static class StaticHolder93
     {
         internal static string Call(string first, string second, string third, string fourth) => string.Concat(first, second, third, fourth);
-
-        internal static string c0c84da71e4995c109fbecfa2dd5d61f2(string first, string second, string third, string fourth) => Call(first, second, third, fourth);
     }
 
     internal static class StaticHolder94
@@ -77,7 +67,5 @@ namespace App
         internal static DialogResult Call(Form form) => Invoke(form);
 
         internal static DialogResult ShowDialog(Form form) => Invoke(form);
-
-        internal static DialogResult ce3d5820034b1ab0ebe951baa65cf0478(Form form) => Invoke(form);
     }
 }

@@ -33,8 +33,6 @@ namespace App
         internal static void Invoke(ButtonX button, eButtonColor color) => button.ColorTable = color;
 
         internal static void Apply(ButtonX button, eButtonColor color) => Invoke(button, color);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(ButtonX button, eButtonColor color) => Invoke(button, color);
     }
 
     internal static class StaticHolder105
@@ -61,8 +59,6 @@ namespace App
         internal static DataGridViewCellCollection Call(DataGridViewRow row) => Invoke(row);
 
         internal static DataGridViewCellCollection InvokeInstance(DataGridViewRow row) => Invoke(row);
-
-        internal static DataGridViewCellCollection ce3d5820034b1ab0ebe951baa65cf0478(DataGridViewRow row) => Invoke(row);
     }
 
     internal static class StaticHolder113

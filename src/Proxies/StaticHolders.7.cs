@@ -17,8 +17,6 @@ namespace App
         internal static void Invoke(Control control, Point location) => control.Location = location;
 
         internal static void Apply(Control control, Point location) => Invoke(control, location);
-
-        internal static void ce3d5820034b1ab0ebe951baa65cf0478(Control control, Point location) => Invoke(control, location);
     }
 
     internal static class StaticHolder118
@@ -45,8 +43,6 @@ namespace App
         internal static ButtonX Execute() => Invoke();
 
         internal static ButtonX InvokeDirect() => Invoke();
-
-        internal static ButtonX c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
     }
 
     internal static class StaticHolder126
@@ -74,7 +70,5 @@ namespace App
         internal static double InvokeStatic(string text) => Invoke(text);
 
         internal static double ToDouble(string text) => Invoke(text);
-
-        internal static double c0c84da71e4995c109fbecfa2dd5d61f2(string text) => Invoke(text);
     }
 }

@@ -26,8 +26,6 @@ namespace App
         internal static Color Execute() => Invoke();
 
         internal static Color Get() => Invoke();
-
-        internal static Color c0c84da71e4995c109fbecfa2dd5d61f2() => Invoke();
     }
 
     internal static class StaticHolder141

@@ -20,13 +20,7 @@ namespace App
 
         public static int GetValue(int id) => GetInt(id);
 
-        public static int ce3f1e92a9bcc381bc9a2f8ad1badd369(int id) => GetInt(id);
-
-        public static double c279682c369e62b911b7caa9f330ccfd7(int id) => GetDouble(id);
-
         public static float GetFloat(int id) => GetSingle(id);
-
-        public static float cbd82f7015db62e61dcda0cac2168152b(int id) => GetSingle(id);
     }
 
     public static class ConstantTable
@@ -34,8 +28,6 @@ namespace App
         public static int GetInt(int id) => Constants.GetInt(id);
 
         public static int GetInt32(int id) => Constants.GetInt(id);
-
-        public static int ce3f1e92a9bcc381bc9a2f8ad1badd369(int id) => Constants.GetInt(id);
 
         public static double GetDouble(int id) => Constants.GetDouble(id);
     }

@@ -11,8 +11,6 @@ namespace App
         public static string GetData(int id) => Get(id);
 
         public static string GetSQLString(int id) => Get(id);
-
-        public static string c7b6ef031052e7d2e7835aa431efe2b69(int id) => Get(id);
     }
 
     public static class ResourceStrings
@@ -20,7 +18,5 @@ namespace App
         public static string Get(int id) => StringTable.Get(id);
 
         public static string GetString(int id) => StringTable.Get(id);
-
-        public static string c7b6ef031052e7d2e7835aa431efe2b69(int id) => StringTable.Get(id);
     }
 }
