@@ -98,7 +98,7 @@ namespace App
 		{
 			try
 			{
-				NpgsqlDataReader reader = dataAccess.LoadDateInput(ResourceStrings.GetString(30438) + codeTextBox.Text + ResourceStrings.GetString(648), dateInput, ConstantTable.GetInt32(26376));
+				NpgsqlDataReader reader = dataAccess.LoadDateInput(ResourceStrings.GetString(30438) + codeTextBox.Text.Replace("'", "''") + ResourceStrings.GetString(648), dateInput, ConstantTable.GetInt32(26376));
 			}
 			catch (Exception)
 			{
@@ -121,8 +121,8 @@ namespace App
 					string sql;
 					char[] trimChars = new char[] { (char)ConstantTable.GetInt32(26400) };
 					value = Convert.ToDouble(text.Trim(trimChars));
-					sql = ResourceStrings.GetString(30513) + value.ToString() + ResourceStrings.GetString(30570) + titleTextBox.Text + ResourceStrings.GetString(30595) + dateInput.Value.ToString(ResourceStrings.GetString(2058)) + ResourceStrings.GetString(1740);
-					sql = sql + ResourceStrings.GetString(2301) + DateTime.Now.ToString(ResourceStrings.GetString(1752)) + ResourceStrings.GetString(30616) + nameTextBox.Text + ResourceStrings.GetString(30649) + codeTextBox.Text + ResourceStrings.GetString(12798) + upperTextBox.Text + ResourceStrings.GetString(648);
+					sql = ResourceStrings.GetString(30513) + value.ToString() + ResourceStrings.GetString(30570) + titleTextBox.Text.Replace("'", "''") + ResourceStrings.GetString(30595) + dateInput.Value.ToString(ResourceStrings.GetString(2058)) + ResourceStrings.GetString(1740);
+					sql = sql + ResourceStrings.GetString(2301) + DateTime.Now.ToString(ResourceStrings.GetString(1752)) + ResourceStrings.GetString(30616) + nameTextBox.Text.Replace("'", "''") + ResourceStrings.GetString(30649) + codeTextBox.Text.Replace("'", "''") + ResourceStrings.GetString(12798) + upperTextBox.Text.Replace("'", "''") + ResourceStrings.GetString(648);
 					dataAccess.ExecuteNonQuery(sql);
 					endLabel.Text = ResourceStrings.GetString(2355);
 					this.Close();

@@ -356,9 +356,9 @@ namespace App
 			{
                 string query = StringTable.Get(28293);
                 DataTable table = dataAccess.GetTable(query);
-                WrenHolder.Invoke(sourceCombo, table);
                 MesaHolder.Invoke(sourceCombo, StringTable.Get(28340));
                 SingletonHolder096.Invoke(sourceCombo, StringTable.Get(28359));
+                WrenHolder.Invoke(sourceCombo, table);
                 StaticHolder58.Invoke(sourceCombo, Constants.GetInt(23284));
 			}
 			catch (Exception ex)
@@ -440,7 +440,7 @@ namespace App
 							parts[Constants.GetInt(23356)] = StringTable.Get(28651);
                             parts[Constants.GetInt(23360)] = Sentinel106.Invoke(reportCombo);
                             parts[Constants.GetInt(23364)] = StringTable.Get(1731);
-							parts[Constants.GetInt(23368)] = SingletonHolder138.Invoke(key);
+							parts[Constants.GetInt(23368)] = SingletonHolder138.Invoke(key)?.Replace("'", "''");
                             parts[Constants.GetInt(23372)] = StringTable.Get(1791);
 							query = SingletonHolder052.Call(parts);
 							dataAccess.Execute(query);
@@ -475,7 +475,7 @@ namespace App
 							parts[Constants.GetInt(23404)] = StringTable.Get(28651);
                             parts[Constants.GetInt(23408)] = Sentinel106.Invoke(reportCombo);
                             parts[Constants.GetInt(23412)] = StringTable.Get(1731);
-							parts[Constants.GetInt(23416)] = SingletonHolder138.Invoke(key);
+							parts[Constants.GetInt(23416)] = SingletonHolder138.Invoke(key)?.Replace("'", "''");
                             parts[Constants.GetInt(23420)] = StringTable.Get(1791);
 							query = SingletonHolder052.Call(parts);
 							dataAccess.Execute(query);

@@ -304,7 +304,7 @@ namespace App
           value = StaticHolder130.Call(SingletonHolder083.Invoke(amount, chrs));
           object[] parts = new object[Constants.Get(140808)];
           parts[Constants.Get(140812)] = StringTable.Get(96432);
-          parts[Constants.Get(140816)] = Sentinel110.Invoke(this.descriptionTextBox);
+          parts[Constants.Get(140816)] = Sentinel110.Invoke(this.descriptionTextBox).Replace("'", "''");
           parts[Constants.Get(140820)] = StringTable.Get(96481);
           parts[Constants.Get(140824)] = ThistleHolder.Call(ref value);
           parts[Constants.Get(140828)] = StringTable.Get(96506);
@@ -320,7 +320,7 @@ namespace App
           DateTime now = InstanceHolder065.Call();
           pieces[index] = SingletonHolder093.Call(ref now, StringTable.Get(1752));
           pieces[Constants.Get(140856)] = StringTable.Get(96525);
-          pieces[Constants.Get(140860)] = Sentinel110.Invoke(this.codeTextBox);
+          pieces[Constants.Get(140860)] = Sentinel110.Invoke(this.codeTextBox).Replace("'", "''");
           pieces[Constants.Get(140864)] = StringTable.Get(648);
           sqldk = LineJoiner.Call(pieces);
           this.dataAccess.ExecuteNonQuery(sqldk);
@@ -339,7 +339,7 @@ namespace App
     {
       try
       {
-        NpgsqlDataReader r = this.dataAccess.ExecuteReader(StaticHolder25.Call(StringTable.Get(96554), Sentinel110.Invoke(this.codeTextBox), StringTable.Get(648)), this.dateInput, Constants.Get(140868));
+        NpgsqlDataReader r = this.dataAccess.ExecuteReader(StaticHolder25.Call(StringTable.Get(96554), Sentinel110.Invoke(this.codeTextBox).Replace("'", "''"), StringTable.Get(648)), this.dateInput, Constants.Get(140868));
       }
       catch (Exception)
       {

@@ -30,7 +30,7 @@ namespace App
 				ch[0] = ' ';
 				double codeValue = 
 					StaticHolder130.ToDouble(SingletonHolder083.Strip(codeText, ch));
-				string inputText = Sentinel110.GetText(this.inputBox);
+				string inputText = Sentinel110.GetText(this.inputBox).Replace("'", "''");
 				string pendingText = Sentinel110.GetText(this.pendingCountBox).Replace("'", "''");
 				string approvedText = Sentinel110.GetText(this.approvedCountBox).Replace("'", "''");
 				string subtotalText = Sentinel110.GetText(this.txtSubtotal).Replace("'", "''");
