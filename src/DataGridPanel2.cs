@@ -103,7 +103,6 @@ namespace App
                             string query = StaticHolder25.Execute(StringTable.Get(567), SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(InstanceHolder022.Invoke(InstanceHolder120.Invoke(dataGrid), i)), Constants.GetInt(44)))), StringTable.Get(648));
                             dataAccess.ExecuteNonQuery(query);
                             dataAccess.SaveHistory(SingletonHolder138.Invoke(TableName), StringTable.Get(302), StringTable.Get(651));
-                            LoadData();//hiện thông tin
 
                         }
                         catch (Exception ex)
@@ -112,6 +111,7 @@ namespace App
                             dataAccess.WriteLog(Sentinel035.Invoke(ex));
                         }
                     }
+                    LoadData();//hiện thông tin
                 }
             }
         }

@@ -292,13 +292,11 @@ namespace App
                   key == null ? null : key.Replace("'", "''"), StringTable.Get(648));
 
               dataAccess.ExecuteNonQuery(up);
+              dataAccess.WriteLog(SingletonHolder138.Invoke(targetPath), StringTable.Get(56912), StringTable.Get(651));
             }
             catch (Exception ex)
             {
               DialogResult rs1 = Sentinel099.Call(Sentinel035.Invoke(ex), StringTable.Get(658));
-              // On failure this logs the delete action for the target path, and the error text is
-              // logged next; a successful delete writes no action entry here.
-              dataAccess.WriteLog(SingletonHolder138.Invoke(targetPath), StringTable.Get(56912), StringTable.Get(651));
               dataAccess.WriteLog(Sentinel035.Invoke(ex));
             }
           }

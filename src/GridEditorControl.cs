@@ -111,10 +111,6 @@ namespace App
                             string key = System.Convert.ToString(dataGridViewX1.SelectedRows[i].Cells[Constants.GetInt(63100)].Value).Replace("'", "''");
                             string query = StringTable.Get(49313) + key + StringTable.Get(648);
                             dataAccess.ExecuteNonQuery(query);
-                            // The grid is reloaded after each delete, inside the loop, so
-                            // SelectedRows is read again on the next pass after its DataSource has
-                            // been replaced.
-                            LoadDuLieu();
                             dataAccess.LogAction(TableName, StringTable.Get(49272), StringTable.Get(651));
                         }
                         catch (Exception ex)
@@ -123,6 +119,7 @@ namespace App
                             dataAccess.LogError(ex.Message);
                         }
                     }
+                    LoadDuLieu();
                 }
             }
         }

@@ -275,7 +275,6 @@ namespace App
                             // for example O'Neil becomes O''Neil.
                             string strSQL = string.Concat("delete from CT_MMAY_HCD_INT where MACC='", this.grid.SelectedRows[i].Cells[0].Value.ToString().Replace("'", "''"), "'");
                             this.dataAccess.ExecuteNonQuery(strSQL);
-                            this.LoadData();
                             this.dataAccess.LogAction(this.tableName, "Lưu", "&Xóa");
                         }
                         catch (Exception exception)
@@ -284,6 +283,7 @@ namespace App
                             this.dataAccess.LogError(exception.Message);
                         }
                     }
+                    this.LoadData();
                 }
             }
         }

@@ -103,14 +103,12 @@ namespace App {
                     // statement.
                     string query = string.Concat(StringTable.Get(47581), dataGrid.SelectedRows[i].Cells[Constants.GetInt32(61404)].Value.ToString().Replace("'", "''"), StringTable.Get(648));
                     dataAccess.ExecuteNonQuery(query);
-                    // The grid is reloaded after every deleted row, while the loop index keeps
-                    // counting against the current SelectedRows collection.
-                    LoadData();
                 } catch (Exception ex) {
                     DialogResult result = MessageBox.Show(ex.Message, StringTable.Get(658));
                     dataAccess.WriteLog(ex.Message);
                 }
             }
+            LoadData();
         }
         protected override void Dispose(bool disposing) {
             if ((!disposing ? Constants.GetInt32(61412) : (components == null ? 1 : 0)) == 0) {

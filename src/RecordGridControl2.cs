@@ -100,7 +100,6 @@ namespace App
                         {
                             string command = StaticHolder25.Call(StringTable.Get(40986), SingletonHolder138.Invoke(InstanceHolder019.Invoke(StaticHolder37.Invoke(StaticHolder111.Invoke(InstanceHolder022.Invoke(InstanceHolder120.Invoke(dataGrid), i)), Constants.GetInt32(46084)))), StringTable.Get(648));
                             dataAccess.ExecuteNonQuery(command);
-                            this.LoadData();
                         }
                         catch (Exception ex)
                         {
@@ -108,6 +107,7 @@ namespace App
                             dataAccess.LogError(Sentinel035.Invoke(ex));
                         }
                     }
+                    this.LoadData();
                 }
             }
         }

@@ -78,8 +78,8 @@ namespace App
                 if (((int)result == Constants.GetInt32(41268) ? 1 : 0) != Constants.GetInt32(41272))
                 {
                     // Each selected row is deleted in its own try block, so a failure on one row
-                    // is shown, recorded in history and logged before the loop moves to the next
-                    // row.
+                    // is shown and logged before the loop moves to the next row; a delete that
+                    // succeeds is recorded in history.
                     for (int i = Constants.GetInt32(41276); i < recordGrid.SelectedRows.Count; i += Constants.GetInt32(41284))
                     {
                         try
@@ -89,15 +89,15 @@ namespace App
                             // stays part of the SQL string literal, e.g. O'Neil becomes O''Neil.
                             string query = string.Concat(StringTable.Get(36802), key.Replace("'", "''"), StringTable.Get(648));
                             dataAccess.ExecuteNonQuery(query);
-                            LoadData();
+                            dataAccess.WriteHistory(FilePath.ToString(), StringTable.Get(36759), StringTable.Get(651));
                         }
                         catch (Exception ex)
                         {
                             MessageBox.Show(ex.Message, StringTable.Get(658));
-                            dataAccess.WriteHistory(FilePath.ToString(), StringTable.Get(36759), StringTable.Get(651));
                             dataAccess.LogError(ex.Message);
                         }
                     }
+                    LoadData();
                 }
             }
         }

@@ -306,10 +306,6 @@ namespace App
 							// quotes are doubled before the value is joined into the SQL text.
 							string ds = Resources.SELECT___FROM_Bang_2b0_Diem_2_May_C_a_Cong_Ngay_Cham_Cong_Khac_Count_ + this.dataGrid.Rows[i].Cells[0].Value.ToString().Replace("'", "''") + Resources._0;
 							this.dataAccess.ExecuteNonQuery(ds);
-							// The grid is reloaded after each row, so the loop bound and row
-							// indexes refer to the refreshed list; if a reload shortens it, later
-							// rows are skipped.
-							this.LoadData();
 						}
 						catch (Exception ex)
 						{
@@ -317,6 +313,7 @@ namespace App
 							this.dataAccess.LogError(ex.ToString());
 						}
 					}
+					this.LoadData();
 				}
 			}
 		}
