@@ -68,6 +68,7 @@ namespace App
         }
         private void DataEntryForm4_Load(object sender, EventArgs e)
         {
+            this.LoadPages();
         }
         private string ValidateInput()
         {
@@ -142,7 +143,6 @@ namespace App
         }
         private void PageComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.LoadPages();
         }
         protected override void Dispose(bool disposing)
         {

@@ -238,11 +238,8 @@ namespace App
                 DataTable DTB;
                 string str = StringTable.Get(6172);
                 DTB = dataAccess.GetTable(str);
-                reportCombo.DataSource = DTB;
-                // DataSource is set before DisplayMember and ValueMember, so selection events
-                // raised during binding can see SelectedValue as a whole row rather than the key
-                // column.
                 reportCombo.DisplayMember = StringTable.Get(6215); reportCombo.ValueMember = StringTable.Get(6230);
+                reportCombo.DataSource = DTB;
             }
             catch (Exception ex)
             {
