@@ -29,7 +29,7 @@ namespace App
         {
             if (!this.TabExists("0000000010"))
             {
-                SuperTabItem superTabItem = (SuperTabItem)this.tabControl.Tabs["0000000010"];
+                SuperTabItem superTabItem = this.tabControl.CreateTab("0000000010");
                 CaptureForm captureForm = new CaptureForm()
                 {
                     StatusText = this.statusLabel.Tag.ToString()
