@@ -138,9 +138,9 @@ namespace App
             {
                 try
                 {
-                    // Balance = eighth box (the five-field sum) minus seven deductions; run
+                    // Balance = eighth box (the five-field sum) minus six deductions; run
                     // UpdateSumTotal first or this reads a stale total. Example: 40 -
-                    // (8+2+1+3+0+4+5) = 17.
+                    // (8+2+1+3+4+5) = 17.
                     string s = this.eighthInputBox.Text;
                     char[] anyOf = new char[1]
                     {
@@ -184,7 +184,7 @@ namespace App
                     };
                     double num7 = Conversion.Val(s7.TrimEnd(anyOf));
                     double num9 = 0.0;
-                    // All seven deductions are required non-empty by the guard, so clearing any
+                    // All six deductions are required non-empty by the guard, so clearing any
                     // one leaves the previous balance displayed rather than treating it as zero.
                     num9 += Math.Round(left - (num2 + num3 + num4 + num5 + num6 + num7), 1);
                     this.fifteenthInputBox.Text = num9.ToString();

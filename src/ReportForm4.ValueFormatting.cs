@@ -6,8 +6,8 @@ namespace App
     {
         /// <summary>
         /// Runs on both entering and leaving the box and tells them apart only by
-        /// FirstValueEnabled2. True means this call is a leave: parse and reformat, then flip it to
-        /// false. False means an enter: flip it to true and move the caret to the end.
+        /// FirstValueEnabled2. True means this call is a leave: flip it to false, then parse and
+        /// reformat. False means an enter: flip it to true and move the caret to the end.
         /// </summary>
         private void ValidateFirstValue2(object sender, EventArgs e)
         {
@@ -24,10 +24,10 @@ namespace App
                     {
                         return;
                     }
-                    _M = Convert.ToDouble(FirstValueBox.Text.Trim(Convert.ToChar(247)));
-                    // Cleared only after a successful parse. If parsing throws, the flag stays
-                    // true, so the next call on this box parses again.
+                    // Cleared before the parse, so a failed parse still counts as the leave and
+                    // the next call on this box is an enter.
                     FirstValueEnabled2 = false;
+                    _M = Convert.ToDouble(FirstValueBox.Text.Trim(Convert.ToChar(247)));
                     FirstValueBox.Text = _M.ToString(StringTable.Get(1322));
                 }
                 else
@@ -62,8 +62,8 @@ namespace App
                         // CalculateSecondResult below.
                         return;
                     }
-                    _M = Convert.ToDouble(SecondValueBox.Text.Trim(Convert.ToChar(247)));
                     SecondValueEnabled2 = false;
+                    _M = Convert.ToDouble(SecondValueBox.Text.Trim(Convert.ToChar(247)));
                     SecondValueBox.Text = _M.ToString(StringTable.Get(1322));
                 }
                 else
@@ -94,8 +94,8 @@ namespace App
                     {
                         return;
                     }
-                    _M = Convert.ToDouble(ThirdValueBox.Text.Trim(Convert.ToChar(247)));
                     ThirdValueEnabled2 = false;
+                    _M = Convert.ToDouble(ThirdValueBox.Text.Trim(Convert.ToChar(247)));
                     ThirdValueBox.Text = _M.ToString(StringTable.Get(1322));
                 }
                 else
@@ -126,8 +126,8 @@ namespace App
                     {
                         return;
                     }
-                    _M = Convert.ToDouble(FourthValueBox.Text.Trim(Convert.ToChar(247)));
                     FourthValueEnabled2 = false;
+                    _M = Convert.ToDouble(FourthValueBox.Text.Trim(Convert.ToChar(247)));
                     FourthValueBox.Text = _M.ToString(StringTable.Get(1322));
                 }
                 else
@@ -158,8 +158,8 @@ namespace App
                     {
                         return;
                     }
-                    _M = Convert.ToDouble(FifthValueBox.Text.Trim(Convert.ToChar(247)));
                     FifthValueEnabled = false;
+                    _M = Convert.ToDouble(FifthValueBox.Text.Trim(Convert.ToChar(247)));
                     FifthValueBox.Text = _M.ToString(StringTable.Get(1322));
                 }
                 else
@@ -190,8 +190,8 @@ namespace App
                     {
                         return;
                     }
-                    _M = Convert.ToDouble(SixthValueBox.Text.Trim(Convert.ToChar(247)));
                     SixthValueEnabled = false;
+                    _M = Convert.ToDouble(SixthValueBox.Text.Trim(Convert.ToChar(247)));
                     SixthValueBox.Text = _M.ToString(StringTable.Get(1322));
                 }
                 else
