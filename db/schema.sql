@@ -142,6 +142,7 @@ CREATE TABLE IF NOT EXISTS ht_trangthaichung (
 
 -- NameEntryForm
 CREATE TABLE IF NOT EXISTS donvi (
+    madv text,
     tendv text,
     tt text,
     note text

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using Npgsql;
 
 namespace App
 {
@@ -193,9 +194,9 @@ namespace App
 					parts[1] = NameTextBox.Text.Replace("'", "''");
 					parts[2] = "',tt = '1',note='tende:";
 					parts[3] = PathTextBox.Text.Replace("'", "''");
-					parts[4] = "'";
+					parts[4] = "' WHERE madv = @madv";
 					sql = string.Concat(parts);
-					dataAccess.ExecuteNonQuery(sql);
+					dataAccess.ExecuteNonQuery(sql, new NpgsqlParameter("madv", NameTextBox.Text));
 					endLabel.Text = "Đã cập nhật";
 					this.Close();
 				}

@@ -67,12 +67,13 @@ namespace App.Tests
         }
 
         [Fact]
-        public void NameEntryFormRenamesUnits()
+        public void NameEntryFormRenamesOnlyTheUnitWithTheEnteredCode()
         {
-            DataTable before = dataAccess.GetDataTable("SELECT tendv, tt, note FROM donvi");
+            DataTable before = dataAccess.GetDataTable("SELECT madv, tendv, tt, note FROM donvi");
             dataAccess.ExecuteNonQuery("DELETE FROM donvi");
-            dataAccess.ExecuteNonQuery("INSERT INTO donvi (tendv, tt, note) VALUES (@tendv, @tt, @note)",
-                new NpgsqlParameter("tendv", "old"), new NpgsqlParameter("tt", "0"), new NpgsqlParameter("note", ""));
+            dataAccess.ExecuteNonQuery("INSERT INTO donvi (madv, tendv, tt, note) VALUES (@madv, @tendv, @tt, @note), (@madv2, @tendv2, @tt, @note)",
+                new NpgsqlParameter("madv", "Xưởng O'Neil"), new NpgsqlParameter("tendv", "old"), new NpgsqlParameter("tt", "0"), new NpgsqlParameter("note", ""),
+                new NpgsqlParameter("madv2", "DV02"), new NpgsqlParameter("tendv2", "other"));
             try
             {
                 using (var boxes = new MessageBoxes())
@@ -87,19 +88,18 @@ namespace App.Tests
                     Assert.Empty(boxes.Texts);
                     Assert.True(form.IsDisposed);
                 }
-                DataTable table = dataAccess.GetDataTable("SELECT tendv, tt, note FROM donvi");
-                Assert.Equal(1, table.Rows.Count);
-                Assert.Equal("Xưởng O'Neil", table.Rows[0]["tendv"]);
-                Assert.Equal("1", table.Rows[0]["tt"]);
-                Assert.Equal("tende:c:\\a'b", table.Rows[0]["note"]);
+                DataTable table = dataAccess.GetDataTable("SELECT tendv, tt, note FROM donvi ORDER BY madv");
+                Assert.Equal(2, table.Rows.Count);
+                Assert.Equal(new object[] { "other", "0", "" }, table.Rows[0].ItemArray);
+                Assert.Equal(new object[] { "Xưởng O'Neil", "1", "tende:c:\\a'b" }, table.Rows[1].ItemArray);
             }
             finally
             {
                 dataAccess.ExecuteNonQuery("DELETE FROM donvi");
                 foreach (DataRow row in before.Rows)
                 {
-                    dataAccess.ExecuteNonQuery("INSERT INTO donvi (tendv, tt, note) VALUES (@tendv, @tt, @note)",
-                        new[] { "tendv", "tt", "note" }.Select(c => new NpgsqlParameter(c, NpgsqlTypes.NpgsqlDbType.Text) { Value = row[c] }).ToArray());
+                    dataAccess.ExecuteNonQuery("INSERT INTO donvi (madv, tendv, tt, note) VALUES (@madv, @tendv, @tt, @note)",
+                        new[] { "madv", "tendv", "tt", "note" }.Select(c => new NpgsqlParameter(c, NpgsqlTypes.NpgsqlDbType.Text) { Value = row[c] }).ToArray());
                 }
             }
         }
