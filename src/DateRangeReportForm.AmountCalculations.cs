@@ -76,9 +76,9 @@ namespace App
                 parts[Constants.GetInt(79388)] = StringTable.Get(34536);
                 parts[Constants.GetInt(79392)] = EscapeSqlValue(cellValue);
                 parts[Constants.GetInt(79396)] = StringTable.Get(16515);
-                parts[Constants.GetInt(79400)] = InstanceHolder049.Invoke(dateFrom);
+                parts[Constants.GetInt(79400)] = InstanceHolder049.Invoke(dateFrom).ToString("s", System.Globalization.CultureInfo.InvariantCulture);
                 parts[Constants.GetInt(79404)] = StringTable.Get(10648);
-                parts[Constants.GetInt(79408)] = InstanceHolder049.Invoke(dateTo);
+                parts[Constants.GetInt(79408)] = InstanceHolder049.Invoke(dateTo).ToString("s", System.Globalization.CultureInfo.InvariantCulture);
                 parts[Constants.GetInt(79412)] = StringTable.Get(648);
                 query = SingletonHolder052.Execute(parts);
                 table = dataAccess.GetDataTable(query);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using App;
 
@@ -14,7 +15,7 @@ namespace App
             try
             {
                 string strFilterCaNhanVien = resultGrid.CurrentRow.Cells[Constants.Get(79084)].Value.ToString();
-                string strFilter = string.Concat(StringTable.Get(12911), dateFrom.Value, StringTable.Get(10648), dateTo.Value, StringTable.Get(13059), strFilterCaNhanVien.Replace("'", "''"), StringTable.Get(648));
+                string strFilter = string.Concat(StringTable.Get(12911), dateFrom.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(10648), dateTo.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(13059), strFilterCaNhanVien.Replace("'", "''"), StringTable.Get(648));
                 DataTable result = dataAccess.GetDataTable(strFilter);
                 if (result.Rows.Count > 0)
                 {
@@ -43,7 +44,7 @@ namespace App
             try
             {
                 string strFilterCaNhanVien = resultGrid.CurrentRow.Cells[Constants.Get(79144)].Value.ToString();
-                string strFilter = string.Concat(StringTable.Get(13158), strFilterCaNhanVien.Replace("'", "''"), StringTable.Get(13450), dateFrom.Value, StringTable.Get(10648), dateTo.Value, StringTable.Get(648));
+                string strFilter = string.Concat(StringTable.Get(13158), strFilterCaNhanVien.Replace("'", "''"), StringTable.Get(13450), dateFrom.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(10648), dateTo.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(648));
                 DataTable result = dataAccess.GetDataTable(strFilter);
                 if (result.Rows.Count > 0)
                 {
@@ -71,7 +72,7 @@ namespace App
             try
             {
                 string strFilterCaNhanVien = resultGrid.CurrentRow.Cells[Constants.Get(79204)].Value.ToString();
-                string strFilter = string.Concat(StringTable.Get(13567), dateFrom.Value, StringTable.Get(10648), dateTo.Value, StringTable.Get(13059), strFilterCaNhanVien.Replace("'", "''"), StringTable.Get(648));
+                string strFilter = string.Concat(StringTable.Get(13567), dateFrom.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(10648), dateTo.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(13059), strFilterCaNhanVien.Replace("'", "''"), StringTable.Get(648));
                 DataTable result = dataAccess.GetDataTable(strFilter);
                 if (result.Rows.Count > 0)
                 {
@@ -99,7 +100,7 @@ namespace App
             try
             {
                 string strFilterCaNhanVien = resultGrid.CurrentRow.Cells[Constants.Get(79264)].Value.ToString();
-                string strFilter = string.Concat(StringTable.Get(13773), dateFrom.Value, StringTable.Get(10648), dateTo.Value, StringTable.Get(13059), strFilterCaNhanVien.Replace("'", "''"), StringTable.Get(648));
+                string strFilter = string.Concat(StringTable.Get(13773), dateFrom.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(10648), dateTo.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(13059), strFilterCaNhanVien.Replace("'", "''"), StringTable.Get(648));
                 DataTable result = dataAccess.GetDataTable(strFilter);
                 if (result.Rows.Count > 0)
                 {

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace App
@@ -34,9 +35,8 @@ namespace App
                     string str4 = StringTable.Get(15858);
                     str4 = str4 + StringTable.Get(16040);
                     str4 = str4 + StringTable.Get(16282);
-                    // The dates are appended through their default ToString, so the text the query
-                    // receives depends on the current culture's date format.
-                    str4 = string.Concat(new object[] { str4, StringTable.Get(16383), code, StringTable.Get(16515), this.dateFrom.Value, StringTable.Get(10648), this.dateTo.Value, StringTable.Get(648) });
+                    // The dates are appended in the invariant ISO form, whatever the current culture.
+                    str4 = string.Concat(new object[] { str4, StringTable.Get(16383), code, StringTable.Get(16515), this.dateFrom.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(10648), this.dateTo.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(648) });
                     str4 = string.Concat(new object[] { str4, StringTable.Get(17154), EscapeSqlValue(this.categoryBox.SelectedValue), StringTable.Get(1791) });
                     DataTable table4 = this.dataAccess.GetTable(str4);
                     this.gridHistory.DataSource = table4;

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace App
@@ -47,9 +48,9 @@ namespace App
                 {
                     sql,
                     StringTable.Get(12071),
-                    dateFrom.Value,
+                    dateFrom.Value.ToString("s", CultureInfo.InvariantCulture),
                     StringTable.Get(10648),
-                    dateTo.Value,
+                    dateTo.Value.ToString("s", CultureInfo.InvariantCulture),
                     StringTable.Get(12118)
                 });
                 table = dataAccess.LoadData(sql);
@@ -86,9 +87,9 @@ namespace App
                 {
                     sql,
                     StringTable.Get(12071),
-                    dateFrom.Value,
+                    dateFrom.Value.ToString("s", CultureInfo.InvariantCulture),
                     StringTable.Get(10648),
-                    dateTo.Value,
+                    dateTo.Value.ToString("s", CultureInfo.InvariantCulture),
                     StringTable.Get(12263)
                 });
                 table = dataAccess.LoadData(sql);
@@ -153,9 +154,9 @@ namespace App
                 sql = string.Concat(new object[]
                 {
                     StringTable.Get(12662),
-                    dateFrom.Value,
+                    dateFrom.Value.ToString("s", CultureInfo.InvariantCulture),
                     StringTable.Get(10648),
-                    dateTo.Value,
+                    dateTo.Value.ToString("s", CultureInfo.InvariantCulture),
                     StringTable.Get(12798),
                     selectedKey,
                     StringTable.Get(648)

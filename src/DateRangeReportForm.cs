@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace App
@@ -170,9 +171,9 @@ namespace App
 				DataRow dr;
 				object[] parts = new object[Constants.GetInt(78772)];
 				parts[Constants.GetInt(78776)] = StringTable.GetString(10502);
-				parts[Constants.GetInt(78780)] = InstanceHolder049.Invoke(dateFrom);
+				parts[Constants.GetInt(78780)] = InstanceHolder049.Invoke(dateFrom).ToString("s", CultureInfo.InvariantCulture);
 				parts[Constants.GetInt(78784)] = StringTable.GetString(10648);
-				parts[Constants.GetInt(78788)] = InstanceHolder049.Invoke(dateTo);
+				parts[Constants.GetInt(78788)] = InstanceHolder049.Invoke(dateTo).ToString("s", CultureInfo.InvariantCulture);
 				parts[Constants.GetInt(78792)] = StringTable.GetString(10663);
 				parts[Constants.GetInt(78796)] = EscapeSqlText(dateFilter);
 				parts[Constants.GetInt(78800)] = StringTable.GetString(648);

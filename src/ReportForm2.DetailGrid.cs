@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace App
@@ -74,9 +75,9 @@ namespace App
                             parts[Constants.GetInt(35372)] = StringTable.Get(16383);
                             parts[Constants.GetInt(35376)] = key;
                             parts[Constants.GetInt(35380)] = StringTable.Get(16515);
-                            parts[Constants.GetInt(35384)] = InstanceHolder049.Invoke(fromDate);
+                            parts[Constants.GetInt(35384)] = InstanceHolder049.Invoke(fromDate).ToString("s", CultureInfo.InvariantCulture);
                             parts[Constants.GetInt(35388)] = StringTable.Get(10648);
-                            parts[Constants.GetInt(35392)] = InstanceHolder049.Invoke(toDate);
+                            parts[Constants.GetInt(35392)] = InstanceHolder049.Invoke(toDate).ToString("s", CultureInfo.InvariantCulture);
                             parts[Constants.GetInt(35396)] = StringTable.Get(648);
                             summarySql = SingletonHolder052.Call(parts);
 
@@ -96,9 +97,9 @@ namespace App
                             parts[Constants.GetInt(35428)] = StringTable.Get(16383);
                             parts[Constants.GetInt(35432)] = key;
                             parts[Constants.GetInt(35436)] = StringTable.Get(16515);
-                            parts[Constants.GetInt(35440)] = InstanceHolder049.Invoke(fromDate);
+                            parts[Constants.GetInt(35440)] = InstanceHolder049.Invoke(fromDate).ToString("s", CultureInfo.InvariantCulture);
                             parts[Constants.GetInt(35444)] = StringTable.Get(10648);
-                            parts[Constants.GetInt(35448)] = InstanceHolder049.Invoke(toDate);
+                            parts[Constants.GetInt(35448)] = InstanceHolder049.Invoke(toDate).ToString("s", CultureInfo.InvariantCulture);
                             parts[Constants.GetInt(35452)] = StringTable.Get(648);
                             detailSql = SingletonHolder052.Call(parts);
 
@@ -123,9 +124,9 @@ namespace App
                             parts[Constants.GetInt(35484)] = StringTable.Get(16383);
                             parts[Constants.GetInt(35488)] = key;
                             parts[Constants.GetInt(35492)] = StringTable.Get(16515);
-                            parts[Constants.GetInt(35496)] = InstanceHolder049.Invoke(fromDate);
+                            parts[Constants.GetInt(35496)] = InstanceHolder049.Invoke(fromDate).ToString("s", CultureInfo.InvariantCulture);
                             parts[Constants.GetInt(35500)] = StringTable.Get(10648);
-                            parts[Constants.GetInt(35504)] = InstanceHolder049.Invoke(toDate);
+                            parts[Constants.GetInt(35504)] = InstanceHolder049.Invoke(toDate).ToString("s", CultureInfo.InvariantCulture);
                             parts[Constants.GetInt(35508)] = StringTable.Get(648);
                             detailSql = SingletonHolder052.Call(parts);
 

@@ -22,9 +22,9 @@ namespace App {
                     parts[Constants.GetInt(35600)] = StringTable.Get(16383);
                     parts[Constants.GetInt(35604)] = selectedKey;
                     parts[Constants.GetInt(35608)] = StringTable.Get(16515);
-                    parts[Constants.GetInt(35612)] = InstanceHolder049.Invoke(fromDate);
+                    parts[Constants.GetInt(35612)] = InstanceHolder049.Invoke(fromDate).ToString("s", System.Globalization.CultureInfo.InvariantCulture);
                     parts[Constants.GetInt(35616)] = StringTable.Get(10648);
-                    parts[Constants.GetInt(35620)] = InstanceHolder049.Invoke(toDate);
+                    parts[Constants.GetInt(35620)] = InstanceHolder049.Invoke(toDate).ToString("s", System.Globalization.CultureInfo.InvariantCulture);
                     parts[Constants.GetInt(35624)] = StringTable.Get(648);
                     query = SingletonHolder052.Call(parts);
                     parts = new object[Constants.GetInt(35628)];

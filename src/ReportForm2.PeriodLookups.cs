@@ -2,6 +2,7 @@ namespace App
 {
 using System;
     using System.Data;
+    using System.Globalization;
     using System.Text;
     using System.Windows.Forms;
     using DevComponents.DotNetBar;
@@ -14,7 +15,7 @@ using System;
             {
                 string selectedKey = Convert.ToString(resultGrid.CurrentRow.Cells[Constants.GetInt(33564)].Value);
 
-                string Query = StringTable.GetString(12911) + fromDate.Value + StringTable.GetString(10648) + toDate.Value + StringTable.GetString(13059) + selectedKey + StringTable.GetString(648);
+                string Query = StringTable.GetString(12911) + fromDate.Value.ToString("s", CultureInfo.InvariantCulture) + StringTable.GetString(10648) + toDate.Value.ToString("s", CultureInfo.InvariantCulture) + StringTable.GetString(13059) + selectedKey + StringTable.GetString(648);
                 DataTable dt = dataAccess.getData(Query);
                 if (dt.Rows.Count > 0)
                 {
@@ -42,7 +43,7 @@ using System;
             try
             {
                 string selectedKey = Convert.ToString(resultGrid.CurrentRow.Cells[Constants.GetInt(33624)].Value);
-                string Query = StringTable.GetString(13158) + selectedKey + StringTable.GetString(13450) + fromDate.Value + StringTable.GetString(10648) + toDate.Value + StringTable.GetString(648);
+                string Query = StringTable.GetString(13158) + selectedKey + StringTable.GetString(13450) + fromDate.Value.ToString("s", CultureInfo.InvariantCulture) + StringTable.GetString(10648) + toDate.Value.ToString("s", CultureInfo.InvariantCulture) + StringTable.GetString(648);
                 DataTable dt = dataAccess.getData(Query);
                 if (dt.Rows.Count > 0)
                 {
@@ -70,7 +71,7 @@ using System;
             try
             {
                 string selectedKey = Convert.ToString(resultGrid.CurrentRow.Cells[Constants.GetInt(33684)].Value);
-                string Query = StringTable.GetString(13567) + fromDate.Value + StringTable.GetString(10648) + toDate.Value + StringTable.GetString(13059) + selectedKey + StringTable.GetString(648);
+                string Query = StringTable.GetString(13567) + fromDate.Value.ToString("s", CultureInfo.InvariantCulture) + StringTable.GetString(10648) + toDate.Value.ToString("s", CultureInfo.InvariantCulture) + StringTable.GetString(13059) + selectedKey + StringTable.GetString(648);
                 DataTable dt = dataAccess.getData(Query);
                 if (dt.Rows.Count > 0)
                 {
@@ -98,7 +99,7 @@ using System;
             try
             {
                 string selectedKey = Convert.ToString(resultGrid.CurrentRow.Cells[Constants.GetInt(33744)].Value);
-                string Query = StringTable.GetString(13773) + fromDate.Value + StringTable.GetString(10648) + toDate.Value + StringTable.GetString(13059) + selectedKey + StringTable.GetString(648);
+                string Query = StringTable.GetString(13773) + fromDate.Value.ToString("s", CultureInfo.InvariantCulture) + StringTable.GetString(10648) + toDate.Value.ToString("s", CultureInfo.InvariantCulture) + StringTable.GetString(13059) + selectedKey + StringTable.GetString(648);
                 DataTable dt = dataAccess.getData(Query);
                 if (dt.Rows.Count > 0)
                 {

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 namespace App
 {
     public sealed partial class ReportForm2 : DevComponents.DotNetBar.OfficeForm
@@ -65,9 +66,9 @@ namespace App
                 ExecBangGiaNhapDenDiemParams[Constants.GetInt32(33868)] = StringTable.Get(34536);
                 ExecBangGiaNhapDenDiemParams[Constants.GetInt32(33872)] = Ma_Mat_Hang_11;
                 ExecBangGiaNhapDenDiemParams[Constants.GetInt32(33876)] = StringTable.Get(16515);
-                ExecBangGiaNhapDenDiemParams[Constants.GetInt32(33880)] = InstanceHolder049.Invoke(fromDate);
+                ExecBangGiaNhapDenDiemParams[Constants.GetInt32(33880)] = InstanceHolder049.Invoke(fromDate).ToString("s", CultureInfo.InvariantCulture);
                 ExecBangGiaNhapDenDiemParams[Constants.GetInt32(33884)] = StringTable.Get(10648);
-                ExecBangGiaNhapDenDiemParams[Constants.GetInt32(33888)] = InstanceHolder049.Invoke(toDate);
+                ExecBangGiaNhapDenDiemParams[Constants.GetInt32(33888)] = InstanceHolder049.Invoke(toDate).ToString("s", CultureInfo.InvariantCulture);
                 ExecBangGiaNhapDenDiemParams[Constants.GetInt32(33892)] = StringTable.Get(648);
                 strBangGia = SingletonHolder052.Call(ExecBangGiaNhapDenDiemParams);
                 tableBangGia = dataAccess.GetDataTable(strBangGia);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using CauHinhSerVer_version2;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
@@ -61,16 +62,15 @@ namespace App
             {
                 string text = this.resultGrid.CurrentRow.Cells[0].Value.ToString().Replace("'", "''");
                 string text2 = string.Concat(StringTable.Get(11941), text, StringTable.Get(648));
-                // The dates are concatenated through their default ToString, so the literal sent
-                // to the database follows the current culture's date format. Changing the culture
-                // changes the SQL text.
+                // The dates are concatenated in the invariant ISO form, so the literal sent to the
+                // database does not depend on the current culture.
                 text2 = string.Concat(new object[]
                 {
                     text2,
                     StringTable.Get(12071),
-                    this.fromDate.Value,
+                    this.fromDate.Value.ToString("s", CultureInfo.InvariantCulture),
                     StringTable.Get(10648),
-                    this.toDate.Value,
+                    this.toDate.Value.ToString("s", CultureInfo.InvariantCulture),
                     StringTable.Get(12118)
                 });
                 DataTable dataTable = this.dataAccess.GetDataTable(text2);
@@ -110,9 +110,9 @@ namespace App
                 {
                     text2,
                     StringTable.Get(12071),
-                    this.fromDate.Value,
+                    this.fromDate.Value.ToString("s", CultureInfo.InvariantCulture),
                     StringTable.Get(10648),
-                    this.toDate.Value,
+                    this.toDate.Value.ToString("s", CultureInfo.InvariantCulture),
                     StringTable.Get(12263)
                 });
                 DataTable dataTable = this.dataAccess.GetDataTable(text2);
@@ -179,9 +179,9 @@ namespace App
                 string text2 = string.Concat(new object[]
                 {
                     StringTable.Get(12662),
-                    this.fromDate.Value,
+                    this.fromDate.Value.ToString("s", CultureInfo.InvariantCulture),
                     StringTable.Get(10648),
-                    this.toDate.Value,
+                    this.toDate.Value.ToString("s", CultureInfo.InvariantCulture),
                     StringTable.Get(12798),
                     text,
                     StringTable.Get(648)

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -166,7 +167,7 @@ namespace App
             try
             {
                 string key = Convert.ToString(resultGrid.CurrentRow.Cells[Constants.Get(33248)].Value);
-                string sql = string.Concat(new object[] { StringTable.Get(10502), fromDate.Value, StringTable.Get(10648), toDate.Value, StringTable.Get(10663), key, StringTable.Get(648) });
+                string sql = string.Concat(new object[] { StringTable.Get(10502), fromDate.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(10648), toDate.Value.ToString("s", CultureInfo.InvariantCulture), StringTable.Get(10663), key, StringTable.Get(648) });
                 DataTable table = dataAccess.GetDataTable(sql);
                 if (table.Rows.Count > 0)
                 {
