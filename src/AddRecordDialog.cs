@@ -48,7 +48,6 @@ namespace App
                         {
                             string command = StaticHolder25.Invoke(StringTable.Get(31849), SingletonHolder138.Apply(InstanceHolder019.Apply(StaticHolder37.Apply(StaticHolder111.Apply(InstanceHolder022.Apply(InstanceHolder120.Apply(recordGrid), i)), Constants.GetInt(27832)))), StringTable.Get(648));
                             dataAccess.ExecuteNonQuery(command);
-                            LoadData();
                         }
                         catch (Exception ex)
                         {
@@ -56,6 +55,7 @@ namespace App
                             dataAccess.WriteLog(Sentinel035.Apply(ex));
                         }
                     }
+                    LoadData();
                 }
             }
         }
