@@ -62,13 +62,13 @@ namespace App {
                     query = string.Concat(query, StringTable.Get(47115));
                     query = string.Concat(query, StringTable.Get(47281));
                     query = string.Concat(query, StringTable.Get(47386));
-                    // The grid is rebound before the cells are read, so the stored rowIndex is
-                    // applied to the freshly loaded rows.
-                    dataGrid.DataSource = dataAccess.GetDataTable(query);
+                    // The cells are read from the row the user chose before the grid is rebound,
+                    // so rowIndex still points at that record.
                     entryForm.descriptionBox.Text = dataGrid.Rows[rowIndex].Cells[Constants.GetInt32(61364)].Value.ToString();
                     entryForm.rangeBox.Text = dataGrid.Rows[rowIndex].Cells[Constants.GetInt32(61368)].Value.ToString();
                     entryForm.nameBox.Text = dataGrid.Rows[rowIndex].Cells[Constants.GetInt32(61372)].Value.ToString();
                     entryForm.filePathBox.Text = dataGrid.Rows[rowIndex].Cells[Constants.GetInt32(61376)].Value.ToString();
+                    dataGrid.DataSource = dataAccess.GetDataTable(query);
                 }
                 // The entry dialog receives the search box text as its key even when the fields
                 // above were not filled.
