@@ -589,33 +589,31 @@ namespace App {
             if (message == "Vui lòng kiểm tra lại") {
                 System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(string.Concat("Thông báo\n", message), "Lỗi", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             } else {
-                // Rows whose check cell was never touched hold null and are skipped. Only cells
-                // explicitly false are inserted.
+                // A row is skipped only when its check cell is ticked; a cell never touched holds
+                // null and counts as unticked.
                 for (int rowIndex = 0; rowIndex < this.resultGrid.Rows.Count; rowIndex += 1) {
                     System.Windows.Forms.DataGridViewRow row = this.resultGrid.Rows[rowIndex];
                     string employeeId = System.Convert.ToString(row.Cells[1].Value);
-                    if (row.Cells[0].Value != null) {
-                        this.rowChecked = (bool)row.Cells[0].Value;
-                        if (!this.rowChecked) {
-                            try {
-                                string text = this.numberBox.Text;
-                                char[] separators = new char[1];
-                                separators[0] = ',';
-                                // Parsed with the current culture, as in ValidateInput. The N0
-                                // formatting in numberBox_TextChanged keeps group separators that
-                                // this parse accepts.
-                                double count = System.Convert.ToDouble(text.Trim(separators));
-                                string sql = string.Format("INSERT INTO Log(MaNhanVien,LoaiMay,MaMayChamCong,ID,Ngay,ThietBiID) VALUES('{0}',{1}", ToSqlText(employeeId), "0");
-                                // Column order is machine, count, chosen date to the minute, and
-                                // the current clock time. The time is written into the last
-                                // column.
-                                sql = string.Concat(sql, ",'", ToSqlText(machineComboBox.SelectedValue), "','", count.ToString(), "','", this.startDateInput.Value.ToString("yyyy-MM-dd HH:mm"), "','", System.DateTime.Now.ToString("HH:mm:ss"), "')");
-                                dataAccess.ExecuteNonQuery(sql);
-                            } catch (System.Exception ex) {
-                                // A failed row is reported and the loop continues with the next
-                                // row. The success text below is still shown.
-                                System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(ex.ToString(), "Thông báo");
-                            }
+                    this.rowChecked = System.Convert.ToBoolean(row.Cells[0].Value);
+                    if (!this.rowChecked) {
+                        try {
+                            string text = this.numberBox.Text;
+                            char[] separators = new char[1];
+                            separators[0] = ',';
+                            // Parsed with the current culture, as in ValidateInput. The N0
+                            // formatting in numberBox_TextChanged keeps group separators that
+                            // this parse accepts.
+                            double count = System.Convert.ToDouble(text.Trim(separators));
+                            string sql = string.Format("INSERT INTO Log(MaNhanVien,LoaiMay,MaMayChamCong,ID,Ngay,ThietBiID) VALUES('{0}',{1}", ToSqlText(employeeId), "0");
+                            // Column order is machine, count, chosen date to the minute, and
+                            // the current clock time. The time is written into the last
+                            // column.
+                            sql = string.Concat(sql, ",'", ToSqlText(machineComboBox.SelectedValue), "','", count.ToString(), "','", this.startDateInput.Value.ToString("yyyy-MM-dd HH:mm"), "','", System.DateTime.Now.ToString("HH:mm:ss"), "')");
+                            dataAccess.ExecuteNonQuery(sql);
+                        } catch (System.Exception ex) {
+                            // A failed row is reported and the loop continues with the next
+                            // row. The success text below is still shown.
+                            System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(ex.ToString(), "Thông báo");
                         }
                     }
                 }
@@ -634,20 +632,18 @@ namespace App {
                 for (int rowIndex = 0; rowIndex < this.resultGrid.Rows.Count; rowIndex += 1) {
                     System.Windows.Forms.DataGridViewRow row = this.resultGrid.Rows[rowIndex];
                     string employeeId = System.Convert.ToString(row.Cells[1].Value);
-                    if (row.Cells[0].Value != null) {
-                        this.rowChecked = (bool)row.Cells[0].Value;
-                        if (!this.rowChecked) {
-                            try {
-                                string text = this.numberBox.Text;
-                                char[] separators = new char[1];
-                                separators[0] = ',';
-                                double count = System.Convert.ToDouble(text.Trim(separators));
-                                string sql = string.Format("INSERT INTO Log(MaNhanVien,LoaiMay,MaMayChamCong,ID,Ngay,ThietBiID) VALUES('{0}',{1}", ToSqlText(employeeId), "0");
-                                sql = string.Concat(sql, ",'", ToSqlText(machineComboBox.SelectedValue), "','", count.ToString(), "','", this.startDateInput.Value.ToString("yyyy-MM-dd HH:mm"), "','", System.DateTime.Now.ToString("HH:mm:ss"), "')");
-                                dataAccess.ExecuteNonQuery(sql);
-                            } catch (System.Exception ex) {
-                                System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(ex.ToString(), "Thông báo");
-                            }
+                    this.rowChecked = System.Convert.ToBoolean(row.Cells[0].Value);
+                    if (!this.rowChecked) {
+                        try {
+                            string text = this.numberBox.Text;
+                            char[] separators = new char[1];
+                            separators[0] = ',';
+                            double count = System.Convert.ToDouble(text.Trim(separators));
+                            string sql = string.Format("INSERT INTO Log(MaNhanVien,LoaiMay,MaMayChamCong,ID,Ngay,ThietBiID) VALUES('{0}',{1}", ToSqlText(employeeId), "0");
+                            sql = string.Concat(sql, ",'", ToSqlText(machineComboBox.SelectedValue), "','", count.ToString(), "','", this.startDateInput.Value.ToString("yyyy-MM-dd HH:mm"), "','", System.DateTime.Now.ToString("HH:mm:ss"), "')");
+                            dataAccess.ExecuteNonQuery(sql);
+                        } catch (System.Exception ex) {
+                            System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(ex.ToString(), "Thông báo");
                         }
                     }
                 }

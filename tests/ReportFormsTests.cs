@@ -456,7 +456,7 @@ namespace App.Tests
                     Assert.Equal("Lỗi: Thông báo\nVui lòng kiểm tra lại", Assert.Single(boxes.Texts));
                     Assert.False(form.IsDisposed);
 
-                    // Ticked rows and rows never touched are both left out.
+                    // A ticked row is left out; a row never touched is written.
                     grid.Rows[0].Cells[0].Value = true;
                     numberBox.Text = "3";
                     boxes.Texts.Clear();
@@ -465,7 +465,7 @@ namespace App.Tests
                     Assert.Equal("Cập nhật thành công!", Field<LabelX>(form, "endLabel").Text);
                 }
 
-                Assert.Equal(0, dataAccess.Query("SELECT id FROM log WHERE mamaychamcong = @key", new NpgsqlParameter("key", key)).Rows.Count);
+                Assert.Equal(1, dataAccess.Query("SELECT id FROM log WHERE mamaychamcong = @key", new NpgsqlParameter("key", key)).Rows.Count);
             }
             finally
             {
