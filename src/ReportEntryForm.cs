@@ -384,7 +384,7 @@ return;
 int separatorIndex = text.IndexOf((char)ConstantTable.GetInt(32284));
 if (separatorIndex != ConstantTable.GetInt(32288))
 {
-string decimals = text.Substring(separatorIndex + ConstantTable.GetInt(32296), ConstantTable.GetInt(32300));
+string decimals = text.Substring(separatorIndex + ConstantTable.GetInt(32296), Math.Min(ConstantTable.GetInt(32300), text.Length - separatorIndex - ConstantTable.GetInt(32296)));
 }
 string current = ValueTextBox.Text;
 char[] trimChars = new char[ConstantTable.GetInt(32304)];

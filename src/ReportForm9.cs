@@ -102,7 +102,7 @@ namespace App
                     int intPos = strText.IndexOf((char)Constants.Get(2068));
                     if (intPos != -1)
                     {
-                        string strDecimals = strText.Substring(intPos + 1, Constants.Get(2084));
+                        string strDecimals = strText.Substring(intPos + 1, Math.Min(Constants.Get(2084), strText.Length - intPos - 1));
                     }
 
                     string strValue = inputTextBox.Text;
